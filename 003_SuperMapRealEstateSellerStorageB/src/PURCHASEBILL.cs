@@ -1,0 +1,96 @@
+using System.Data;
+using System.Collections.Generic;
+using SuperMap.RealEstate.ExceptionHandling;
+using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.Seller.Storage.References;
+
+
+namespace SuperMap.RealEstate.Seller.Storage.Business
+{
+    /// <summary>
+    /// PURCHASEBILL Business Class.<br />
+    /// 表[PURCHASEBILL]实体类Business。该类声明了常用的访问方法。<br />
+    /// </summary>
+    public class PURCHASEBILL : SuperMap.RealEstate.Seller.Storage.References.PURCHASEBILL
+    {
+        #region "Constructor"
+
+        /// <summary>
+        /// 默认构造函数
+        /// </summary>
+        public PURCHASEBILL()
+            : base()
+        { }
+        /// <summary>
+        /// 构造函数，该方法利用传入的实体类Model初始化当前Business类
+        /// </summary>
+        /// <param name="outer">IBusinessModel实体类数据</param>
+        public PURCHASEBILL(IBusinessModel outer)
+            : base(outer)
+        { }
+        /// <summary>
+        /// 构造函数。已经在事务中
+        /// </summary>
+        /// <param name="transaction">实例化所需的事务对象</param>
+        public PURCHASEBILL(Transaction transaction)
+            : base(transaction)
+        { }
+        /// <summary>
+        /// 构造函数。该方法用数据行初始化
+        /// </summary>
+        /// <param name="dataRow">数据行</param>
+        public PURCHASEBILL(DataRow dataRow)
+            : base(dataRow)
+        { }
+        /// <summary>
+        /// 构造函数。该方法用数据行和实体类Model初始化实体类
+        /// </summary>
+        /// <param name="dataRow">数据行</param>
+        /// <param name="outer">IBusinessModel实体类数据</param>
+        public PURCHASEBILL(DataRow dataRow, IBusinessModel outer)
+            : base(dataRow, outer)
+        { }
+        /// <summary>
+        /// 构造函数。该方法用数据行和事务对象初始化实体类
+        /// </summary>
+        /// <param name="dataRow">数据行</param>
+        /// <param name="transaction">实例化所需的事务对象</param>
+        public PURCHASEBILL(DataRow dataRow, Transaction transaction)
+            : base(dataRow, transaction)
+        { }
+        #endregion
+
+        #region Public Members
+        /// <summary>
+        /// 得到进货记录列表。
+        /// </summary>
+        /// <param name="whereSQLString">WHERE语句</param>
+        /// <param name="Parameters">查询条件</param>
+        /// <returns></returns>
+        public List<PURCHASEBILL> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            // Builds one bill object per row matched by the WHERE text. An empty result gives an
+            // empty list, never null.
+            List<PURCHASEBILL> pURCHASEBILLList = new List<PURCHASEBILL>();
+            // The two zeros are passed straight to FillDataTable. Only the WHERE text and the
+            // parameters narrow the rows.
+            DataTable dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0);
+            foreach (DataRow row in dataTable.Rows)
+            {
+                // Each item is disposed when its using block ends, after it has been added to the
+                // returned list.
+                using (PURCHASEBILL pURCHASEBILL = new PURCHASEBILL(row, this))
+                {
+                    pURCHASEBILLList.Add(pURCHASEBILL);
+                }
+            }
+            // Rows keep the order that FillDataTable gives, and no sorting is done here.
+            return pURCHASEBILLList;
+        }
+        #endregion
+
+        #region Private Members
+
+        #endregion
+    }
+}

@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Web.UI.WebControls;
+
+using SuperMap.RealEstate.ErrorCode;
+using SuperMap.RealEstate.FrameWork.Business;
+using SuperMap.RealEstate.FrameWork.Interface;
+using SuperMap.RealEstate.ServiceModel;
+
+using SuperMap.RealEstate.Seller.Storage.Interface;
+using SuperMap.RealEstate.Seller.Storage.Model;
+using SuperMap.RealEstate.Seller.Storage.References;
+
+namespace SuperMap.RealEstate.Seller.Storage.Business
+{
+    /// <summary>
+    /// Business RTSERVERPARTSHOP
+    /// </summary>
+    public class RTSERVERPARTSHOP : Seller.Storage.References.RTSERVERPARTSHOP
+    {
+        #region  AUTOGENERATE - DO NOT EDIT THESE BLOCK CODES
+
+        #region Constructor
+
+        public RTSERVERPARTSHOP() : base()
+        {
+            ////自动生成的方法存根
+        }
+
+
+        public RTSERVERPARTSHOP(IBusinessModel outer) : base(outer)
+        {
+            ////自动生成的方法存根
+        }
+
+
+        public RTSERVERPARTSHOP(Transaction transaction) : base(transaction)
+        {
+            ////自动生成的方法存根
+        }
+
+
+        public RTSERVERPARTSHOP(DataRow dataRow) : base(dataRow)
+        {
+            ////自动生成的方法存根
+        }
+
+
+        public RTSERVERPARTSHOP(DataRow dataRow, IBusinessModel outer) : base(dataRow, outer)
+        {
+            ////自动生成的方法存根
+        }
+
+
+        public RTSERVERPARTSHOP(DataRow dataRow, Transaction transaction) : base(dataRow, transaction)
+        {
+            ////自动生成的方法存根
+        }
+        #endregion
+
+
+
+        #region CollectionFill Members
+
+        public List<RTSERVERPARTSHOP> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            List<RTSERVERPARTSHOP> iCollection = new List<RTSERVERPARTSHOP>();
+
+            DataTable dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0); // 针对目标数据源（关系型数据库/内存数据库等等）
+            foreach (DataRow dataRow in dataTable.Rows)
+            {
+                using (RTSERVERPARTSHOP bm = new RTSERVERPARTSHOP(dataRow, this))
+                {
+                    iCollection.Add(bm);
+                }
+            }
+
+            return iCollection;
+        }
+        #endregion
+        #endregion
+
+
+
+        #region 绑定权限方法
+        /// <summary>
+        /// 绑定用户类型树
+        /// </summary>
+        /// <param name="Seller_ID">卖场ID</param>
+        /// <param name="nodes"></param>
+        public void BindingUserTreeView(string Seller_ID, TreeNodeCollection nodes)
+        {
+            UserType userType = new UserType(this);
+            DataTable userTypeDT = userType.GetBindingDataSource(string.Empty, string.Empty);
+            DataTable sellerUserDT = GetBindingDataSource_SellerUser(Seller_ID, string.Empty);
+            BindingUserTreeView("-1", userTypeDT.Rows, sellerUserDT.Rows, nodes);
+        }
+        /// <summary>
+        /// 根据UserType_PID绑定树型结构
+        /// </summary>
+        /// <param name="pid"></param>
+        /// <param name="nodes"></param>
+        private void BindingUserTreeView(string pid, DataRowCollection systemRows, DataRowCollection RoleRows, TreeNodeCollection nodes)
+        {
+            TreeNode node;
+            foreach (DataRow sRow in systemRows)
+            {
+                if (sRow["UserType_PID"].ToString() != pid) continue;
+                node = new TreeNode();
+                node.Value = sRow["UserType_ID"].ToString();
+                node.Text = sRow["UserType_Name"].ToString();
+                node.NavigateUrl = "javascript:void(0);";
+                node.ImageToolTip = "UserType";
+                node.ImageUrl = "/Portal/Icons/ObjectType.png";
+                node.PopulateOnDemand = false;
+                node.Checked = true;
+                node.Expanded = true;
+                nodes.Add(node);
+
+                BindingUserTreeView(sRow["UserType_ID"].ToString(), systemRows, RoleRows, node.ChildNodes);
+                if (node.ChildNodes.Count == 0) nodes.Remove(node);
+            }
+        }
+
+        /// <summary>
+        /// 绑定用户树
+        /// </summary>
+        /// <param name="pid"></param>
+        /// <param name="nodes"></param>
+        /// <param name="ischecked"></param>
+        public void BindingTreeView_UserType(string pid, TreeNodeCollection nodes, bool ischecked)
+        {
+            UserType userType = new UserType(this);
+            this.BindingTreeView_User(pid, nodes, ischecked);
+            DataTable dataTable = userType.GetBindingDataSource(pid, string.Empty);
+
+            TreeNode childNode;
+            DataRow dr;
+            for (int i = dataTable.Rows.Count - 1; i >= 0; i--)
+            {
+                dr = dataTable.Rows[i];
+                childNode = new TreeNode();
+                childNode.Text = "&nbsp;" + dr["UserType_Name"].ToString();
+                childNode.Value = dr["UserType_ID"].ToString();
+                childNode.NavigateUrl = "javascript:void(0);";
+                childNode.ImageToolTip = "UserType";
+                childNode.ImageUrl = "/Portal/Icons/ObjectType.png";
+                childNode.Expanded = false;
+                childNode.PopulateOnDemand = true;
+                childNode.Checked = ischecked;
+                nodes.AddAt(0, childNode);
+            }
+        }
+        /// <summary>
+        /// 绑定用户树
+        /// </summary>
+        /// <param name="pid"></param>
+        /// <param name="nodes"></param>
+        /// <param name="ischecked"></param>
+        public void BindingTreeView_User(string pid, TreeNodeCollection nodes, bool ischecked)
+        {
+            User user = new User(this);
+            DataTable dataTable = user.GetBindingDataSource(pid);
+
+            TreeNode childNode;
+            DataRow dr;
+            for (int i = dataTable.Rows.Count - 1; i >= 0; i--)
+            {
+                dr = dataTable.Rows[i];
+                childNode = new TreeNode();
+                childNode.Text = "&nbsp;" + dr["User_Name"].ToString();
+                childNode.Value = "User|" + dr["User_ID"].ToString();
+                childNode.NavigateUrl = "javascript:void(0);";
+                childNode.ImageToolTip = "User";
+                childNode.ImageUrl = "/Portal/Icons/User.gif";
+                childNode.Expanded = false;
+                childNode.PopulateOnDemand = false;
+                childNode.Checked = ischecked;
+                nodes.AddAt(0, childNode);
+            }
+        }
+
+        /// <summary>
+        /// 获取卖场用户数据绑定源
+        /// </summary>
+        /// <param name="Seller_ID">卖场ID</param>
+        /// <returns>DataTable数据绑定源</returns>
+        public DataTable GetBindingDataSource_SellerUser(string Seller_ID)
+        {
+            return GetBindingDataSource_SellerUser(Seller_ID, string.Empty);
+        }
+        /// <summary>
+        /// 获取卖场用户数据绑定源
+        /// </summary>
+        /// <param name="Seller_ID">卖场ID</param>
+        /// <param name="obscureName">模糊过滤条件语句</param>
+        /// <returns>DataTable数据绑定源</returns>
+        public DataTable GetBindingDataSource_SellerUser(string Seller_ID, string obscureName)
+        {
+            string cmdText = "select RTSELLERPASSPORT_ID,USER_ID,USER_NAME from T_RTSELLERPASSPORT where SELLER_ID='{0}' {1} order by RTSELLERPASSPORT_ID";
+            string obscureNameWhere = string.IsNullOrEmpty(obscureName) ? "" : "and USER_NAME like '%" + obscureName.Replace("'", "''") + "%'";
+            string sql = string.Format(cmdText, (Seller_ID ?? "").Replace("'", "''"), obscureNameWhere);
+
+            return this.ExecuteDataTable(sql, null, 0, 0);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.Serialization.Json;
+
+namespace SuperMap.RealEstate.Seller.Storage.Interface
+{
+    /// <summary>
+    /// 供应商送货订单对象模型接口（单表）
+    /// </summary>
+    public interface IGOODSDELIVER
+    {
+
+        #region Model
+        int? GOODSDELIVER_ID { get; set; }
+        string GOODSDELIVER_ID_Encrypt { get; set; }
+        string GOODSDELIVER_CODE { get; set; }
+        /// <summary>
+        /// PURCHASE_ID is a string here, while related interfaces type it as int?. Treat it as text
+        /// when moving values between them.
+        /// </summary>
+        string PURCHASE_ID { get; set; }
+        string GOODSDELIVER_STAFF { get; set; }
+        string GOODSDELIVER_STAFFTEL { get; set; }
+        int? SUPPLIER_ID { get; set; }
+        string SUPPLIER_NAME { get; set; }
+        int? SERVERPARTSHOP_ID { get; set; }
+        DateTime? DELIVER_DATE { get; set; }
+        short? DELIVER_STATE { get; set; }
+        short? DELIVER_VALID { get; set; }
+        int? STAFF_ID { get; set; }
+        int? SELLER_ID { get; set; }
+        string GOODSDELIVER_DESC { get; set; }
+        #endregion Model
+    }
+}

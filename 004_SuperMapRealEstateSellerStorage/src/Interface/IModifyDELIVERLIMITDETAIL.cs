@@ -1,0 +1,63 @@
+namespace SuperMap.RealEstate.Seller.Storage.Interface
+{
+    /// <summary>
+    /// 表Modify接口：DELIVERLIMITDETAIL
+    /// </summary>
+    public interface IModifyDELIVERLIMITDETAIL
+    {
+        /// <summary>
+        /// 修改限供单明细标识
+        /// </summary>
+        bool Modify_DELIVERLIMITDETAIL_ID { get; set; }
+
+        /// <summary>
+        /// 修改限供单标识
+        /// </summary>
+        bool Modify_DELIVERLIMIT_ID { get; set; }
+
+        /// <summary>
+        /// 修改终端商品标识
+        /// </summary>
+        bool Modify_SELLERCOMMODITY_ID { get; set; }
+
+        /// <summary>
+        /// 修改限供数量
+        /// </summary>
+        bool Modify_LIMIT_COUNT { get; set; }
+
+        /// <summary>
+        /// 修改限供单位
+        /// </summary>
+        bool Modify_LIMIT_UNIT { get; set; }
+
+        /// <summary>
+        /// 修改单位数量
+        /// </summary>
+        bool Modify_UNIT_COUNT { get; set; }
+
+        /// <summary>
+        /// 修改限供总数量
+        /// </summary>
+        bool Modify_LIMIT_TOTALCOUNT { get; set; }
+
+        /// <summary>
+        /// 修改操作员工号
+        /// </summary>
+        bool Modify_STAFF_ID { get; set; }
+
+        /// <summary>
+        /// 修改操作人姓名
+        /// </summary>
+        bool Modify_STAFF_NAME { get; set; }
+
+        /// <summary>
+        /// 修改操作时间
+        /// </summary>
+        bool Modify_OPERATE_DATE { get; set; }
+
+        /// <summary>
+        /// 修改描述
+        /// </summary>
+        bool Modify_DELIVERLIMITDETAIL_DESC { get; set; }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Runtime.Serialization.Json;
+
+namespace SuperMap.RealEstate.Seller.Storage.Interface
+{
+    /// <summary>
+    /// 商品库存记录对象模型修改接口（单表）
+    /// </summary>
+    public interface IModifyGOODSSTOCK
+    {
+
+        #region ModifyModel
+        /// <summary>
+        /// One flag exists per IGOODSSTOCK field, except GOODSSTOCK_ID_Encrypt. Adding a field to
+        /// the model needs a matching flag here.
+        /// </summary>
+        bool Modify_GOODSSTOCK_DESC { get; set; }
+        bool Modify_GOODSSTOCK_ID { get; set; }
+        bool Modify_GOODSSTOCK_CODE { get; set; }
+        bool Modify_RECEIVE_ID { get; set; }
+        bool Modify_SELLERCOMMODITY_ID { get; set; }
+        bool Modify_COMMODITY_CODE { get; set; }
+        bool Modify_COMMODITY_BARCODE { get; set; }
+        bool Modify_COMMODITY_BOXCODE { get; set; }
+        bool Modify_COMMODITY_NAME { get; set; }
+        bool Modify_COMMODITY_RULE { get; set; }
+        bool Modify_COMMODITY_WEIGHT { get; set; }
+        bool Modify_STORAGE_UNIT { get; set; }
+        bool Modify_UNIT_COUNT { get; set; }
+        bool Modify_STORAGE_COUNT { get; set; }
+        bool Modify_TOTAL_COUNT { get; set; }
+        bool Modify_AVERAGE_PRICE { get; set; }
+        bool Modify_STORAGE_PRICE { get; set; }
+        bool Modify_SURPLUS_STOCK { get; set; }
+        bool Modify_TRANSFER_COUNT { get; set; }
+        bool Modify_BACK_COUNT { get; set; }
+        bool Modify_OTHER_COUNT { get; set; }
+        bool Modify_STORAGE_DATE { get; set; }
+        bool Modify_PRODUCTION_DATE { get; set; }
+        bool Modify_GUARANTEE_DATE { get; set; }
+        bool Modify_REMINDER_DATE { get; set; }
+        bool Modify_SUPPLIER_ID { get; set; }
+        bool Modify_SUPPLIER_NAME { get; set; }
+        bool Modify_SELLER_ID { get; set; }
+        #endregion ModifyModel
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace SuperMap.RealEstate.Seller.Storage.Interface
+{
+    /// <summary>
+    /// Change flags for ISELLERWORKERTYPE, including the icon image.
+    /// </summary>
+    public interface IModifySELLERWORKERTYPE
+    {
+        Boolean Modify_SELLERWORKERTYPE_ID { get; set; }
+        Boolean Modify_TYPE_NAME { get; set; }
+        Boolean Modify_TYPE_STATE { get; set; }
+        Boolean Modify_TYPE_DESC { get; set; }
+        Boolean Modify_ADDTIME { get; set; }
+        Boolean Modify_TYPE_PID { get; set; }
+        Boolean Modify_TYPE_INDEX { get; set; }
+        Boolean Modify_SELLER_ID { get; set; }
+        Boolean Modify_ICON_IMAGE { get; set; }
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using SuperMap.RealEstate.Original;
+
+namespace  SuperMap.RealEstate.Seller.Storage.Interface
+{
+
+	/// <summary>
+	/// generation agent access interface class of table SUPPLIER
+	/// </summary>
+	public interface ISUPPLIER
+	{
+		/// <summary> 
+		/// 供应商高管手机
+		/// </summary>
+		string SUPPLIER_TOPMOBILE { get; set; }
+		/// <summary> 
+		/// 供应商地址
+		/// </summary>
+		string SUPPLIER_ADDRESS { get; set; }
+		/// <summary> 
+		/// 供应商类型
+		/// </summary>
+		System.Nullable<int> SUPPLIER_TYPE { get; set; }
+		/// <summary>
+		/// Seller ID. It is nullable like the other keys here, so a supplier can exist with no
+		/// seller linked, and readers must handle null rather than assume a value. It has the same
+		/// name and type as SELLER_ID on ISERVERPARTSHOP, so suppliers and shops can be matched to
+		/// one seller by comparing the two values.
+		/// </summary>
+		System.Nullable<int> SELLER_ID { get; set; }
+		/// <summary> 
+		/// 供应商编码
+		/// </summary>
+		string SUPPLIER_CODE { get; set; }
+		/// <summary> 
+		/// 是否有效 
+		/// </summary>
+		System.Nullable<short> SUPPLIER_VALID { get; set; }
+		/// <summary> 
+		/// 供应商描述
+		/// </summary>
+		string SUPPLIER_DESC { get; set; }
+		/// <summary> 
+		/// Id 
+		/// </summary>
+		System.Nullable<int> SUPPLIER_ID { get; set; }
+		/// <summary> 
+		/// Id 密文
+		/// </summary>
+		string SUPPLIER_ID_Encrypt { get; set; }
+		/// <summary> 
+		/// 供应商名称
+		/// </summary>
+		string SUPPLIER_NAME { get; set; }
+		/// <summary> 
+		/// 供应商英文
+		/// </summary>
+		string SUPPLIER_EN { get; set; }
+		/// <summary> 
+		/// 供应商电话
+		/// </summary>
+		string SUPPLIER_TEL { get; set; }
+		/// <summary> 
+		/// 供应商手机
+		/// </summary>
+		string SUPPLIER_MOBILE { get; set; }
+		/// <summary> 
+		/// 供应商联系人
+		/// </summary>
+		string SUPPLIER_PERSON { get; set; }
+		/// <summary> 
+		/// 供应商邮箱
+		/// </summary>
+		string SUPPLIER_MAIL { get; set; }
+		/// <summary> 
+		/// 供应商高管
+		/// </summary>
+		string SUPPLIER_TOPPERSON { get; set; }
+
+	}
+}

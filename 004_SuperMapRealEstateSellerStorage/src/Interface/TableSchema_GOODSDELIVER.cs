@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization.Json;
+using SuperMap.RealEstate.Utility;
+using SuperMap.RealEstate.Library.Storage;
+using SuperMap.RealEstate.Library.Database;
+
+namespace SuperMap.RealEstate.Seller.Storage.Interface
+{
+    /// <summary>
+    /// 商品配送表
+    /// </summary>
+    public class TableSchema_GOODSDELIVER
+    {
+        /// <summary>
+        /// Sequence that supplies GOODSDELIVER_ID.
+        /// </summary>
+        public const string SequenceName = "seq_goodsdeliver";
+        /// <summary>
+        /// Header row of a delivery. Its detail rows in T_GOODSDELIVERDETAIL point back through
+        /// GOODSDELIVER_ID.
+        /// </summary>
+        public const string TableName = "T_GOODSDELIVER";
+        public const string Comment_TableName = "商品配送表";
+        public const string KeyFieldName = "GOODSDELIVER_ID";
+        #region //Field List, Comment 
+        public const string GOODSDELIVER_ID = "GOODSDELIVER_ID";
+        public const string GOODSDELIVER_CODE = "GOODSDELIVER_CODE";
+        /// <summary>
+        /// The delivery refers to its purchase only by ID. The bill table also stores the purchase
+        /// code.
+        /// </summary>
+        public const string PURCHASE_ID = "PURCHASE_ID";
+        public const string GOODSDELIVER_STAFF = "GOODSDELIVER_STAFF";
+        public const string GOODSDELIVER_STAFFTEL = "GOODSDELIVER_STAFFTEL";
+        public const string SUPPLIER_ID = "SUPPLIER_ID";
+        public const string SUPPLIER_NAME = "SUPPLIER_NAME";
+        public const string SERVERPARTSHOP_ID = "SERVERPARTSHOP_ID";
+        public const string DELIVER_DATE = "DELIVER_DATE";
+        /// <summary>
+        /// There are two separate flags: the delivery's progress state and whether the row is still
+        /// valid.
+        /// </summary>
+        public const string DELIVER_STATE = "DELIVER_STATE";
+        public const string DELIVER_VALID = "DELIVER_VALID";
+        /// <summary>
+        /// The operator who recorded the delivery. This is a different person from the delivery
+        /// staff named in GOODSDELIVER_STAFF.
+        /// </summary>
+        public const string STAFF_ID = "STAFF_ID";
+        public const string SELLER_ID = "SELLER_ID";
+        public const string GOODSDELIVER_DESC = "GOODSDELIVER_DESC";
+
+        public const string Comment_GOODSDELIVER_ID = "内码";
+        public const string Comment_GOODSDELIVER_CODE = "配送编码";
+        public const string Comment_PURCHASE_ID = "采购内码";
+        public const string Comment_GOODSDELIVER_STAFF = "配送人员";
+        public const string Comment_GOODSDELIVER_STAFFTEL = "联系电话";
+        public const string Comment_SUPPLIER_ID = "供应商内码";
+        public const string Comment_SUPPLIER_NAME = "供应商名称";
+        public const string Comment_SERVERPARTSHOP_ID = "配送门店内码";
+        public const string Comment_DELIVER_DATE = "配送日期";
+        public const string Comment_DELIVER_STATE = "配送状态";
+        public const string Comment_DELIVER_VALID = "有效状态";
+        public const string Comment_STAFF_ID = "操作员内码";
+        public const string Comment_SELLER_ID = "商户内码";
+        public const string Comment_GOODSDELIVER_DESC = "备注";
+        #endregion
+    }
+} 

@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization.Json;
+using SuperMap.RealEstate.Utility;
+using SuperMap.RealEstate.Library.Storage;
+using SuperMap.RealEstate.Library.Database;
+
+namespace SuperMap.RealEstate.Seller.Storage.Interface
+{
+    /// <summary>
+    /// 系统用户关联关系表
+    /// </summary>
+    public class TableSchema_RTSELLERPASSPORT
+    {
+        /// <summary>
+        /// Sequence that supplies RTSELLERPASSPORT_ID.
+        /// </summary>
+        public const string SequenceName = "seq_rtsellerpassport";
+        public const string TableName = "T_RTSELLERPASSPORT";
+        public const string Comment_TableName = "系统用户关联关系表";
+        public const string KeyFieldName = "RTSELLERPASSPORT_ID";
+        #region //Field List, Comment 
+        public const string RTSELLERPASSPORT_ID = "RTSELLERPASSPORT_ID";
+        public const string SELLER_ID = "SELLER_ID";
+        public const string USER_ID = "USER_ID";
+        public const string STATE = "STATE";
+        /// <summary>
+        /// User and seller names are copied into the link row next to their IDs.
+        /// </summary>
+        public const string USER_NAME = "USER_NAME";
+        public const string SELLER_NAME = "SELLER_NAME";
+
+        public const string Comment_RTSELLERPASSPORT_ID = "内码";
+        /// <summary>
+        /// The captions of SELLER_ID and USER_ID are swapped relative to the column names. Go by
+        /// the column names.
+        /// </summary>
+        public const string Comment_SELLER_ID = "用户内码";
+        public const string Comment_USER_ID = "商户内码";
+        public const string Comment_STATE = "有效状态";
+        public const string Comment_USER_NAME = "用户名称";
+        public const string Comment_SELLER_NAME = "商家名称";
+        #endregion
+    }
+} 

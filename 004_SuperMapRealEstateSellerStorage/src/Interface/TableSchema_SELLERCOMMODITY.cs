@@ -1,0 +1,119 @@
+namespace SuperMap.RealEstate.Seller.Storage.Interface
+{
+    /// <summary>
+    /// Name constants for the product table: sequence, table, key and column names, plus Chinese
+    /// captions under the Comment_ prefix. Changing a value here changes the SQL identifiers that
+    /// callers use.
+    /// </summary>
+    public class TableSchema_SELLERCOMMODITY
+    {
+        /// <summary>
+        /// Database sequence name, kept as its own constant apart from TableName.
+        /// </summary>
+        public const string SequenceName = "seq_sellercommodity";
+
+        public const string TableName = "T_SELLERCOMMODITY";
+
+        public const string Comment_TableName = "商户商品管理";
+
+        /// <summary>
+        /// Holds the same text as the SELLERCOMMODITY_ID column constant. Keep the two equal, since
+        /// one names the key and the other names the column.
+        /// </summary>
+        public const string KeyFieldName = "SELLERCOMMODITY_ID";
+
+        /// <summary>
+        /// Each column constant equals the name of the model property it maps to, so the names line
+        /// up one to one with SELLERCOMMODITY.
+        /// </summary>
+        public const string SELLERCOMMODITY_ID = "SELLERCOMMODITY_ID";
+
+        public const string SELLERBUSINESSTYPE = "SELLERBUSINESSTYPE";
+
+        public const string COMMODITY_CODE = "COMMODITY_CODE";
+
+        public const string COMMODITY_NAME = "COMMODITY_NAME";
+
+        public const string COMMODITY_BARCODE = "COMMODITY_BARCODE";
+
+        public const string COMMODITY_BOXCODE = "COMMODITY_BOXCODE";
+
+        public const string COMMODITY_ALLNAME = "COMMODITY_ALLNAME";
+
+        public const string COMMODITY_EN = "COMMODITY_EN";
+
+        public const string COMMODITY_UNIT = "COMMODITY_UNIT";
+
+        public const string COMMODITY_RULE = "COMMODITY_RULE";
+
+        public const string COMMODITY_ORI = "COMMODITY_ORI";
+
+        public const string COMMODITY_GRADE = "COMMODITY_GRADE";
+
+        public const string SELLPRICE = "SELLPRICE";
+
+        public const string COMMODITY_CURRPRICE = "COMMODITY_CURRPRICE";
+
+        public const string COMMODITY_STATE = "COMMODITY_STATE";
+
+        public const string COMMODITY_DESC = "COMMODITY_DESC";
+
+        public const string ADDTIME = "ADDTIME";
+
+        public const string ISBULK = "ISBULK";
+
+        public const string METERINGMETHOD = "METERINGMETHOD";
+
+        public const string SELLER_ID = "SELLER_ID";
+
+        public const string SELLERCOMMODITYTYPE_ID = "SELLERCOMMODITYTYPE_ID";
+
+
+        /// <summary>
+        /// Display captions. They are kept apart from the column names so that renaming a caption
+        /// never touches any SQL.
+        /// </summary>
+        public const string Comment_SELLERCOMMODITY_ID = "商品内码";
+
+        public const string Comment_SELLERBUSINESSTYPE = "业态";
+
+        public const string Comment_COMMODITY_CODE = "商品编码";
+
+        public const string Comment_COMMODITY_NAME = "商品名称";
+
+        public const string Comment_COMMODITY_BARCODE = "商品销售条码";
+
+        public const string Comment_COMMODITY_BOXCODE = "商品箱条码";
+
+        public const string Comment_COMMODITY_ALLNAME = "商品全名";
+
+        public const string Comment_COMMODITY_EN = "商品简称";
+
+        public const string Comment_COMMODITY_UNIT = "商品单位";
+
+        public const string Comment_COMMODITY_RULE = "商品规格";
+
+        public const string Comment_COMMODITY_ORI = "商品产地";
+
+        public const string Comment_COMMODITY_GRADE = "商品质量等级";
+
+        public const string Comment_SELLPRICE = "零售价";
+
+        public const string Comment_COMMODITY_CURRPRICE = "商品进价";
+
+        public const string Comment_COMMODITY_STATE = "商品状态";
+
+        public const string Comment_COMMODITY_DESC = "商品说明";
+
+        public const string Comment_ADDTIME = "添加时间";
+
+        public const string Comment_ISBULK = "是否散装";
+
+        public const string Comment_METERINGMETHOD = "称重方式";
+
+        public const string Comment_SELLER_ID = "商户内码";
+
+        public const string Comment_SELLERCOMMODITYTYPE_ID = "商品类型";
+
+    }
+}

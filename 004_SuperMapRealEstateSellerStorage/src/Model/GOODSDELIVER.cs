@@ -1,0 +1,386 @@
+using System;
+using System.Runtime.Serialization;
+using System.RealEstate_Extend;
+using SuperMap.RealEstate.Seller.Storage.Interface;
+
+namespace SuperMap.RealEstate.Seller.Storage.Model
+{
+    /// <summary>
+    /// Each stored field has a Modify_ flag. A setter raises the flag only when the new value
+    /// differs from the current one. Nothing here lowers a flag, so callers reset it through the
+    /// public Modify_ setter. The flags are data members, so they travel with the record.
+    /// </summary>
+    [DataContract]
+    public class GOODSDELIVER : IGOODSDELIVER, IModifyGOODSDELIVER
+    {
+        private int? _GOODSDELIVER_ID;
+        /// <summary>
+        /// Cached encrypted form of _GOODSDELIVER_ID. It is cleared whenever the id is assigned, so
+        /// it is rebuilt from the current id.
+        /// </summary>
+        private string _GOODSDELIVER_ID_Encrypt;
+        private bool _Modify_GOODSDELIVER_ID;
+        [DataMember]
+        public string GOODSDELIVER_ID_Encrypt
+        {
+            get 
+            {
+                // The encrypted form is built on first read and reused after that. A null or empty
+                // cache counts as not yet built.
+                if (string.IsNullOrEmpty(_GOODSDELIVER_ID_Encrypt))
+                    _GOODSDELIVER_ID_Encrypt = _GOODSDELIVER_ID.ToEncrypt();
+                return _GOODSDELIVER_ID_Encrypt;
+            }
+            set 
+            { 
+                // Setting the encrypted form writes the id field directly, not through the
+                // GOODSDELIVER_ID setter. So it never raises Modify_GOODSDELIVER_ID, and it keeps
+                // the given string as the cache instead of clearing it.
+                _GOODSDELIVER_ID_Encrypt = value;
+                // A null or empty string clears the id to null instead of being decrypted.
+                if (!String.IsNullOrEmpty(value))
+                    _GOODSDELIVER_ID = value.ToDecryptInt32();
+                else
+                    _GOODSDELIVER_ID = null;
+            }
+        }
+        /// <summary>
+        /// With no Order set, the DataContractSerializer reads members in name order.
+        /// GOODSDELIVER_ID is therefore read before GOODSDELIVER_ID_Encrypt, and a non-empty
+        /// encrypted value then replaces the id read here.
+        /// </summary>
+        [DataMember]
+        public int? GOODSDELIVER_ID 
+        { 
+            get { return _GOODSDELIVER_ID; }
+            set 
+            {
+                // Lifted comparison on int?: null to null is no change, but null to 5 or 5 to null
+                // is a change and raises the flag.
+                if (_GOODSDELIVER_ID != value)
+                {
+                    _GOODSDELIVER_ID = value; 
+                    _Modify_GOODSDELIVER_ID = true; 
+                }
+                // The cache is cleared even when the value is unchanged. The next read of
+                // GOODSDELIVER_ID_Encrypt recomputes it from the id.
+                _GOODSDELIVER_ID_Encrypt = null;
+            }
+        }
+        [DataMember]
+        public bool Modify_GOODSDELIVER_ID 
+        { 
+            get { return _Modify_GOODSDELIVER_ID; }
+            set { _Modify_GOODSDELIVER_ID = value; }
+        }
+        
+        private string _GOODSDELIVER_CODE;
+        private bool _Modify_GOODSDELIVER_CODE;
+        [DataMember]
+        public string GOODSDELIVER_CODE 
+        { 
+            get { return _GOODSDELIVER_CODE; }
+            set 
+            {
+                // String != compares by value and is ordinal, so a difference in case alone counts
+                // as a change. Null and empty are different values, so going from null to ""
+                // raises the flag.
+                if (_GOODSDELIVER_CODE != value )
+                {
+                    _GOODSDELIVER_CODE = value; 
+                    _Modify_GOODSDELIVER_CODE = true; 
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_GOODSDELIVER_CODE 
+        { 
+            get { return _Modify_GOODSDELIVER_CODE; }
+            set { _Modify_GOODSDELIVER_CODE = value; }
+        }
+        
+        private string _PURCHASE_ID;
+        private bool _Modify_PURCHASE_ID;
+        [DataMember]
+        public string PURCHASE_ID 
+        { 
+            get { return _PURCHASE_ID; }
+            set 
+            {
+                if (_PURCHASE_ID != value )
+                {
+                    _PURCHASE_ID = value; 
+                    _Modify_PURCHASE_ID = true; 
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_PURCHASE_ID 
+        { 
+            get { return _Modify_PURCHASE_ID; }
+            set { _Modify_PURCHASE_ID = value; }
+        }
+        
+        private string _GOODSDELIVER_STAFF;
+        private bool _Modify_GOODSDELIVER_STAFF;
+        [DataMember]
+        public string GOODSDELIVER_STAFF 
+        { 
+            get { return _GOODSDELIVER_STAFF; }
+            set 
+            {
+                if (_GOODSDELIVER_STAFF != value )
+                {
+                    _GOODSDELIVER_STAFF = value; 
+                    _Modify_GOODSDELIVER_STAFF = true; 
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_GOODSDELIVER_STAFF 
+        { 
+            get { return _Modify_GOODSDELIVER_STAFF; }
+            set { _Modify_GOODSDELIVER_STAFF = value; }
+        }
+        
+        private string _GOODSDELIVER_STAFFTEL;
+        private bool _Modify_GOODSDELIVER_STAFFTEL;
+        [DataMember]
+        public string GOODSDELIVER_STAFFTEL 
+        { 
+            get { return _GOODSDELIVER_STAFFTEL; }
+            set 
+            {
+                if (_GOODSDELIVER_STAFFTEL != value )
+                {
+                    _GOODSDELIVER_STAFFTEL = value; 
+                    _Modify_GOODSDELIVER_STAFFTEL = true; 
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_GOODSDELIVER_STAFFTEL 
+        { 
+            get { return _Modify_GOODSDELIVER_STAFFTEL; }
+            set { _Modify_GOODSDELIVER_STAFFTEL = value; }
+        }
+        
+        private int? _SUPPLIER_ID;
+        private bool _Modify_SUPPLIER_ID;
+        [DataMember]
+        public int? SUPPLIER_ID 
+        { 
+            get { return _SUPPLIER_ID; }
+            set 
+            {
+                // As with the id, null to null raises no flag, while any move between null and a
+                // number does.
+                if (_SUPPLIER_ID != value)
+                {
+                    _SUPPLIER_ID = value; 
+                    _Modify_SUPPLIER_ID = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_SUPPLIER_ID 
+        { 
+            get { return _Modify_SUPPLIER_ID; }
+            set { _Modify_SUPPLIER_ID = value; }
+        }
+        
+        private string _SUPPLIER_NAME;
+        private bool _Modify_SUPPLIER_NAME;
+        [DataMember]
+        public string SUPPLIER_NAME 
+        { 
+            get { return _SUPPLIER_NAME; }
+            set 
+            {
+                if (_SUPPLIER_NAME != value )
+                {
+                    _SUPPLIER_NAME = value; 
+                    _Modify_SUPPLIER_NAME = true; 
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_SUPPLIER_NAME 
+        { 
+            get { return _Modify_SUPPLIER_NAME; }
+            set { _Modify_SUPPLIER_NAME = value; }
+        }
+        
+        private int? _SERVERPARTSHOP_ID;
+        private bool _Modify_SERVERPARTSHOP_ID;
+        [DataMember]
+        public int? SERVERPARTSHOP_ID 
+        { 
+            get { return _SERVERPARTSHOP_ID; }
+            set 
+            {
+                if (_SERVERPARTSHOP_ID != value)
+                {
+                    _SERVERPARTSHOP_ID = value; 
+                    _Modify_SERVERPARTSHOP_ID = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_SERVERPARTSHOP_ID 
+        { 
+            get { return _Modify_SERVERPARTSHOP_ID; }
+            set { _Modify_SERVERPARTSHOP_ID = value; }
+        }
+        
+        private DateTime? _DELIVER_DATE;
+        private bool _Modify_DELIVER_DATE;
+        [DataMember]
+        public DateTime? DELIVER_DATE 
+        { 
+            get { return _DELIVER_DATE; }
+            set 
+            {
+                // DateTime? equality compares ticks only, not Kind. The same instant stored as
+                // Local and as Utc compares equal here and raises no flag.
+                if (_DELIVER_DATE != value )
+                {
+                    _DELIVER_DATE = value; 
+                    _Modify_DELIVER_DATE = true; 
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_DELIVER_DATE 
+        { 
+            get { return _Modify_DELIVER_DATE; }
+            set { _Modify_DELIVER_DATE = value; }
+        }
+        
+        private Int16? _DELIVER_STATE;
+        private bool _Modify_DELIVER_STATE;
+        [DataMember]
+        public Int16? DELIVER_STATE 
+        { 
+            get { return _DELIVER_STATE; }
+            set 
+            {
+                // DELIVER_STATE and DELIVER_VALID are Int16?. A caller holding an int must cast,
+                // and values outside -32768..32767 do not fit.
+                if (_DELIVER_STATE != value)
+                {
+                    _DELIVER_STATE = value; 
+                    _Modify_DELIVER_STATE = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_DELIVER_STATE 
+        { 
+            get { return _Modify_DELIVER_STATE; }
+            set { _Modify_DELIVER_STATE = value; }
+        }
+        
+        private Int16? _DELIVER_VALID;
+        private bool _Modify_DELIVER_VALID;
+        [DataMember]
+        public Int16? DELIVER_VALID 
+        { 
+            get { return _DELIVER_VALID; }
+            set 
+            {
+                if (_DELIVER_VALID != value)
+                {
+                    _DELIVER_VALID = value; 
+                    _Modify_DELIVER_VALID = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_DELIVER_VALID 
+        { 
+            get { return _Modify_DELIVER_VALID; }
+            set { _Modify_DELIVER_VALID = value; }
+        }
+        
+        private int? _STAFF_ID;
+        private bool _Modify_STAFF_ID;
+        [DataMember]
+        public int? STAFF_ID 
+        { 
+            get { return _STAFF_ID; }
+            set 
+            {
+                if (_STAFF_ID != value)
+                {
+                    _STAFF_ID = value; 
+                    _Modify_STAFF_ID = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_STAFF_ID 
+        { 
+            get { return _Modify_STAFF_ID; }
+            set { _Modify_STAFF_ID = value; }
+        }
+        
+        private int? _SELLER_ID;
+        private bool _Modify_SELLER_ID;
+        [DataMember]
+        public int? SELLER_ID 
+        { 
+            get { return _SELLER_ID; }
+            set 
+            {
+                if (_SELLER_ID != value)
+                {
+                    _SELLER_ID = value; 
+                    _Modify_SELLER_ID = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_SELLER_ID 
+        { 
+            get { return _Modify_SELLER_ID; }
+            set { _Modify_SELLER_ID = value; }
+        }
+        
+        private string _GOODSDELIVER_DESC;
+        private bool _Modify_GOODSDELIVER_DESC;
+        [DataMember]
+        public string GOODSDELIVER_DESC 
+        { 
+            get { return _GOODSDELIVER_DESC; }
+            set 
+            {
+                // Same value comparison as the other string fields: reassigning identical text
+                // leaves Modify_GOODSDELIVER_DESC unchanged.
+                if (_GOODSDELIVER_DESC != value )
+                {
+                    _GOODSDELIVER_DESC = value; 
+                    _Modify_GOODSDELIVER_DESC = true; 
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_GOODSDELIVER_DESC 
+        { 
+            get { return _Modify_GOODSDELIVER_DESC; }
+            set { _Modify_GOODSDELIVER_DESC = value; }
+        }
+        
+
+
+
+    }
+        
+}

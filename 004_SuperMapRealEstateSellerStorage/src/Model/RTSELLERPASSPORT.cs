@@ -1,0 +1,232 @@
+using System;
+using SuperMap.RealEstate.Seller.Storage.Interface;
+using System.Runtime.Serialization;
+
+namespace SuperMap.RealEstate.Seller.Storage.Model
+{
+    /// <summary>
+    /// Record between a seller and a user carrying a STATE code; the code itself never checks or
+    /// orders STATE transitions.
+    /// </summary>
+    [DataContract]
+    public class RTSELLERPASSPORT : IRTSELLERPASSPORT, IModifyRTSELLERPASSPORT
+    {
+        /// <summary>
+        /// Encrypted ID is cached after the first read and dropped whenever the plain ID is
+        /// assigned.
+        /// </summary>
+        private string _RTSELLERPASSPORT_ID_Encrypt;
+        private int? _RTSELLERPASSPORT_ID = null;//商家账变表的ID
+        private bool _Modify_RTSELLERPASSPORT_ID;
+        /// <summary>
+        /// 商家账变表的ID的Respone密文
+        /// </summary>
+        [DataMember]
+        public string RTSELLERPASSPORT_ID_Encrypt
+        {
+            get {
+                if (String.IsNullOrEmpty(_RTSELLERPASSPORT_ID_Encrypt))
+                {
+                    _RTSELLERPASSPORT_ID_Encrypt = this._RTSELLERPASSPORT_ID.ToEncrypt();
+                }
+                return _RTSELLERPASSPORT_ID_Encrypt;
+            }
+            set {
+                // Assigning ciphertext overwrites the plain ID without raising its modify flag.
+                _RTSELLERPASSPORT_ID_Encrypt = value;
+                if (!String.IsNullOrEmpty(value))
+                {
+                    _RTSELLERPASSPORT_ID = value.ToDecryptInt32();
+                }
+                else
+                {
+                    // Empty or null input leaves the record without an ID.
+                    _RTSELLERPASSPORT_ID = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 商家账变表的ID
+        /// </summary>
+        [DataMember]
+        public int? RTSELLERPASSPORT_ID
+        {
+            get { return _RTSELLERPASSPORT_ID; }
+            set {
+                if (_RTSELLERPASSPORT_ID != value)
+                {
+                    _RTSELLERPASSPORT_ID = value;
+                    _Modify_RTSELLERPASSPORT_ID = true;
+                }
+                // Invalidated on every assignment so a stale ciphertext is never returned.
+                _RTSELLERPASSPORT_ID_Encrypt = null;
+            }
+        }
+
+        /// <summary>
+        /// 商家账变表的ID--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_RTSELLERPASSPORT_ID
+        {
+            set { _Modify_RTSELLERPASSPORT_ID = value; }
+            get { return _Modify_RTSELLERPASSPORT_ID; }
+        }
+
+        private bool _Modify_SELLER_ID;
+        private int? _SELLER_ID = null;//商家id
+        /// <summary>
+        /// 商家id
+        /// </summary>
+        [DataMember]
+        public int? SELLER_ID
+        {
+            get {return _SELLER_ID;}
+		    set
+            {
+                if (_SELLER_ID != value)
+                {
+		            _SELLER_ID = value;
+                    _Modify_SELLER_ID = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 商家id--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_SELLER_ID
+        {
+            set { _Modify_SELLER_ID = value; }
+            get { return _Modify_SELLER_ID; }
+        }
+
+        private bool _Modify_USER_ID;
+        private int? _USER_ID = null;//用户id
+        /// <summary>
+        /// 用户id
+        /// </summary>
+        [DataMember]
+        public int? USER_ID
+        {
+            get {return _USER_ID;}
+		    set
+            {
+                if (_USER_ID != value)
+                {
+		            _USER_ID = value;
+                    _Modify_USER_ID = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 用户id--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_USER_ID
+        {
+            set { _Modify_USER_ID = value; }
+            get { return _Modify_USER_ID; }
+        }
+
+        /// <summary>
+        /// Per the comments, STATE takes the values 0, 1, 2 and 3; nothing here rejects other
+        /// values, null, or backward moves.
+        /// </summary>
+        private bool _Modify_STATE;
+        private short? _STATE = null;//0-用户扫一扫扫描后台查询是否有效的二维码，1-用户扫一扫后更新状态为1(更新操作是在用户点击"确认领取"按钮后)，2-用户领取成功(领取成功是在用户点击"确认领取"按钮后)，3-商家对该条记录进行了换货操作
+        /// <summary>
+        /// 0-用户扫一扫扫描后台查询是否有效的二维码，1-用户扫一扫后更新状态为1(更新操作是在用户点击"确认领取"按钮后)，2-用户领取成功(领取成功是在用户点击"确认领取"按钮后)，3-商家对该条记录进行了换货操作
+        /// </summary>
+        [DataMember]
+        public short? STATE
+        {
+            get {return _STATE;}
+		    set
+            {
+                // The flag is raised only on an actual change, so setting the same state again
+                // records no update.
+                if (_STATE != value)
+                {
+		            _STATE = value;
+                    _Modify_STATE = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 0-用户扫一扫扫描后台查询是否有效的二维码，1-用户扫一扫后更新状态为1(更新操作是在用户点击"确认领取"按钮后)，2-用户领取成功(领取成功是在用户点击"确认领取"按钮后)，3-商家对该条记录进行了换货操作--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_STATE
+        {
+            set { _Modify_STATE = value; }
+            get { return _Modify_STATE; }
+        }
+
+        /// <summary>
+        /// USER_NAME and SELLER_NAME sit alongside the IDs, and nothing here keeps them in step
+        /// with those IDs.
+        /// </summary>
+        private string _USER_NAME;
+        private bool _Modify_USER_NAME;
+        /// <summary>
+        /// 用户昵称
+        /// </summary>
+        [DataMember]
+        public string USER_NAME
+        {
+            get {return _USER_NAME;}
+		    set
+            {
+                if (_USER_NAME != value)
+                {
+		            _USER_NAME = value;
+                    _Modify_USER_NAME = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 用户昵称--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_USER_NAME
+        {
+            set { _Modify_USER_NAME = value; }
+            get { return _Modify_USER_NAME; }
+        }
+
+        private string _SELLER_NAME;
+        private bool _Modify_SELLER_NAME;
+        /// <summary>
+        /// 商家名称
+        /// </summary>
+        [DataMember]
+        public string SELLER_NAME
+        {
+            get {return _SELLER_NAME;}
+		    set
+            {
+                if (_SELLER_NAME != value)
+                {
+		            _SELLER_NAME = value;
+                    _Modify_SELLER_NAME = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 商家名称--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_SELLER_NAME
+        {
+            set { _Modify_SELLER_NAME = value; }
+            get { return _Modify_SELLER_NAME; }
+        }
+    }
+}
