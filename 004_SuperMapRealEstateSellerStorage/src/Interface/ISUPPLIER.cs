@@ -1,5 +1,4 @@
 using System;
-using SuperMap.RealEstate.Original;
 
 namespace  SuperMap.RealEstate.Seller.Storage.Interface
 {

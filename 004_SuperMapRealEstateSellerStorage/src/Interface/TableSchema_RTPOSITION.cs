@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization.Json;
-using SuperMap.RealEstate.Utility;
-using SuperMap.RealEstate.Library.Storage;
-using SuperMap.RealEstate.Library.Database;
 
 namespace SuperMap.RealEstate.Seller.Storage.Interface
 {

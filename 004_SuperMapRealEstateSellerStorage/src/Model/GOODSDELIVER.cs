@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.RealEstate_Extend;
 using SuperMap.RealEstate.Seller.Storage.Interface;
 
 namespace SuperMap.RealEstate.Seller.Storage.Model

@@ -3,8 +3,8 @@ using System;
 namespace SuperMap.RealEstate.Seller.Storage.Model
 {
     using Interface;
-    using Collections.Generic;
-    using Runtime.Serialization;
+    using System.Collections.Generic;
+    using System.Runtime.Serialization;
     
     /// <summary>
     /// One line of a seller's purchase order, carried over WCF as a data contract. Every value has

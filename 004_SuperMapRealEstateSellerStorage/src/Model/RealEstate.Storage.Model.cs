@@ -1,7 +1,5 @@
 #region Using
 using System;
-using System.RealEstate_Extend;
-using System.RealEstate_Generic;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.Seller.Storage.Interface;
 #endregion

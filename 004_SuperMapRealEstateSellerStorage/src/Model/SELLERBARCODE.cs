@@ -1,3 +1,4 @@
+using System;
 using System.Data.Common;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;

@@ -1,3 +1,4 @@
+using System;
 using SuperMap.RealEstate.Seller.Storage.Interface;
 using System.Runtime.Serialization;
 namespace SuperMap.RealEstate.Seller.Storage.Model

@@ -1,6 +1,5 @@
+using System;
 using System.Runtime.Serialization;
-using System.RealEstate.Core;
-using System.RealEstate.Core.ServiceSupports;
 using SuperMap.RealEstate.Seller.Storage.Interface;
 
 namespace SuperMap.RealEstate.Seller.Storage.Model
