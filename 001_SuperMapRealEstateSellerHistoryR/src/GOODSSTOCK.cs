@@ -5,15 +5,9 @@ using SuperMap.RealEstate.Seller.History.Model;
 using SuperMap;
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.Seller.History.Interface;
-using SuperMap.RealEstate.DataAccess;
-using SuperMap.RealEstate.DataAccess.Interface;
-using SuperMap.RealEstate.DataAccess.SqlClient;
-using SuperMap.RealEstate.FrameWork.InterceptWcfService;
 using SuperMap.RealEstate.Identity;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.Security;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.ServiceModel.Remoting;
 
 namespace SuperMap.RealEstate.Seller.History.References
 {

@@ -3,8 +3,6 @@ using System.Xml.XPath;
 using System.Data;
 
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Exceptions;
-using SuperMap.RealEstate.Interactive;
 using SuperMap.RealEstate.Identity;
 using SuperMap.RealEstate.NetworkDeployed;
 

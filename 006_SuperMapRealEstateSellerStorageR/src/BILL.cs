@@ -9,7 +9,6 @@ using SuperMap.RealEstate.Seller.Storage.Model ;
 using SuperMap.RealEstate.Seller.Storage.Interface ;
 using SuperMap.RealEstate.ServiceModel ;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.Serialize;
 using System.ServiceModel;
 
 namespace SuperMap.RealEstate.Seller.Storage.References

@@ -9,7 +9,6 @@ using SuperMap.RealEstate.Seller.Storage.Model ;
 using SuperMap.RealEstate.Seller.Storage.Interface ;
 using SuperMap.RealEstate.ServiceModel ;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.Serialize;
 using SuperMap.RealEstate.Identity;
 using System.ServiceModel;
 

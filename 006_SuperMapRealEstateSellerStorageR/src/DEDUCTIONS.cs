@@ -2,13 +2,9 @@ using System;
 using System.Data;
 using System.ServiceModel;
 using SuperMap.RealEstate;
-using SuperMap.RealEstate.Security;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.DataModel;
-using SuperMap.RealEstate.CommandLine;
 using SuperMap.RealEstate.Identity;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.BusinessLogic;
 using SuperMap.RealEstate.Seller.Storage.Interface;
 using SuperMap.RealEstate.Seller.Storage.Model;
 

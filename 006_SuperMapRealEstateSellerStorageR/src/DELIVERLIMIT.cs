@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.ServiceModel;
 using SuperMap.RealEstate;
-using SuperMap.RealEstate.Model;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Identity;
 using SuperMap.RealEstate.NetworkDeployed;

@@ -3,17 +3,13 @@ using System;
 
 using System.ServiceModel;
 
-using SuperMap.RealEstate.Serialization;
 
 using SuperMap.RealEstate.Identity;
 
-using SuperMap.RealEstate.Distribution;
 
 using SuperMap.RealEstate.ServiceModel;
 
-using SuperMap.RealEstate.Configuration;
 
-using SuperMap.RealEstate.Authorization;
 
 using SuperMap.RealEstate.Seller.Storage.Model;
 

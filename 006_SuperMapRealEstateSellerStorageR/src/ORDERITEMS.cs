@@ -4,7 +4,6 @@ using SuperMap.RealEstate.Seller.Storage.Interface;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Identity;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.Collections;
 
 namespace SuperMap.RealEstate.Seller.Storage.References
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using SuperMap.RealEstate.Seller.Storage.Model;
 using SuperMap.RealEstate.Seller.Storage.Interface;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.FrameWork;
 
 namespace SuperMap.RealEstate.Seller.Storage.References
 {

@@ -2,10 +2,7 @@ using System;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Seller.Storage.Model;
-using SuperMap.RealEstate.CacheSetting;
-using SuperMap.RealEstate.Seller.Storage.ServiceReference.StorageService;
 using SuperMap.RealEstate.Seller.Storage.Interface;
-using SuperMap.RealEstate.Cache;
 namespace SuperMap.RealEstate.Seller.Storage.References
 {
     /// <summary>

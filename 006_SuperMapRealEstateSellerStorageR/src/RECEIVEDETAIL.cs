@@ -3,7 +3,6 @@ using System.Data;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Seller.Storage.Model;
 using SuperMap.RealEstate.Seller.Storage.Interface;
-using SuperMap.RealEstate.DataBase;
 
 namespace SuperMap.RealEstate.Seller.Storage.References
 {

@@ -2,7 +2,6 @@ using System;
 using System.Security.Cryptography.X509Certificates;
 using System.Data;
 
-using SuperMap.RealEstate.Framework;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.Identity;

@@ -5,7 +5,6 @@ using System.Data;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.Xml;
 namespace SuperMap.RealEstate.Seller.Storage.References
 {
 	/******************************************************************

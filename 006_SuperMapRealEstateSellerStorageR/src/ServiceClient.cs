@@ -115,7 +115,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ITRANSFERGOODSDETAILService 成员
         
-        public System.Boolean TRANSFERGOODSDETAIL_Update(TRANSFERGOODSDETAIL tRANSFERGOODSDETAIL, ServiceLoggingInfo loggingInfo)
+        public System.Boolean TRANSFERGOODSDETAIL_Update(SuperMap.RealEstate.Seller.Storage.Model.TRANSFERGOODSDETAIL tRANSFERGOODSDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.TRANSFERGOODSDETAIL_Update(tRANSFERGOODSDETAIL, loggingInfo);
         }
@@ -125,7 +125,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.TRANSFERGOODSDETAIL_Delete(tRANSFERGOODSDETAIL_ID, loggingInfo);
         }
         
-        public TRANSFERGOODSDETAIL TRANSFERGOODSDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.TRANSFERGOODSDETAIL TRANSFERGOODSDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.TRANSFERGOODSDETAIL_Search(parameters, loggingInfo);
         }
@@ -133,12 +133,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ITYPESService 成员
         
-        public TYPES TYPES_Insert(TYPES tYPES, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.TYPES TYPES_Insert(SuperMap.RealEstate.Seller.Storage.Model.TYPES tYPES, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.TYPES_Insert(tYPES, loggingInfo);
         }
         
-        public System.Boolean TYPES_Update(TYPES tYPES, ServiceLoggingInfo loggingInfo)
+        public System.Boolean TYPES_Update(SuperMap.RealEstate.Seller.Storage.Model.TYPES tYPES, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.TYPES_Update(tYPES, loggingInfo);
         }
@@ -148,7 +148,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.TYPES_Delete(tYPES_ID, loggingInfo);
         }
         
-        public TYPES TYPES_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.TYPES TYPES_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.TYPES_Search(parameters, loggingInfo);
         }
@@ -156,12 +156,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IUSERSERVERPARTService 成员
         
-        public USERSERVERPART USERSERVERPART_Insert(USERSERVERPART uSERSERVERPART, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.USERSERVERPART USERSERVERPART_Insert(SuperMap.RealEstate.Seller.Storage.Model.USERSERVERPART uSERSERVERPART, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.USERSERVERPART_Insert(uSERSERVERPART, loggingInfo);
         }
         
-        public System.Boolean USERSERVERPART_Update(USERSERVERPART uSERSERVERPART, ServiceLoggingInfo loggingInfo)
+        public System.Boolean USERSERVERPART_Update(SuperMap.RealEstate.Seller.Storage.Model.USERSERVERPART uSERSERVERPART, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.USERSERVERPART_Update(uSERSERVERPART, loggingInfo);
         }
@@ -171,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.USERSERVERPART_Delete(uSERSERVERPART_ID, loggingInfo);
         }
         
-        public USERSERVERPART USERSERVERPART_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.USERSERVERPART USERSERVERPART_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.USERSERVERPART_Search(parameters, loggingInfo);
         }
@@ -179,12 +179,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IWAREHOUSEService 成员
         
-        public WAREHOUSE WAREHOUSE_Insert(WAREHOUSE wAREHOUSE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.WAREHOUSE WAREHOUSE_Insert(SuperMap.RealEstate.Seller.Storage.Model.WAREHOUSE wAREHOUSE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.WAREHOUSE_Insert(wAREHOUSE, loggingInfo);
         }
         
-        public System.Boolean WAREHOUSE_Update(WAREHOUSE wAREHOUSE, ServiceLoggingInfo loggingInfo)
+        public System.Boolean WAREHOUSE_Update(SuperMap.RealEstate.Seller.Storage.Model.WAREHOUSE wAREHOUSE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.WAREHOUSE_Update(wAREHOUSE, loggingInfo);
         }
@@ -194,7 +194,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.WAREHOUSE_Delete(wAREHOUSE_ID, loggingInfo);
         }
         
-        public WAREHOUSE WAREHOUSE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.WAREHOUSE WAREHOUSE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.WAREHOUSE_Search(parameters, loggingInfo);
         }
@@ -202,12 +202,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISELLERService 成员
         
-        public SELLER SELLER_Insert(SELLER sELLER, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLER SELLER_Insert(SuperMap.RealEstate.Seller.Storage.Model.SELLER sELLER, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLER_Insert(sELLER, loggingInfo);
         }
         
-        public System.Boolean SELLER_Update(SELLER sELLER, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SELLER_Update(SuperMap.RealEstate.Seller.Storage.Model.SELLER sELLER, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLER_Update(sELLER, loggingInfo);
         }
@@ -217,7 +217,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SELLER_Delete(sELLER_ID, loggingInfo);
         }
         
-        public SELLER SELLER_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLER SELLER_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLER_Search(parameters, loggingInfo);
         }
@@ -225,12 +225,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISELLERCOMMODITYService 成员
         
-        public SELLERCOMMODITY SELLERCOMMODITY_Insert(SELLERCOMMODITY sELLERCOMMODITY, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITY SELLERCOMMODITY_Insert(SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITY sELLERCOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERCOMMODITY_Insert(sELLERCOMMODITY, loggingInfo);
         }
         
-        public System.Boolean SELLERCOMMODITY_Update(SELLERCOMMODITY sELLERCOMMODITY, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SELLERCOMMODITY_Update(SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITY sELLERCOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERCOMMODITY_Update(sELLERCOMMODITY, loggingInfo);
         }
@@ -240,7 +240,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SELLERCOMMODITY_Delete(sELLERCOMMODITY_ID, loggingInfo);
         }
         
-        public SELLERCOMMODITY SELLERCOMMODITY_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITY SELLERCOMMODITY_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERCOMMODITY_Search(parameters, loggingInfo);
         }
@@ -248,12 +248,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISELLERCOMMODITYTYPEService 成员
         
-        public SELLERCOMMODITYTYPE SELLERCOMMODITYTYPE_Insert(SELLERCOMMODITYTYPE sELLERCOMMODITYTYPE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITYTYPE SELLERCOMMODITYTYPE_Insert(SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITYTYPE sELLERCOMMODITYTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERCOMMODITYTYPE_Insert(sELLERCOMMODITYTYPE, loggingInfo);
         }
         
-        public System.Boolean SELLERCOMMODITYTYPE_Update(SELLERCOMMODITYTYPE sELLERCOMMODITYTYPE, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SELLERCOMMODITYTYPE_Update(SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITYTYPE sELLERCOMMODITYTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERCOMMODITYTYPE_Update(sELLERCOMMODITYTYPE, loggingInfo);
         }
@@ -263,7 +263,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SELLERCOMMODITYTYPE_Delete(sELLERCOMMODITYTYPE_ID, loggingInfo);
         }
         
-        public SELLERCOMMODITYTYPE SELLERCOMMODITYTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITYTYPE SELLERCOMMODITYTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERCOMMODITYTYPE_Search(parameters, loggingInfo);
         }
@@ -271,12 +271,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IRTSELLERPASSPORTService 成员
         
-        public RTSELLERPASSPORT RTSELLERPASSPORT_Insert(RTSELLERPASSPORT rTSELLERPASSPORT, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RTSELLERPASSPORT RTSELLERPASSPORT_Insert(SuperMap.RealEstate.Seller.Storage.Model.RTSELLERPASSPORT rTSELLERPASSPORT, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTSELLERPASSPORT_Insert(rTSELLERPASSPORT, loggingInfo);
         }
         
-        public System.Boolean RTSELLERPASSPORT_Update(RTSELLERPASSPORT rTSELLERPASSPORT, ServiceLoggingInfo loggingInfo)
+        public System.Boolean RTSELLERPASSPORT_Update(SuperMap.RealEstate.Seller.Storage.Model.RTSELLERPASSPORT rTSELLERPASSPORT, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTSELLERPASSPORT_Update(rTSELLERPASSPORT, loggingInfo);
         }
@@ -286,7 +286,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.RTSELLERPASSPORT_Delete(rTSELLERPASSPORT_ID, loggingInfo);
         }
         
-        public RTSELLERPASSPORT RTSELLERPASSPORT_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RTSELLERPASSPORT RTSELLERPASSPORT_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTSELLERPASSPORT_Search(parameters, loggingInfo);
         }
@@ -294,12 +294,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IRTSELLERSHOPCOMMService 成员
         
-        public RTSELLERSHOPCOMM RTSELLERSHOPCOMM_Insert(RTSELLERSHOPCOMM rTSELLERSHOPCOMM, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RTSELLERSHOPCOMM RTSELLERSHOPCOMM_Insert(SuperMap.RealEstate.Seller.Storage.Model.RTSELLERSHOPCOMM rTSELLERSHOPCOMM, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTSELLERSHOPCOMM_Insert(rTSELLERSHOPCOMM, loggingInfo);
         }
         
-        public System.Boolean RTSELLERSHOPCOMM_Update(RTSELLERSHOPCOMM rTSELLERSHOPCOMM, ServiceLoggingInfo loggingInfo)
+        public System.Boolean RTSELLERSHOPCOMM_Update(SuperMap.RealEstate.Seller.Storage.Model.RTSELLERSHOPCOMM rTSELLERSHOPCOMM, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTSELLERSHOPCOMM_Update(rTSELLERSHOPCOMM, loggingInfo);
         }
@@ -309,7 +309,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.RTSELLERSHOPCOMM_Delete(rTSELLERSHOPCOMM_ID, loggingInfo);
         }
         
-        public RTSELLERSHOPCOMM RTSELLERSHOPCOMM_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RTSELLERSHOPCOMM RTSELLERSHOPCOMM_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTSELLERSHOPCOMM_Search(parameters, loggingInfo);
         }
@@ -317,12 +317,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IRTSERVERPARTSHOPService 成员
         
-        public RTSERVERPARTSHOP RTSERVERPARTSHOP_Insert(RTSERVERPARTSHOP rTSERVERPARTSHOP, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RTSERVERPARTSHOP RTSERVERPARTSHOP_Insert(SuperMap.RealEstate.Seller.Storage.Model.RTSERVERPARTSHOP rTSERVERPARTSHOP, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTSERVERPARTSHOP_Insert(rTSERVERPARTSHOP, loggingInfo);
         }
         
-        public System.Boolean RTSERVERPARTSHOP_Update(RTSERVERPARTSHOP rTSERVERPARTSHOP, ServiceLoggingInfo loggingInfo)
+        public System.Boolean RTSERVERPARTSHOP_Update(SuperMap.RealEstate.Seller.Storage.Model.RTSERVERPARTSHOP rTSERVERPARTSHOP, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTSERVERPARTSHOP_Update(rTSERVERPARTSHOP, loggingInfo);
         }
@@ -332,7 +332,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.RTSERVERPARTSHOP_Delete(rTSERVERPARTSHOP_ID, loggingInfo);
         }
         
-        public RTSERVERPARTSHOP RTSERVERPARTSHOP_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RTSERVERPARTSHOP RTSERVERPARTSHOP_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTSERVERPARTSHOP_Search(parameters, loggingInfo);
         }
@@ -340,12 +340,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISELLERBARCODEService 成员
         
-        public SELLERBARCODE SELLERBARCODE_Insert(SELLERBARCODE sELLERBARCODE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERBARCODE SELLERBARCODE_Insert(SuperMap.RealEstate.Seller.Storage.Model.SELLERBARCODE sELLERBARCODE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERBARCODE_Insert(sELLERBARCODE, loggingInfo);
         }
         
-        public System.Boolean SELLERBARCODE_Update(SELLERBARCODE sELLERBARCODE, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SELLERBARCODE_Update(SuperMap.RealEstate.Seller.Storage.Model.SELLERBARCODE sELLERBARCODE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERBARCODE_Update(sELLERBARCODE, loggingInfo);
         }
@@ -355,7 +355,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SELLERBARCODE_Delete(sELLERBARCODE_ID, loggingInfo);
         }
         
-        public SELLERBARCODE SELLERBARCODE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERBARCODE SELLERBARCODE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERBARCODE_Search(parameters, loggingInfo);
         }
@@ -363,12 +363,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISELLERCOMMODITYPOSITIONService 成员
         
-        public SELLERCOMMODITYPOSITION SELLERCOMMODITYPOSITION_Insert(SELLERCOMMODITYPOSITION sELLERCOMMODITYPOSITION, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITYPOSITION SELLERCOMMODITYPOSITION_Insert(SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITYPOSITION sELLERCOMMODITYPOSITION, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERCOMMODITYPOSITION_Insert(sELLERCOMMODITYPOSITION, loggingInfo);
         }
         
-        public System.Boolean SELLERCOMMODITYPOSITION_Update(SELLERCOMMODITYPOSITION sELLERCOMMODITYPOSITION, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SELLERCOMMODITYPOSITION_Update(SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITYPOSITION sELLERCOMMODITYPOSITION, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERCOMMODITYPOSITION_Update(sELLERCOMMODITYPOSITION, loggingInfo);
         }
@@ -378,7 +378,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SELLERCOMMODITYPOSITION_Delete(sELLERCOMMODITYPOSITION_ID, loggingInfo);
         }
         
-        public SELLERCOMMODITYPOSITION SELLERCOMMODITYPOSITION_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITYPOSITION SELLERCOMMODITYPOSITION_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERCOMMODITYPOSITION_Search(parameters, loggingInfo);
         }
@@ -386,12 +386,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISELLERCOMMODITY_OLDService 成员
         
-        public SELLERCOMMODITY_OLD SELLERCOMMODITY_OLD_Insert(SELLERCOMMODITY_OLD sELLERCOMMODITY_OLD, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITY_OLD SELLERCOMMODITY_OLD_Insert(SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITY_OLD sELLERCOMMODITY_OLD, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERCOMMODITY_OLD_Insert(sELLERCOMMODITY_OLD, loggingInfo);
         }
         
-        public System.Boolean SELLERCOMMODITY_OLD_Update(SELLERCOMMODITY_OLD sELLERCOMMODITY_OLD, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SELLERCOMMODITY_OLD_Update(SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITY_OLD sELLERCOMMODITY_OLD, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERCOMMODITY_OLD_Update(sELLERCOMMODITY_OLD, loggingInfo);
         }
@@ -401,7 +401,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SELLERCOMMODITY_OLD_Delete(sELLERCOMMODITY_OLD_ID, loggingInfo);
         }
         
-        public SELLERCOMMODITY_OLD SELLERCOMMODITY_OLD_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERCOMMODITY_OLD SELLERCOMMODITY_OLD_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERCOMMODITY_OLD_Search(parameters, loggingInfo);
         }
@@ -409,12 +409,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISELLERPROINSTService 成员
         
-        public SELLERPROINST SELLERPROINST_Insert(SELLERPROINST sELLERPROINST, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERPROINST SELLERPROINST_Insert(SuperMap.RealEstate.Seller.Storage.Model.SELLERPROINST sELLERPROINST, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERPROINST_Insert(sELLERPROINST, loggingInfo);
         }
         
-        public System.Boolean SELLERPROINST_Update(SELLERPROINST sELLERPROINST, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SELLERPROINST_Update(SuperMap.RealEstate.Seller.Storage.Model.SELLERPROINST sELLERPROINST, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERPROINST_Update(sELLERPROINST, loggingInfo);
         }
@@ -424,7 +424,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SELLERPROINST_Delete(sELLERPROINST_ID, loggingInfo);
         }
         
-        public SELLERPROINST SELLERPROINST_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERPROINST SELLERPROINST_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERPROINST_Search(parameters, loggingInfo);
         }
@@ -432,12 +432,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISELLERSHOPCOMMService 成员
         
-        public SELLERSHOPCOMM SELLERSHOPCOMM_Insert(SELLERSHOPCOMM sELLERSHOPCOMM, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERSHOPCOMM SELLERSHOPCOMM_Insert(SuperMap.RealEstate.Seller.Storage.Model.SELLERSHOPCOMM sELLERSHOPCOMM, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERSHOPCOMM_Insert(sELLERSHOPCOMM, loggingInfo);
         }
         
-        public System.Boolean SELLERSHOPCOMM_Update(SELLERSHOPCOMM sELLERSHOPCOMM, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SELLERSHOPCOMM_Update(SuperMap.RealEstate.Seller.Storage.Model.SELLERSHOPCOMM sELLERSHOPCOMM, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERSHOPCOMM_Update(sELLERSHOPCOMM, loggingInfo);
         }
@@ -447,7 +447,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SELLERSHOPCOMM_Delete(sELLERSHOPCOMM_ID, loggingInfo);
         }
         
-        public SELLERSHOPCOMM SELLERSHOPCOMM_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERSHOPCOMM SELLERSHOPCOMM_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERSHOPCOMM_Search(parameters, loggingInfo);
         }
@@ -455,12 +455,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISELLERSHOPTYPEService 成员
         
-        public SELLERSHOPTYPE SELLERSHOPTYPE_Insert(SELLERSHOPTYPE sELLERSHOPTYPE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERSHOPTYPE SELLERSHOPTYPE_Insert(SuperMap.RealEstate.Seller.Storage.Model.SELLERSHOPTYPE sELLERSHOPTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERSHOPTYPE_Insert(sELLERSHOPTYPE, loggingInfo);
         }
         
-        public System.Boolean SELLERSHOPTYPE_Update(SELLERSHOPTYPE sELLERSHOPTYPE, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SELLERSHOPTYPE_Update(SuperMap.RealEstate.Seller.Storage.Model.SELLERSHOPTYPE sELLERSHOPTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERSHOPTYPE_Update(sELLERSHOPTYPE, loggingInfo);
         }
@@ -470,7 +470,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SELLERSHOPTYPE_Delete(sELLERSHOPTYPE_ID, loggingInfo);
         }
         
-        public SELLERSHOPTYPE SELLERSHOPTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERSHOPTYPE SELLERSHOPTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERSHOPTYPE_Search(parameters, loggingInfo);
         }
@@ -478,12 +478,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISELLERTYPEService 成员
         
-        public SELLERTYPE SELLERTYPE_Insert(SELLERTYPE sELLERTYPE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERTYPE SELLERTYPE_Insert(SuperMap.RealEstate.Seller.Storage.Model.SELLERTYPE sELLERTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERTYPE_Insert(sELLERTYPE, loggingInfo);
         }
         
-        public System.Boolean SELLERTYPE_Update(SELLERTYPE sELLERTYPE, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SELLERTYPE_Update(SuperMap.RealEstate.Seller.Storage.Model.SELLERTYPE sELLERTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERTYPE_Update(sELLERTYPE, loggingInfo);
         }
@@ -493,7 +493,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SELLERTYPE_Delete(sELLERTYPE_ID, loggingInfo);
         }
         
-        public SELLERTYPE SELLERTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERTYPE SELLERTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERTYPE_Search(parameters, loggingInfo);
         }
@@ -501,12 +501,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISELLERWORKERTYPEService 成员
         
-        public SELLERWORKERTYPE SELLERWORKERTYPE_Insert(SELLERWORKERTYPE sELLERWORKERTYPE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERWORKERTYPE SELLERWORKERTYPE_Insert(SuperMap.RealEstate.Seller.Storage.Model.SELLERWORKERTYPE sELLERWORKERTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERWORKERTYPE_Insert(sELLERWORKERTYPE, loggingInfo);
         }
         
-        public System.Boolean SELLERWORKERTYPE_Update(SELLERWORKERTYPE sELLERWORKERTYPE, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SELLERWORKERTYPE_Update(SuperMap.RealEstate.Seller.Storage.Model.SELLERWORKERTYPE sELLERWORKERTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERWORKERTYPE_Update(sELLERWORKERTYPE, loggingInfo);
         }
@@ -516,7 +516,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SELLERWORKERTYPE_Delete(sELLERWORKERTYPE_ID, loggingInfo);
         }
         
-        public SELLERWORKERTYPE SELLERWORKERTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLERWORKERTYPE SELLERWORKERTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLERWORKERTYPE_Search(parameters, loggingInfo);
         }
@@ -524,12 +524,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISELLWORKERService 成员
         
-        public SELLWORKER SELLWORKER_Insert(SELLWORKER sELLWORKER, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLWORKER SELLWORKER_Insert(SuperMap.RealEstate.Seller.Storage.Model.SELLWORKER sELLWORKER, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLWORKER_Insert(sELLWORKER, loggingInfo);
         }
         
-        public System.Boolean SELLWORKER_Update(SELLWORKER sELLWORKER, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SELLWORKER_Update(SuperMap.RealEstate.Seller.Storage.Model.SELLWORKER sELLWORKER, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLWORKER_Update(sELLWORKER, loggingInfo);
         }
@@ -539,7 +539,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SELLWORKER_Delete(sELLWORKER_ID, loggingInfo);
         }
         
-        public SELLWORKER SELLWORKER_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SELLWORKER SELLWORKER_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SELLWORKER_Search(parameters, loggingInfo);
         }
@@ -547,12 +547,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISERVERPARTSHOPService 成员
         
-        public SERVERPARTSHOP SERVERPARTSHOP_Insert(SERVERPARTSHOP sERVERPARTSHOP, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SERVERPARTSHOP SERVERPARTSHOP_Insert(SuperMap.RealEstate.Seller.Storage.Model.SERVERPARTSHOP sERVERPARTSHOP, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SERVERPARTSHOP_Insert(sERVERPARTSHOP, loggingInfo);
         }
         
-        public System.Boolean SERVERPARTSHOP_Update(SERVERPARTSHOP sERVERPARTSHOP, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SERVERPARTSHOP_Update(SuperMap.RealEstate.Seller.Storage.Model.SERVERPARTSHOP sERVERPARTSHOP, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SERVERPARTSHOP_Update(sERVERPARTSHOP, loggingInfo);
         }
@@ -562,7 +562,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SERVERPARTSHOP_Delete(sERVERPARTSHOP_ID, loggingInfo);
         }
         
-        public SERVERPARTSHOP SERVERPARTSHOP_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SERVERPARTSHOP SERVERPARTSHOP_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SERVERPARTSHOP_Search(parameters, loggingInfo);
         }
@@ -570,12 +570,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISHOPGRADESService 成员
         
-        public SHOPGRADES SHOPGRADES_Insert(SHOPGRADES sHOPGRADES, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SHOPGRADES SHOPGRADES_Insert(SuperMap.RealEstate.Seller.Storage.Model.SHOPGRADES sHOPGRADES, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SHOPGRADES_Insert(sHOPGRADES, loggingInfo);
         }
         
-        public System.Boolean SHOPGRADES_Update(SHOPGRADES sHOPGRADES, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SHOPGRADES_Update(SuperMap.RealEstate.Seller.Storage.Model.SHOPGRADES sHOPGRADES, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SHOPGRADES_Update(sHOPGRADES, loggingInfo);
         }
@@ -585,7 +585,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SHOPGRADES_Delete(sHOPGRADES_ID, loggingInfo);
         }
         
-        public SHOPGRADES SHOPGRADES_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SHOPGRADES SHOPGRADES_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SHOPGRADES_Search(parameters, loggingInfo);
         }
@@ -593,12 +593,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISHOPSService 成员
         
-        public SHOPS SHOPS_Insert(SHOPS sHOPS, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SHOPS SHOPS_Insert(SuperMap.RealEstate.Seller.Storage.Model.SHOPS sHOPS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SHOPS_Insert(sHOPS, loggingInfo);
         }
         
-        public System.Boolean SHOPS_Update(SHOPS sHOPS, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SHOPS_Update(SuperMap.RealEstate.Seller.Storage.Model.SHOPS sHOPS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SHOPS_Update(sHOPS, loggingInfo);
         }
@@ -608,7 +608,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SHOPS_Delete(sHOPS_ID, loggingInfo);
         }
         
-        public SHOPS SHOPS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SHOPS SHOPS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SHOPS_Search(parameters, loggingInfo);
         }
@@ -616,12 +616,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISKUSService 成员
         
-        public SKUS SKUS_Insert(SKUS sKUS, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SKUS SKUS_Insert(SuperMap.RealEstate.Seller.Storage.Model.SKUS sKUS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SKUS_Insert(sKUS, loggingInfo);
         }
         
-        public System.Boolean SKUS_Update(SKUS sKUS, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SKUS_Update(SuperMap.RealEstate.Seller.Storage.Model.SKUS sKUS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SKUS_Update(sKUS, loggingInfo);
         }
@@ -631,7 +631,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SKUS_Delete(sKUS_ID, loggingInfo);
         }
         
-        public SKUS SKUS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SKUS SKUS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SKUS_Search(parameters, loggingInfo);
         }
@@ -639,12 +639,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISTOCKLOGService 成员
         
-        public STOCKLOG STOCKLOG_Insert(STOCKLOG sTOCKLOG, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.STOCKLOG STOCKLOG_Insert(SuperMap.RealEstate.Seller.Storage.Model.STOCKLOG sTOCKLOG, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.STOCKLOG_Insert(sTOCKLOG, loggingInfo);
         }
         
-        public System.Boolean STOCKLOG_Update(STOCKLOG sTOCKLOG, ServiceLoggingInfo loggingInfo)
+        public System.Boolean STOCKLOG_Update(SuperMap.RealEstate.Seller.Storage.Model.STOCKLOG sTOCKLOG, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.STOCKLOG_Update(sTOCKLOG, loggingInfo);
         }
@@ -654,7 +654,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.STOCKLOG_Delete(sTOCKLOG_ID, loggingInfo);
         }
         
-        public STOCKLOG STOCKLOG_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.STOCKLOG STOCKLOG_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.STOCKLOG_Search(parameters, loggingInfo);
         }
@@ -662,12 +662,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISUPPLIERService 成员
         
-        public SUPPLIER SUPPLIER_Insert(SUPPLIER sUPPLIER, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SUPPLIER SUPPLIER_Insert(SuperMap.RealEstate.Seller.Storage.Model.SUPPLIER sUPPLIER, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SUPPLIER_Insert(sUPPLIER, loggingInfo);
         }
         
-        public System.Boolean SUPPLIER_Update(SUPPLIER sUPPLIER, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SUPPLIER_Update(SuperMap.RealEstate.Seller.Storage.Model.SUPPLIER sUPPLIER, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SUPPLIER_Update(sUPPLIER, loggingInfo);
         }
@@ -677,7 +677,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SUPPLIER_Delete(sUPPLIER_ID, loggingInfo);
         }
         
-        public SUPPLIER SUPPLIER_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SUPPLIER SUPPLIER_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SUPPLIER_Search(parameters, loggingInfo);
         }
@@ -685,12 +685,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ISUPPLIERSETTLEMENTService 成员
         
-        public SUPPLIERSETTLEMENT SUPPLIERSETTLEMENT_Insert(SUPPLIERSETTLEMENT sUPPLIERSETTLEMENT, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SUPPLIERSETTLEMENT SUPPLIERSETTLEMENT_Insert(SuperMap.RealEstate.Seller.Storage.Model.SUPPLIERSETTLEMENT sUPPLIERSETTLEMENT, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SUPPLIERSETTLEMENT_Insert(sUPPLIERSETTLEMENT, loggingInfo);
         }
         
-        public System.Boolean SUPPLIERSETTLEMENT_Update(SUPPLIERSETTLEMENT sUPPLIERSETTLEMENT, ServiceLoggingInfo loggingInfo)
+        public System.Boolean SUPPLIERSETTLEMENT_Update(SuperMap.RealEstate.Seller.Storage.Model.SUPPLIERSETTLEMENT sUPPLIERSETTLEMENT, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SUPPLIERSETTLEMENT_Update(sUPPLIERSETTLEMENT, loggingInfo);
         }
@@ -700,7 +700,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.SUPPLIERSETTLEMENT_Delete(sUPPLIERSETTLEMENT_ID, loggingInfo);
         }
         
-        public SUPPLIERSETTLEMENT SUPPLIERSETTLEMENT_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.SUPPLIERSETTLEMENT SUPPLIERSETTLEMENT_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.SUPPLIERSETTLEMENT_Search(parameters, loggingInfo);
         }
@@ -708,12 +708,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ITAILDIFFERENCEService 成员
         
-        public TAILDIFFERENCE TAILDIFFERENCE_Insert(TAILDIFFERENCE tAILDIFFERENCE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.TAILDIFFERENCE TAILDIFFERENCE_Insert(SuperMap.RealEstate.Seller.Storage.Model.TAILDIFFERENCE tAILDIFFERENCE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.TAILDIFFERENCE_Insert(tAILDIFFERENCE, loggingInfo);
         }
         
-        public System.Boolean TAILDIFFERENCE_Update(TAILDIFFERENCE tAILDIFFERENCE, ServiceLoggingInfo loggingInfo)
+        public System.Boolean TAILDIFFERENCE_Update(SuperMap.RealEstate.Seller.Storage.Model.TAILDIFFERENCE tAILDIFFERENCE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.TAILDIFFERENCE_Update(tAILDIFFERENCE, loggingInfo);
         }
@@ -723,7 +723,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.TAILDIFFERENCE_Delete(tAILDIFFERENCE_ID, loggingInfo);
         }
         
-        public TAILDIFFERENCE TAILDIFFERENCE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.TAILDIFFERENCE TAILDIFFERENCE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.TAILDIFFERENCE_Search(parameters, loggingInfo);
         }
@@ -731,12 +731,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ITRANSFERGOODSService 成员
         
-        public TRANSFERGOODS TRANSFERGOODS_Insert(TRANSFERGOODS tRANSFERGOODS, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.TRANSFERGOODS TRANSFERGOODS_Insert(SuperMap.RealEstate.Seller.Storage.Model.TRANSFERGOODS tRANSFERGOODS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.TRANSFERGOODS_Insert(tRANSFERGOODS, loggingInfo);
         }
         
-        public System.Boolean TRANSFERGOODS_Update(TRANSFERGOODS tRANSFERGOODS, ServiceLoggingInfo loggingInfo)
+        public System.Boolean TRANSFERGOODS_Update(SuperMap.RealEstate.Seller.Storage.Model.TRANSFERGOODS tRANSFERGOODS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.TRANSFERGOODS_Update(tRANSFERGOODS, loggingInfo);
         }
@@ -746,7 +746,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.TRANSFERGOODS_Delete(tRANSFERGOODS_ID, loggingInfo);
         }
         
-        public TRANSFERGOODS TRANSFERGOODS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.TRANSFERGOODS TRANSFERGOODS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.TRANSFERGOODS_Search(parameters, loggingInfo);
         }
@@ -754,7 +754,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
 
         #region ITRANSFERGOODSDETAILService 成员
         
-        public TRANSFERGOODSDETAIL TRANSFERGOODSDETAIL_Insert(TRANSFERGOODSDETAIL tRANSFERGOODSDETAIL, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.TRANSFERGOODSDETAIL TRANSFERGOODSDETAIL_Insert(SuperMap.RealEstate.Seller.Storage.Model.TRANSFERGOODSDETAIL tRANSFERGOODSDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.TRANSFERGOODSDETAIL_Insert(tRANSFERGOODSDETAIL, loggingInfo);
         }
@@ -762,7 +762,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IGOODSDELIVERDETAILService 成员
         
-        public GOODSDELIVERDETAIL GOODSDELIVERDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.GOODSDELIVERDETAIL GOODSDELIVERDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSDELIVERDETAIL_Search(parameters, loggingInfo);
         }
@@ -770,12 +770,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IGOODSDISPLAYService 成员
         
-        public GOODSDISPLAY GOODSDISPLAY_Insert(GOODSDISPLAY gOODSDISPLAY, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.GOODSDISPLAY GOODSDISPLAY_Insert(SuperMap.RealEstate.Seller.Storage.Model.GOODSDISPLAY gOODSDISPLAY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSDISPLAY_Insert(gOODSDISPLAY, loggingInfo);
         }
         
-        public System.Boolean GOODSDISPLAY_Update(GOODSDISPLAY gOODSDISPLAY, ServiceLoggingInfo loggingInfo)
+        public System.Boolean GOODSDISPLAY_Update(SuperMap.RealEstate.Seller.Storage.Model.GOODSDISPLAY gOODSDISPLAY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSDISPLAY_Update(gOODSDISPLAY, loggingInfo);
         }
@@ -785,7 +785,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.GOODSDISPLAY_Delete(gOODSDISPLAY_ID, loggingInfo);
         }
         
-        public GOODSDISPLAY GOODSDISPLAY_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.GOODSDISPLAY GOODSDISPLAY_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSDISPLAY_Search(parameters, loggingInfo);
         }
@@ -793,12 +793,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IGOODSSTOCKService 成员
         
-        public GOODSSTOCK GOODSSTOCK_Insert(GOODSSTOCK gOODSSTOCK, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.GOODSSTOCK GOODSSTOCK_Insert(SuperMap.RealEstate.Seller.Storage.Model.GOODSSTOCK gOODSSTOCK, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSSTOCK_Insert(gOODSSTOCK, loggingInfo);
         }
         
-        public System.Boolean GOODSSTOCK_Update(GOODSSTOCK gOODSSTOCK, ServiceLoggingInfo loggingInfo)
+        public System.Boolean GOODSSTOCK_Update(SuperMap.RealEstate.Seller.Storage.Model.GOODSSTOCK gOODSSTOCK, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSSTOCK_Update(gOODSSTOCK, loggingInfo);
         }
@@ -808,7 +808,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.GOODSSTOCK_Delete(gOODSSTOCK_ID, loggingInfo);
         }
         
-        public GOODSSTOCK GOODSSTOCK_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.GOODSSTOCK GOODSSTOCK_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSSTOCK_Search(parameters, loggingInfo);
         }
@@ -816,12 +816,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IGOODSSTOCK_BACKService 成员
         
-        public GOODSSTOCK_BACK GOODSSTOCK_BACK_Insert(GOODSSTOCK_BACK gOODSSTOCK_BACK, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.GOODSSTOCK_BACK GOODSSTOCK_BACK_Insert(SuperMap.RealEstate.Seller.Storage.Model.GOODSSTOCK_BACK gOODSSTOCK_BACK, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSSTOCK_BACK_Insert(gOODSSTOCK_BACK, loggingInfo);
         }
         
-        public System.Boolean GOODSSTOCK_BACK_Update(GOODSSTOCK_BACK gOODSSTOCK_BACK, ServiceLoggingInfo loggingInfo)
+        public System.Boolean GOODSSTOCK_BACK_Update(SuperMap.RealEstate.Seller.Storage.Model.GOODSSTOCK_BACK gOODSSTOCK_BACK, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSSTOCK_BACK_Update(gOODSSTOCK_BACK, loggingInfo);
         }
@@ -831,7 +831,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.GOODSSTOCK_BACK_Delete(gOODSSTOCK_BACK_ID, loggingInfo);
         }
         
-        public GOODSSTOCK_BACK GOODSSTOCK_BACK_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.GOODSSTOCK_BACK GOODSSTOCK_BACK_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSSTOCK_BACK_Search(parameters, loggingInfo);
         }
@@ -839,12 +839,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IGOODSTOTALSTOCKService 成员
         
-        public GOODSTOTALSTOCK GOODSTOTALSTOCK_Insert(GOODSTOTALSTOCK gOODSTOTALSTOCK, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.GOODSTOTALSTOCK GOODSTOTALSTOCK_Insert(SuperMap.RealEstate.Seller.Storage.Model.GOODSTOTALSTOCK gOODSTOTALSTOCK, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSTOTALSTOCK_Insert(gOODSTOTALSTOCK, loggingInfo);
         }
         
-        public System.Boolean GOODSTOTALSTOCK_Update(GOODSTOTALSTOCK gOODSTOTALSTOCK, ServiceLoggingInfo loggingInfo)
+        public System.Boolean GOODSTOTALSTOCK_Update(SuperMap.RealEstate.Seller.Storage.Model.GOODSTOTALSTOCK gOODSTOTALSTOCK, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSTOTALSTOCK_Update(gOODSTOTALSTOCK, loggingInfo);
         }
@@ -854,7 +854,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.GOODSTOTALSTOCK_Delete(gOODSTOTALSTOCK_ID, loggingInfo);
         }
         
-        public GOODSTOTALSTOCK GOODSTOTALSTOCK_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.GOODSTOTALSTOCK GOODSTOTALSTOCK_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSTOTALSTOCK_Search(parameters, loggingInfo);
         }
@@ -862,12 +862,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IIMAGEService 成员
         
-        public IMAGE IMAGE_Insert(IMAGE iMAGE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.IMAGE IMAGE_Insert(SuperMap.RealEstate.Seller.Storage.Model.IMAGE iMAGE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.IMAGE_Insert(iMAGE, loggingInfo);
         }
         
-        public System.Boolean IMAGE_Update(IMAGE iMAGE, ServiceLoggingInfo loggingInfo)
+        public System.Boolean IMAGE_Update(SuperMap.RealEstate.Seller.Storage.Model.IMAGE iMAGE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.IMAGE_Update(iMAGE, loggingInfo);
         }
@@ -877,7 +877,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.IMAGE_Delete(iMAGE_ID, loggingInfo);
         }
         
-        public IMAGE IMAGE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.IMAGE IMAGE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.IMAGE_Search(parameters, loggingInfo);
         }
@@ -885,12 +885,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IINSALES_STATISTICService 成员
         
-        public INSALES_STATISTIC INSALES_STATISTIC_Insert(INSALES_STATISTIC iNSALES_STATISTIC, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.INSALES_STATISTIC INSALES_STATISTIC_Insert(SuperMap.RealEstate.Seller.Storage.Model.INSALES_STATISTIC iNSALES_STATISTIC, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.INSALES_STATISTIC_Insert(iNSALES_STATISTIC, loggingInfo);
         }
         
-        public System.Boolean INSALES_STATISTIC_Update(INSALES_STATISTIC iNSALES_STATISTIC, ServiceLoggingInfo loggingInfo)
+        public System.Boolean INSALES_STATISTIC_Update(SuperMap.RealEstate.Seller.Storage.Model.INSALES_STATISTIC iNSALES_STATISTIC, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.INSALES_STATISTIC_Update(iNSALES_STATISTIC, loggingInfo);
         }
@@ -900,7 +900,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.INSALES_STATISTIC_Delete(iNSALES_STATISTIC_ID, loggingInfo);
         }
         
-        public INSALES_STATISTIC INSALES_STATISTIC_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.INSALES_STATISTIC INSALES_STATISTIC_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.INSALES_STATISTIC_Search(parameters, loggingInfo);
         }
@@ -908,12 +908,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IMODIFYFROMSTORAGEService 成员
         
-        public MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Insert(MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Insert(SuperMap.RealEstate.Seller.Storage.Model.MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MODIFYFROMSTORAGE_Insert(mODIFYFROMSTORAGE, loggingInfo);
         }
         
-        public System.Boolean MODIFYFROMSTORAGE_Update(MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
+        public System.Boolean MODIFYFROMSTORAGE_Update(SuperMap.RealEstate.Seller.Storage.Model.MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MODIFYFROMSTORAGE_Update(mODIFYFROMSTORAGE, loggingInfo);
         }
@@ -923,7 +923,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.MODIFYFROMSTORAGE_Delete(mODIFYFROMSTORAGE_ID, loggingInfo);
         }
         
-        public MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MODIFYFROMSTORAGE_Search(parameters, loggingInfo);
         }
@@ -931,12 +931,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IORDERITEMSService 成员
         
-        public ORDERITEMS ORDERITEMS_Insert(ORDERITEMS oRDERITEMS, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.ORDERITEMS ORDERITEMS_Insert(SuperMap.RealEstate.Seller.Storage.Model.ORDERITEMS oRDERITEMS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ORDERITEMS_Insert(oRDERITEMS, loggingInfo);
         }
         
-        public System.Boolean ORDERITEMS_Update(ORDERITEMS oRDERITEMS, ServiceLoggingInfo loggingInfo)
+        public System.Boolean ORDERITEMS_Update(SuperMap.RealEstate.Seller.Storage.Model.ORDERITEMS oRDERITEMS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ORDERITEMS_Update(oRDERITEMS, loggingInfo);
         }
@@ -946,7 +946,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.ORDERITEMS_Delete(oRDERITEMS_ID, loggingInfo);
         }
         
-        public ORDERITEMS ORDERITEMS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.ORDERITEMS ORDERITEMS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ORDERITEMS_Search(parameters, loggingInfo);
         }
@@ -954,12 +954,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IORDEROPERATIONLOGSService 成员
         
-        public ORDEROPERATIONLOGS ORDEROPERATIONLOGS_Insert(ORDEROPERATIONLOGS oRDEROPERATIONLOGS, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.ORDEROPERATIONLOGS ORDEROPERATIONLOGS_Insert(SuperMap.RealEstate.Seller.Storage.Model.ORDEROPERATIONLOGS oRDEROPERATIONLOGS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ORDEROPERATIONLOGS_Insert(oRDEROPERATIONLOGS, loggingInfo);
         }
         
-        public System.Boolean ORDEROPERATIONLOGS_Update(ORDEROPERATIONLOGS oRDEROPERATIONLOGS, ServiceLoggingInfo loggingInfo)
+        public System.Boolean ORDEROPERATIONLOGS_Update(SuperMap.RealEstate.Seller.Storage.Model.ORDEROPERATIONLOGS oRDEROPERATIONLOGS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ORDEROPERATIONLOGS_Update(oRDEROPERATIONLOGS, loggingInfo);
         }
@@ -969,7 +969,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.ORDEROPERATIONLOGS_Delete(oRDEROPERATIONLOGS_ID, loggingInfo);
         }
         
-        public ORDEROPERATIONLOGS ORDEROPERATIONLOGS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.ORDEROPERATIONLOGS ORDEROPERATIONLOGS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ORDEROPERATIONLOGS_Search(parameters, loggingInfo);
         }
@@ -977,12 +977,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IORDERSService 成员
         
-        public ORDERS ORDERS_Insert(ORDERS oRDERS, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.ORDERS ORDERS_Insert(SuperMap.RealEstate.Seller.Storage.Model.ORDERS oRDERS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ORDERS_Insert(oRDERS, loggingInfo);
         }
         
-        public System.Boolean ORDERS_Update(ORDERS oRDERS, ServiceLoggingInfo loggingInfo)
+        public System.Boolean ORDERS_Update(SuperMap.RealEstate.Seller.Storage.Model.ORDERS oRDERS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ORDERS_Update(oRDERS, loggingInfo);
         }
@@ -992,7 +992,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.ORDERS_Delete(oRDERS_ID, loggingInfo);
         }
         
-        public ORDERS ORDERS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.ORDERS ORDERS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ORDERS_Search(parameters, loggingInfo);
         }
@@ -1000,12 +1000,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IPRODUCTSService 成员
         
-        public PRODUCTS PRODUCTS_Insert(PRODUCTS pRODUCTS, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.PRODUCTS PRODUCTS_Insert(SuperMap.RealEstate.Seller.Storage.Model.PRODUCTS pRODUCTS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PRODUCTS_Insert(pRODUCTS, loggingInfo);
         }
         
-        public System.Boolean PRODUCTS_Update(PRODUCTS pRODUCTS, ServiceLoggingInfo loggingInfo)
+        public System.Boolean PRODUCTS_Update(SuperMap.RealEstate.Seller.Storage.Model.PRODUCTS pRODUCTS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PRODUCTS_Update(pRODUCTS, loggingInfo);
         }
@@ -1015,7 +1015,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.PRODUCTS_Delete(pRODUCTS_ID, loggingInfo);
         }
         
-        public PRODUCTS PRODUCTS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.PRODUCTS PRODUCTS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PRODUCTS_Search(parameters, loggingInfo);
         }
@@ -1023,12 +1023,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IPURCHASEService 成员
         
-        public PURCHASE PURCHASE_Insert(PURCHASE pURCHASE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.PURCHASE PURCHASE_Insert(SuperMap.RealEstate.Seller.Storage.Model.PURCHASE pURCHASE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASE_Insert(pURCHASE, loggingInfo);
         }
         
-        public System.Boolean PURCHASE_Update(PURCHASE pURCHASE, ServiceLoggingInfo loggingInfo)
+        public System.Boolean PURCHASE_Update(SuperMap.RealEstate.Seller.Storage.Model.PURCHASE pURCHASE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASE_Update(pURCHASE, loggingInfo);
         }
@@ -1038,7 +1038,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.PURCHASE_Delete(pURCHASE_ID, loggingInfo);
         }
         
-        public PURCHASE PURCHASE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.PURCHASE PURCHASE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASE_Search(parameters, loggingInfo);
         }
@@ -1046,12 +1046,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IPURCHASEBILLService 成员
         
-        public PURCHASEBILL PURCHASEBILL_Insert(PURCHASEBILL pURCHASEBILL, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.PURCHASEBILL PURCHASEBILL_Insert(SuperMap.RealEstate.Seller.Storage.Model.PURCHASEBILL pURCHASEBILL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASEBILL_Insert(pURCHASEBILL, loggingInfo);
         }
         
-        public System.Boolean PURCHASEBILL_Update(PURCHASEBILL pURCHASEBILL, ServiceLoggingInfo loggingInfo)
+        public System.Boolean PURCHASEBILL_Update(SuperMap.RealEstate.Seller.Storage.Model.PURCHASEBILL pURCHASEBILL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASEBILL_Update(pURCHASEBILL, loggingInfo);
         }
@@ -1061,7 +1061,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.PURCHASEBILL_Delete(pURCHASEBILL_ID, loggingInfo);
         }
         
-        public PURCHASEBILL PURCHASEBILL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.PURCHASEBILL PURCHASEBILL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASEBILL_Search(parameters, loggingInfo);
         }
@@ -1069,12 +1069,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IPURCHASEDETAILService 成员
         
-        public PURCHASEDETAIL PURCHASEDETAIL_Insert(PURCHASEDETAIL pURCHASEDETAIL, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.PURCHASEDETAIL PURCHASEDETAIL_Insert(SuperMap.RealEstate.Seller.Storage.Model.PURCHASEDETAIL pURCHASEDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASEDETAIL_Insert(pURCHASEDETAIL, loggingInfo);
         }
         
-        public System.Boolean PURCHASEDETAIL_Update(PURCHASEDETAIL pURCHASEDETAIL, ServiceLoggingInfo loggingInfo)
+        public System.Boolean PURCHASEDETAIL_Update(SuperMap.RealEstate.Seller.Storage.Model.PURCHASEDETAIL pURCHASEDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASEDETAIL_Update(pURCHASEDETAIL, loggingInfo);
         }
@@ -1084,7 +1084,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.PURCHASEDETAIL_Delete(pURCHASEDETAIL_ID, loggingInfo);
         }
         
-        public PURCHASEDETAIL PURCHASEDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.PURCHASEDETAIL PURCHASEDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PURCHASEDETAIL_Search(parameters, loggingInfo);
         }
@@ -1092,12 +1092,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IRECEIVEService 成员
         
-        public RECEIVE RECEIVE_Insert(RECEIVE rECEIVE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RECEIVE RECEIVE_Insert(SuperMap.RealEstate.Seller.Storage.Model.RECEIVE rECEIVE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVE_Insert(rECEIVE, loggingInfo);
         }
         
-        public System.Boolean RECEIVE_Update(RECEIVE rECEIVE, ServiceLoggingInfo loggingInfo)
+        public System.Boolean RECEIVE_Update(SuperMap.RealEstate.Seller.Storage.Model.RECEIVE rECEIVE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVE_Update(rECEIVE, loggingInfo);
         }
@@ -1107,7 +1107,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.RECEIVE_Delete(rECEIVE_ID, loggingInfo);
         }
         
-        public RECEIVE RECEIVE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RECEIVE RECEIVE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVE_Search(parameters, loggingInfo);
         }
@@ -1115,12 +1115,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IRECEIVEBILLService 成员
         
-        public RECEIVEBILL RECEIVEBILL_Insert(RECEIVEBILL rECEIVEBILL, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RECEIVEBILL RECEIVEBILL_Insert(SuperMap.RealEstate.Seller.Storage.Model.RECEIVEBILL rECEIVEBILL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVEBILL_Insert(rECEIVEBILL, loggingInfo);
         }
         
-        public System.Boolean RECEIVEBILL_Update(RECEIVEBILL rECEIVEBILL, ServiceLoggingInfo loggingInfo)
+        public System.Boolean RECEIVEBILL_Update(SuperMap.RealEstate.Seller.Storage.Model.RECEIVEBILL rECEIVEBILL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVEBILL_Update(rECEIVEBILL, loggingInfo);
         }
@@ -1130,7 +1130,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.RECEIVEBILL_Delete(rECEIVEBILL_ID, loggingInfo);
         }
         
-        public RECEIVEBILL RECEIVEBILL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RECEIVEBILL RECEIVEBILL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVEBILL_Search(parameters, loggingInfo);
         }
@@ -1138,12 +1138,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IRECEIVEDETAILService 成员
         
-        public RECEIVEDETAIL RECEIVEDETAIL_Insert(RECEIVEDETAIL rECEIVEDETAIL, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RECEIVEDETAIL RECEIVEDETAIL_Insert(SuperMap.RealEstate.Seller.Storage.Model.RECEIVEDETAIL rECEIVEDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVEDETAIL_Insert(rECEIVEDETAIL, loggingInfo);
         }
         
-        public System.Boolean RECEIVEDETAIL_Update(RECEIVEDETAIL rECEIVEDETAIL, ServiceLoggingInfo loggingInfo)
+        public System.Boolean RECEIVEDETAIL_Update(SuperMap.RealEstate.Seller.Storage.Model.RECEIVEDETAIL rECEIVEDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVEDETAIL_Update(rECEIVEDETAIL, loggingInfo);
         }
@@ -1153,7 +1153,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.RECEIVEDETAIL_Delete(rECEIVEDETAIL_ID, loggingInfo);
         }
         
-        public RECEIVEDETAIL RECEIVEDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RECEIVEDETAIL RECEIVEDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RECEIVEDETAIL_Search(parameters, loggingInfo);
         }
@@ -1161,12 +1161,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IROLEPRICEService 成员
         
-        public ROLEPRICE ROLEPRICE_Insert(ROLEPRICE rOLEPRICE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.ROLEPRICE ROLEPRICE_Insert(SuperMap.RealEstate.Seller.Storage.Model.ROLEPRICE rOLEPRICE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ROLEPRICE_Insert(rOLEPRICE, loggingInfo);
         }
         
-        public System.Boolean ROLEPRICE_Update(ROLEPRICE rOLEPRICE, ServiceLoggingInfo loggingInfo)
+        public System.Boolean ROLEPRICE_Update(SuperMap.RealEstate.Seller.Storage.Model.ROLEPRICE rOLEPRICE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ROLEPRICE_Update(rOLEPRICE, loggingInfo);
         }
@@ -1176,7 +1176,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.ROLEPRICE_Delete(rOLEPRICE_ID, loggingInfo);
         }
         
-        public ROLEPRICE ROLEPRICE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.ROLEPRICE ROLEPRICE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ROLEPRICE_Search(parameters, loggingInfo);
         }
@@ -1184,12 +1184,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IROLEPRICE_OLDService 成员
         
-        public ROLEPRICE_OLD ROLEPRICE_OLD_Insert(ROLEPRICE_OLD rOLEPRICE_OLD, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.ROLEPRICE_OLD ROLEPRICE_OLD_Insert(SuperMap.RealEstate.Seller.Storage.Model.ROLEPRICE_OLD rOLEPRICE_OLD, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ROLEPRICE_OLD_Insert(rOLEPRICE_OLD, loggingInfo);
         }
         
-        public System.Boolean ROLEPRICE_OLD_Update(ROLEPRICE_OLD rOLEPRICE_OLD, ServiceLoggingInfo loggingInfo)
+        public System.Boolean ROLEPRICE_OLD_Update(SuperMap.RealEstate.Seller.Storage.Model.ROLEPRICE_OLD rOLEPRICE_OLD, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ROLEPRICE_OLD_Update(rOLEPRICE_OLD, loggingInfo);
         }
@@ -1199,7 +1199,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.ROLEPRICE_OLD_Delete(rOLEPRICE_OLD_ID, loggingInfo);
         }
         
-        public ROLEPRICE_OLD ROLEPRICE_OLD_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.ROLEPRICE_OLD ROLEPRICE_OLD_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ROLEPRICE_OLD_Search(parameters, loggingInfo);
         }
@@ -1207,12 +1207,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IRTPOSITIONService 成员
         
-        public RTPOSITION RTPOSITION_Insert(RTPOSITION rTPOSITION, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RTPOSITION RTPOSITION_Insert(SuperMap.RealEstate.Seller.Storage.Model.RTPOSITION rTPOSITION, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTPOSITION_Insert(rTPOSITION, loggingInfo);
         }
         
-        public System.Boolean RTPOSITION_Update(RTPOSITION rTPOSITION, ServiceLoggingInfo loggingInfo)
+        public System.Boolean RTPOSITION_Update(SuperMap.RealEstate.Seller.Storage.Model.RTPOSITION rTPOSITION, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTPOSITION_Update(rTPOSITION, loggingInfo);
         }
@@ -1222,7 +1222,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.RTPOSITION_Delete(rTPOSITION_ID, loggingInfo);
         }
         
-        public RTPOSITION RTPOSITION_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RTPOSITION RTPOSITION_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTPOSITION_Search(parameters, loggingInfo);
         }
@@ -1230,12 +1230,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IRTPROINSTService 成员
         
-        public RTPROINST RTPROINST_Insert(RTPROINST rTPROINST, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RTPROINST RTPROINST_Insert(SuperMap.RealEstate.Seller.Storage.Model.RTPROINST rTPROINST, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTPROINST_Insert(rTPROINST, loggingInfo);
         }
         
-        public System.Boolean RTPROINST_Update(RTPROINST rTPROINST, ServiceLoggingInfo loggingInfo)
+        public System.Boolean RTPROINST_Update(SuperMap.RealEstate.Seller.Storage.Model.RTPROINST rTPROINST, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTPROINST_Update(rTPROINST, loggingInfo);
         }
@@ -1245,7 +1245,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.RTPROINST_Delete(rTPROINST_ID, loggingInfo);
         }
         
-        public RTPROINST RTPROINST_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.RTPROINST RTPROINST_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.RTPROINST_Search(parameters, loggingInfo);
         }
@@ -1266,12 +1266,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IABNORMALBACKService 成员
         
-        public ABNORMALBACK ABNORMALBACK_Insert(ABNORMALBACK aBNORMALBACK, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.ABNORMALBACK ABNORMALBACK_Insert(SuperMap.RealEstate.Seller.Storage.Model.ABNORMALBACK aBNORMALBACK, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ABNORMALBACK_Insert(aBNORMALBACK, loggingInfo);
         }
         
-        public System.Boolean ABNORMALBACK_Update(ABNORMALBACK aBNORMALBACK, ServiceLoggingInfo loggingInfo)
+        public System.Boolean ABNORMALBACK_Update(SuperMap.RealEstate.Seller.Storage.Model.ABNORMALBACK aBNORMALBACK, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ABNORMALBACK_Update(aBNORMALBACK, loggingInfo);
         }
@@ -1281,7 +1281,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.ABNORMALBACK_Delete(aBNORMALBACK_ID, loggingInfo);
         }
         
-        public ABNORMALBACK ABNORMALBACK_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.ABNORMALBACK ABNORMALBACK_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ABNORMALBACK_Search(parameters, loggingInfo);
         }
@@ -1289,12 +1289,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IABNORMALBACKDETAILService 成员
         
-        public ABNORMALBACKDETAIL ABNORMALBACKDETAIL_Insert(ABNORMALBACKDETAIL aBNORMALBACKDETAIL, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.ABNORMALBACKDETAIL ABNORMALBACKDETAIL_Insert(SuperMap.RealEstate.Seller.Storage.Model.ABNORMALBACKDETAIL aBNORMALBACKDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ABNORMALBACKDETAIL_Insert(aBNORMALBACKDETAIL, loggingInfo);
         }
         
-        public System.Boolean ABNORMALBACKDETAIL_Update(ABNORMALBACKDETAIL aBNORMALBACKDETAIL, ServiceLoggingInfo loggingInfo)
+        public System.Boolean ABNORMALBACKDETAIL_Update(SuperMap.RealEstate.Seller.Storage.Model.ABNORMALBACKDETAIL aBNORMALBACKDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ABNORMALBACKDETAIL_Update(aBNORMALBACKDETAIL, loggingInfo);
         }
@@ -1304,7 +1304,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.ABNORMALBACKDETAIL_Delete(aBNORMALBACKDETAIL_ID, loggingInfo);
         }
         
-        public ABNORMALBACKDETAIL ABNORMALBACKDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.ABNORMALBACKDETAIL ABNORMALBACKDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.ABNORMALBACKDETAIL_Search(parameters, loggingInfo);
         }
@@ -1312,12 +1312,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IAPPROVEDService 成员
         
-        public APPROVED APPROVED_Insert(APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.APPROVED APPROVED_Insert(SuperMap.RealEstate.Seller.Storage.Model.APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.APPROVED_Insert(aPPROVED, loggingInfo);
         }
         
-        public System.Boolean APPROVED_Update(APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
+        public System.Boolean APPROVED_Update(SuperMap.RealEstate.Seller.Storage.Model.APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.APPROVED_Update(aPPROVED, loggingInfo);
         }
@@ -1327,7 +1327,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.APPROVED_Delete(aPPROVED_ID, loggingInfo);
         }
         
-        public APPROVED APPROVED_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.APPROVED APPROVED_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.APPROVED_Search(parameters, loggingInfo);
         }
@@ -1335,12 +1335,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IAUTOGOODSTYPEService 成员
         
-        public AUTOGOODSTYPE AUTOGOODSTYPE_Insert(AUTOGOODSTYPE aUTOGOODSTYPE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.AUTOGOODSTYPE AUTOGOODSTYPE_Insert(SuperMap.RealEstate.Seller.Storage.Model.AUTOGOODSTYPE aUTOGOODSTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.AUTOGOODSTYPE_Insert(aUTOGOODSTYPE, loggingInfo);
         }
         
-        public System.Boolean AUTOGOODSTYPE_Update(AUTOGOODSTYPE aUTOGOODSTYPE, ServiceLoggingInfo loggingInfo)
+        public System.Boolean AUTOGOODSTYPE_Update(SuperMap.RealEstate.Seller.Storage.Model.AUTOGOODSTYPE aUTOGOODSTYPE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.AUTOGOODSTYPE_Update(aUTOGOODSTYPE, loggingInfo);
         }
@@ -1350,7 +1350,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.AUTOGOODSTYPE_Delete(aUTOGOODSTYPE_ID, loggingInfo);
         }
         
-        public AUTOGOODSTYPE AUTOGOODSTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.AUTOGOODSTYPE AUTOGOODSTYPE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.AUTOGOODSTYPE_Search(parameters, loggingInfo);
         }
@@ -1358,12 +1358,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IBACKGOODSService 成员
         
-        public BACKGOODS BACKGOODS_Insert(BACKGOODS bACKGOODS, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.BACKGOODS BACKGOODS_Insert(SuperMap.RealEstate.Seller.Storage.Model.BACKGOODS bACKGOODS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BACKGOODS_Insert(bACKGOODS, loggingInfo);
         }
         
-        public System.Boolean BACKGOODS_Update(BACKGOODS bACKGOODS, ServiceLoggingInfo loggingInfo)
+        public System.Boolean BACKGOODS_Update(SuperMap.RealEstate.Seller.Storage.Model.BACKGOODS bACKGOODS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BACKGOODS_Update(bACKGOODS, loggingInfo);
         }
@@ -1373,7 +1373,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.BACKGOODS_Delete(bACKGOODS_ID, loggingInfo);
         }
         
-        public BACKGOODS BACKGOODS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.BACKGOODS BACKGOODS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BACKGOODS_Search(parameters, loggingInfo);
         }
@@ -1381,12 +1381,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IBACKGOODSDETAILService 成员
         
-        public BACKGOODSDETAIL BACKGOODSDETAIL_Insert(BACKGOODSDETAIL bACKGOODSDETAIL, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.BACKGOODSDETAIL BACKGOODSDETAIL_Insert(SuperMap.RealEstate.Seller.Storage.Model.BACKGOODSDETAIL bACKGOODSDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BACKGOODSDETAIL_Insert(bACKGOODSDETAIL, loggingInfo);
         }
         
-        public System.Boolean BACKGOODSDETAIL_Update(BACKGOODSDETAIL bACKGOODSDETAIL, ServiceLoggingInfo loggingInfo)
+        public System.Boolean BACKGOODSDETAIL_Update(SuperMap.RealEstate.Seller.Storage.Model.BACKGOODSDETAIL bACKGOODSDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BACKGOODSDETAIL_Update(bACKGOODSDETAIL, loggingInfo);
         }
@@ -1396,7 +1396,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.BACKGOODSDETAIL_Delete(bACKGOODSDETAIL_ID, loggingInfo);
         }
         
-        public BACKGOODSDETAIL BACKGOODSDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.BACKGOODSDETAIL BACKGOODSDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BACKGOODSDETAIL_Search(parameters, loggingInfo);
         }
@@ -1404,12 +1404,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IBILLService 成员
         
-        public BILL BILL_Insert(BILL bILL, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.BILL BILL_Insert(SuperMap.RealEstate.Seller.Storage.Model.BILL bILL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BILL_Insert(bILL, loggingInfo);
         }
         
-        public System.Boolean BILL_Update(BILL bILL, ServiceLoggingInfo loggingInfo)
+        public System.Boolean BILL_Update(SuperMap.RealEstate.Seller.Storage.Model.BILL bILL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BILL_Update(bILL, loggingInfo);
         }
@@ -1419,7 +1419,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.BILL_Delete(bILL_ID, loggingInfo);
         }
         
-        public BILL BILL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.BILL BILL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BILL_Search(parameters, loggingInfo);
         }
@@ -1427,12 +1427,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IBRANDSService 成员
         
-        public BRANDS BRANDS_Insert(BRANDS bRANDS, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.BRANDS BRANDS_Insert(SuperMap.RealEstate.Seller.Storage.Model.BRANDS bRANDS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BRANDS_Insert(bRANDS, loggingInfo);
         }
         
-        public System.Boolean BRANDS_Update(BRANDS bRANDS, ServiceLoggingInfo loggingInfo)
+        public System.Boolean BRANDS_Update(SuperMap.RealEstate.Seller.Storage.Model.BRANDS bRANDS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BRANDS_Update(bRANDS, loggingInfo);
         }
@@ -1442,7 +1442,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.BRANDS_Delete(bRANDS_ID, loggingInfo);
         }
         
-        public BRANDS BRANDS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.BRANDS BRANDS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BRANDS_Search(parameters, loggingInfo);
         }
@@ -1450,12 +1450,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ICATEGORIESService 成员
         
-        public CATEGORIES CATEGORIES_Insert(CATEGORIES cATEGORIES, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.CATEGORIES CATEGORIES_Insert(SuperMap.RealEstate.Seller.Storage.Model.CATEGORIES cATEGORIES, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CATEGORIES_Insert(cATEGORIES, loggingInfo);
         }
         
-        public System.Boolean CATEGORIES_Update(CATEGORIES cATEGORIES, ServiceLoggingInfo loggingInfo)
+        public System.Boolean CATEGORIES_Update(SuperMap.RealEstate.Seller.Storage.Model.CATEGORIES cATEGORIES, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CATEGORIES_Update(cATEGORIES, loggingInfo);
         }
@@ -1465,7 +1465,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.CATEGORIES_Delete(cATEGORIES_ID, loggingInfo);
         }
         
-        public CATEGORIES CATEGORIES_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.CATEGORIES CATEGORIES_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CATEGORIES_Search(parameters, loggingInfo);
         }
@@ -1473,12 +1473,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ICHECKCOMMODITYService 成员
         
-        public CHECKCOMMODITY CHECKCOMMODITY_Insert(CHECKCOMMODITY cHECKCOMMODITY, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.CHECKCOMMODITY CHECKCOMMODITY_Insert(SuperMap.RealEstate.Seller.Storage.Model.CHECKCOMMODITY cHECKCOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CHECKCOMMODITY_Insert(cHECKCOMMODITY, loggingInfo);
         }
         
-        public System.Boolean CHECKCOMMODITY_Update(CHECKCOMMODITY cHECKCOMMODITY, ServiceLoggingInfo loggingInfo)
+        public System.Boolean CHECKCOMMODITY_Update(SuperMap.RealEstate.Seller.Storage.Model.CHECKCOMMODITY cHECKCOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CHECKCOMMODITY_Update(cHECKCOMMODITY, loggingInfo);
         }
@@ -1488,7 +1488,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.CHECKCOMMODITY_Delete(cHECKCOMMODITY_ID, loggingInfo);
         }
         
-        public CHECKCOMMODITY CHECKCOMMODITY_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.CHECKCOMMODITY CHECKCOMMODITY_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CHECKCOMMODITY_Search(parameters, loggingInfo);
         }
@@ -1496,12 +1496,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ICHECKCOMMODITYDETAILService 成员
         
-        public CHECKCOMMODITYDETAIL CHECKCOMMODITYDETAIL_Insert(CHECKCOMMODITYDETAIL cHECKCOMMODITYDETAIL, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.CHECKCOMMODITYDETAIL CHECKCOMMODITYDETAIL_Insert(SuperMap.RealEstate.Seller.Storage.Model.CHECKCOMMODITYDETAIL cHECKCOMMODITYDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CHECKCOMMODITYDETAIL_Insert(cHECKCOMMODITYDETAIL, loggingInfo);
         }
         
-        public System.Boolean CHECKCOMMODITYDETAIL_Update(CHECKCOMMODITYDETAIL cHECKCOMMODITYDETAIL, ServiceLoggingInfo loggingInfo)
+        public System.Boolean CHECKCOMMODITYDETAIL_Update(SuperMap.RealEstate.Seller.Storage.Model.CHECKCOMMODITYDETAIL cHECKCOMMODITYDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CHECKCOMMODITYDETAIL_Update(cHECKCOMMODITYDETAIL, loggingInfo);
         }
@@ -1511,7 +1511,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.CHECKCOMMODITYDETAIL_Delete(cHECKCOMMODITYDETAIL_ID, loggingInfo);
         }
         
-        public CHECKCOMMODITYDETAIL CHECKCOMMODITYDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.CHECKCOMMODITYDETAIL CHECKCOMMODITYDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.CHECKCOMMODITYDETAIL_Search(parameters, loggingInfo);
         }
@@ -1519,12 +1519,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ICOMMODITYCOSTService 成员
         
-        public COMMODITYCOST COMMODITYCOST_Insert(COMMODITYCOST cOMMODITYCOST, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.COMMODITYCOST COMMODITYCOST_Insert(SuperMap.RealEstate.Seller.Storage.Model.COMMODITYCOST cOMMODITYCOST, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITYCOST_Insert(cOMMODITYCOST, loggingInfo);
         }
         
-        public System.Boolean COMMODITYCOST_Update(COMMODITYCOST cOMMODITYCOST, ServiceLoggingInfo loggingInfo)
+        public System.Boolean COMMODITYCOST_Update(SuperMap.RealEstate.Seller.Storage.Model.COMMODITYCOST cOMMODITYCOST, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITYCOST_Update(cOMMODITYCOST, loggingInfo);
         }
@@ -1534,7 +1534,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.COMMODITYCOST_Delete(cOMMODITYCOST_ID, loggingInfo);
         }
         
-        public COMMODITYCOST COMMODITYCOST_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.COMMODITYCOST COMMODITYCOST_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITYCOST_Search(parameters, loggingInfo);
         }
@@ -1542,12 +1542,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ICOMMODITYSUPPLIERService 成员
         
-        public COMMODITYSUPPLIER COMMODITYSUPPLIER_Insert(COMMODITYSUPPLIER cOMMODITYSUPPLIER, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.COMMODITYSUPPLIER COMMODITYSUPPLIER_Insert(SuperMap.RealEstate.Seller.Storage.Model.COMMODITYSUPPLIER cOMMODITYSUPPLIER, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITYSUPPLIER_Insert(cOMMODITYSUPPLIER, loggingInfo);
         }
         
-        public System.Boolean COMMODITYSUPPLIER_Update(COMMODITYSUPPLIER cOMMODITYSUPPLIER, ServiceLoggingInfo loggingInfo)
+        public System.Boolean COMMODITYSUPPLIER_Update(SuperMap.RealEstate.Seller.Storage.Model.COMMODITYSUPPLIER cOMMODITYSUPPLIER, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITYSUPPLIER_Update(cOMMODITYSUPPLIER, loggingInfo);
         }
@@ -1557,7 +1557,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.COMMODITYSUPPLIER_Delete(cOMMODITYSUPPLIER_ID, loggingInfo);
         }
         
-        public COMMODITYSUPPLIER COMMODITYSUPPLIER_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.COMMODITYSUPPLIER COMMODITYSUPPLIER_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITYSUPPLIER_Search(parameters, loggingInfo);
         }
@@ -1565,12 +1565,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region ICOMMODITYWARNINGService 成员
         
-        public COMMODITYWARNING COMMODITYWARNING_Insert(COMMODITYWARNING cOMMODITYWARNING, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.COMMODITYWARNING COMMODITYWARNING_Insert(SuperMap.RealEstate.Seller.Storage.Model.COMMODITYWARNING cOMMODITYWARNING, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITYWARNING_Insert(cOMMODITYWARNING, loggingInfo);
         }
         
-        public System.Boolean COMMODITYWARNING_Update(COMMODITYWARNING cOMMODITYWARNING, ServiceLoggingInfo loggingInfo)
+        public System.Boolean COMMODITYWARNING_Update(SuperMap.RealEstate.Seller.Storage.Model.COMMODITYWARNING cOMMODITYWARNING, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITYWARNING_Update(cOMMODITYWARNING, loggingInfo);
         }
@@ -1580,7 +1580,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.COMMODITYWARNING_Delete(cOMMODITYWARNING_ID, loggingInfo);
         }
         
-        public COMMODITYWARNING COMMODITYWARNING_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.COMMODITYWARNING COMMODITYWARNING_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.COMMODITYWARNING_Search(parameters, loggingInfo);
         }
@@ -1588,12 +1588,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IDEDUCTIONSService 成员
         
-        public DEDUCTIONS DEDUCTIONS_Insert(DEDUCTIONS dEDUCTIONS, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.DEDUCTIONS DEDUCTIONS_Insert(SuperMap.RealEstate.Seller.Storage.Model.DEDUCTIONS dEDUCTIONS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DEDUCTIONS_Insert(dEDUCTIONS, loggingInfo);
         }
         
-        public System.Boolean DEDUCTIONS_Update(DEDUCTIONS dEDUCTIONS, ServiceLoggingInfo loggingInfo)
+        public System.Boolean DEDUCTIONS_Update(SuperMap.RealEstate.Seller.Storage.Model.DEDUCTIONS dEDUCTIONS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DEDUCTIONS_Update(dEDUCTIONS, loggingInfo);
         }
@@ -1603,7 +1603,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.DEDUCTIONS_Delete(dEDUCTIONS_ID, loggingInfo);
         }
         
-        public DEDUCTIONS DEDUCTIONS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.DEDUCTIONS DEDUCTIONS_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DEDUCTIONS_Search(parameters, loggingInfo);
         }
@@ -1611,12 +1611,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IDELIVERBILLService 成员
         
-        public DELIVERBILL DELIVERBILL_Insert(DELIVERBILL dELIVERBILL, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.DELIVERBILL DELIVERBILL_Insert(SuperMap.RealEstate.Seller.Storage.Model.DELIVERBILL dELIVERBILL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERBILL_Insert(dELIVERBILL, loggingInfo);
         }
         
-        public System.Boolean DELIVERBILL_Update(DELIVERBILL dELIVERBILL, ServiceLoggingInfo loggingInfo)
+        public System.Boolean DELIVERBILL_Update(SuperMap.RealEstate.Seller.Storage.Model.DELIVERBILL dELIVERBILL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERBILL_Update(dELIVERBILL, loggingInfo);
         }
@@ -1626,7 +1626,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.DELIVERBILL_Delete(dELIVERBILL_ID, loggingInfo);
         }
         
-        public DELIVERBILL DELIVERBILL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.DELIVERBILL DELIVERBILL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERBILL_Search(parameters, loggingInfo);
         }
@@ -1634,12 +1634,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IDELIVERLIMITService 成员
         
-        public DELIVERLIMIT DELIVERLIMIT_Insert(DELIVERLIMIT dELIVERLIMIT, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.DELIVERLIMIT DELIVERLIMIT_Insert(SuperMap.RealEstate.Seller.Storage.Model.DELIVERLIMIT dELIVERLIMIT, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERLIMIT_Insert(dELIVERLIMIT, loggingInfo);
         }
         
-        public System.Boolean DELIVERLIMIT_Update(DELIVERLIMIT dELIVERLIMIT, ServiceLoggingInfo loggingInfo)
+        public System.Boolean DELIVERLIMIT_Update(SuperMap.RealEstate.Seller.Storage.Model.DELIVERLIMIT dELIVERLIMIT, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERLIMIT_Update(dELIVERLIMIT, loggingInfo);
         }
@@ -1649,7 +1649,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.DELIVERLIMIT_Delete(dELIVERLIMIT_ID, loggingInfo);
         }
         
-        public DELIVERLIMIT DELIVERLIMIT_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.DELIVERLIMIT DELIVERLIMIT_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERLIMIT_Search(parameters, loggingInfo);
         }
@@ -1657,12 +1657,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IDELIVERLIMITDETAILService 成员
         
-        public DELIVERLIMITDETAIL DELIVERLIMITDETAIL_Insert(DELIVERLIMITDETAIL dELIVERLIMITDETAIL, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.DELIVERLIMITDETAIL DELIVERLIMITDETAIL_Insert(SuperMap.RealEstate.Seller.Storage.Model.DELIVERLIMITDETAIL dELIVERLIMITDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERLIMITDETAIL_Insert(dELIVERLIMITDETAIL, loggingInfo);
         }
         
-        public System.Boolean DELIVERLIMITDETAIL_Update(DELIVERLIMITDETAIL dELIVERLIMITDETAIL, ServiceLoggingInfo loggingInfo)
+        public System.Boolean DELIVERLIMITDETAIL_Update(SuperMap.RealEstate.Seller.Storage.Model.DELIVERLIMITDETAIL dELIVERLIMITDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERLIMITDETAIL_Update(dELIVERLIMITDETAIL, loggingInfo);
         }
@@ -1672,7 +1672,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.DELIVERLIMITDETAIL_Delete(dELIVERLIMITDETAIL_ID, loggingInfo);
         }
         
-        public DELIVERLIMITDETAIL DELIVERLIMITDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.DELIVERLIMITDETAIL DELIVERLIMITDETAIL_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERLIMITDETAIL_Search(parameters, loggingInfo);
         }
@@ -1680,12 +1680,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IDELIVERYCYCLEService 成员
         
-        public DELIVERYCYCLE DELIVERYCYCLE_Insert(DELIVERYCYCLE dELIVERYCYCLE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.DELIVERYCYCLE DELIVERYCYCLE_Insert(SuperMap.RealEstate.Seller.Storage.Model.DELIVERYCYCLE dELIVERYCYCLE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERYCYCLE_Insert(dELIVERYCYCLE, loggingInfo);
         }
         
-        public System.Boolean DELIVERYCYCLE_Update(DELIVERYCYCLE dELIVERYCYCLE, ServiceLoggingInfo loggingInfo)
+        public System.Boolean DELIVERYCYCLE_Update(SuperMap.RealEstate.Seller.Storage.Model.DELIVERYCYCLE dELIVERYCYCLE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERYCYCLE_Update(dELIVERYCYCLE, loggingInfo);
         }
@@ -1695,7 +1695,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.DELIVERYCYCLE_Delete(dELIVERYCYCLE_ID, loggingInfo);
         }
         
-        public DELIVERYCYCLE DELIVERYCYCLE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.DELIVERYCYCLE DELIVERYCYCLE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.DELIVERYCYCLE_Search(parameters, loggingInfo);
         }
@@ -1703,12 +1703,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IGOODSDELIVERService 成员
         
-        public GOODSDELIVER GOODSDELIVER_Insert(GOODSDELIVER gOODSDELIVER, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.GOODSDELIVER GOODSDELIVER_Insert(SuperMap.RealEstate.Seller.Storage.Model.GOODSDELIVER gOODSDELIVER, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSDELIVER_Insert(gOODSDELIVER, loggingInfo);
         }
         
-        public System.Boolean GOODSDELIVER_Update(GOODSDELIVER gOODSDELIVER, ServiceLoggingInfo loggingInfo)
+        public System.Boolean GOODSDELIVER_Update(SuperMap.RealEstate.Seller.Storage.Model.GOODSDELIVER gOODSDELIVER, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSDELIVER_Update(gOODSDELIVER, loggingInfo);
         }
@@ -1718,7 +1718,7 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             base.Channel.GOODSDELIVER_Delete(gOODSDELIVER_ID, loggingInfo);
         }
         
-        public GOODSDELIVER GOODSDELIVER_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.GOODSDELIVER GOODSDELIVER_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSDELIVER_Search(parameters, loggingInfo);
         }
@@ -1726,12 +1726,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
         
         #region IGOODSDELIVERDETAILService 成员
         
-        public GOODSDELIVERDETAIL GOODSDELIVERDETAIL_Insert(GOODSDELIVERDETAIL gOODSDELIVERDETAIL, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.Seller.Storage.Model.GOODSDELIVERDETAIL GOODSDELIVERDETAIL_Insert(SuperMap.RealEstate.Seller.Storage.Model.GOODSDELIVERDETAIL gOODSDELIVERDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSDELIVERDETAIL_Insert(gOODSDELIVERDETAIL, loggingInfo);
         }
         
-        public System.Boolean GOODSDELIVERDETAIL_Update(GOODSDELIVERDETAIL gOODSDELIVERDETAIL, ServiceLoggingInfo loggingInfo)
+        public System.Boolean GOODSDELIVERDETAIL_Update(SuperMap.RealEstate.Seller.Storage.Model.GOODSDELIVERDETAIL gOODSDELIVERDETAIL, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.GOODSDELIVERDETAIL_Update(gOODSDELIVERDETAIL, loggingInfo);
         }

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.ServiceModel;
 using SuperMap.RealEstate.Identity;
-using SuperMap.RealEstate.Configuration;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.Seller.Storage.Model;
