@@ -71,6 +71,20 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
 		{ get; set; }
 		string BILL_DESC
 		{ get; set; }
+		string BANK_NAME
+		{ get; set; }
+		string BANK_ACCOUNT
+		{ get; set; }
+		string TAXPAYER_IDENTIFYCODE
+		{ get; set; }
+		string INTERBANK_NO
+		{ get; set; }
+		string SETTLEMENT_PERIOD
+		{ get; set; }
+		double? DISCOUNT_RATE
+		{ get; set; }
+		double? BILL_ACTUALAMOUNT
+		{ get; set; }
 		#endregion
 	}
 }

@@ -129,5 +129,40 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         /// 修改单据描述
         /// </summary>
         bool Modify_BILL_DESC { get; set; }
+
+        /// <summary>
+        /// 修改入库单银行名称
+        /// </summary>
+        bool Modify_BANK_NAME { get; set; }
+
+        /// <summary>
+        /// 修改入库单银行账号
+        /// </summary>
+        bool Modify_BANK_ACCOUNT { get; set; }
+
+        /// <summary>
+        /// 修改纳税人识别码
+        /// </summary>
+        bool Modify_TAXPAYER_IDENTIFYCODE { get; set; }
+
+        /// <summary>
+        /// 修改同行交易码
+        /// </summary>
+        bool Modify_INTERBANK_NO { get; set; }
+
+        /// <summary>
+        /// 修改结算期限
+        /// </summary>
+        bool Modify_SETTLEMENT_PERIOD { get; set; }
+
+        /// <summary>
+        /// 修改商品折扣率
+        /// </summary>
+        bool Modify_DISCOUNT_RATE { get; set; }
+
+        /// <summary>
+        /// 修改入库单实际付款金额
+        /// </summary>
+        bool Modify_BILL_ACTUALAMOUNT { get; set; }
     }
 }

@@ -391,6 +391,13 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
 		public const string BILL_STATE = "BILL_STATE";
 		public const string SELLER_ID = "SELLER_ID";
 		public const string BILL_DESC = "BILL_DESC";
+		public const string BANK_NAME = "BANK_NAME";
+		public const string BANK_ACCOUNT = "BANK_ACCOUNT";
+		public const string TAXPAYER_IDENTIFYCODE = "TAXPAYER_IDENTIFYCODE";
+		public const string INTERBANK_NO = "INTERBANK_NO";
+		public const string SETTLEMENT_PERIOD = "SETTLEMENT_PERIOD";
+		public const string DISCOUNT_RATE = "DISCOUNT_RATE";
+		public const string BILL_ACTUALAMOUNT = "BILL_ACTUALAMOUNT";
 		//注释
 		public const string Comment_WAREHOUSE_ID = "仓库内码";
 		public const string Comment_WAREHOUSE_NAME = "仓库名称";
@@ -421,6 +428,13 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
 		public const string Comment_BILL_STATE = "票据状态";
 		public const string Comment_SELLER_ID = "商户内码";
 		public const string Comment_BILL_DESC = "备注";
+		public const string Comment_BANK_NAME = "入库单银行名称";
+		public const string Comment_BANK_ACCOUNT = "入库单银行账号";
+		public const string Comment_TAXPAYER_IDENTIFYCODE = "纳税人识别码";
+		public const string Comment_INTERBANK_NO = "同行交易码";
+		public const string Comment_SETTLEMENT_PERIOD = "结算期限";
+		public const string Comment_DISCOUNT_RATE = "商品折扣率";
+		public const string Comment_BILL_ACTUALAMOUNT = "入库单实际付款金额";
 
 		
 	}
