@@ -22,6 +22,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         string COMMODITY_BARCODE { get; set; }
         string COMMODITY_NAME { get; set; }
         int? SUPPLIER_ID { get; set; }
+        int? WAREHOUSE_ID { get; set; }
+        string WAREHOUSE_NAME { get; set; }
         #endregion Model
     }
 }

@@ -25,6 +25,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         string COMMODITYWARNING_ID_Encrypt { get; set; }
         string WARNING_NAME { get; set; }
         string STATISTIC_UNIT { get; set; }
+        int? WAREHOUSE_ID { get; set; }
+        string WAREHOUSE_NAME { get; set; }
         #endregion Model
     }
 }

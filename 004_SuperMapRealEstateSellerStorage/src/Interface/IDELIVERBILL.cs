@@ -43,6 +43,11 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         double? TOTAL_AMOUNT { get; set; }
         double? DELIVER_TOTALPRICE { get; set; }
         string DELIVERBILL_DESC { get; set; }
+        double? DELIVER_TOTALAMOUNT { get; set; }
+        double? DELIVER_TAXCOST { get; set; }
+        double? DELIVER_COST { get; set; }
+        int? WAREHOUSE_ID { get; set; }
+        string WAREHOUSE_NAME { get; set; }
         #endregion Model
     }
 }

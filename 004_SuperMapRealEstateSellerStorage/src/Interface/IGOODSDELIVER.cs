@@ -29,6 +29,25 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         int? STAFF_ID { get; set; }
         int? SELLER_ID { get; set; }
         string GOODSDELIVER_DESC { get; set; }
+        string SERVERPART_IDS { get; set; }
+        string SERVERPART_NAME { get; set; }
+        string SERVERPARTSHOP_IDS { get; set; }
+        string SHOPNAME { get; set; }
+        int? SALESTOREPROINST_ID { get; set; }
+        int? PRICE_TYPE { get; set; }
+        double? DISPLAY_TAXFEE { get; set; }
+        double? DISPLAY_FEE { get; set; }
+        double? ACTUAL_TAXAMOUNT { get; set; }
+        double? ACTUAL_AMOUNT { get; set; }
+        int? DELIVER_TYPE { get; set; }
+        DateTime? PROINST_ENDDATE { get; set; }
+        short? BILL_TYPE { get; set; }
+        int? BILL_STATE { get; set; }
+        int? WAREHOUSE_ID { get; set; }
+        string WAREHOUSE_NAME { get; set; }
+        int? PRINT_COUNT { get; set; }
+        string STAFF_NAME { get; set; }
+        DateTime? OPERATE_DATE { get; set; }
         #endregion Model
     }
 }

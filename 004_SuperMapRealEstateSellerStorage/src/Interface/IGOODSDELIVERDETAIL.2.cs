@@ -48,6 +48,30 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         double? DELIVER_COUNT { get; set; }
         double? DELIVER_TOTALCOUNT { get; set; }
         double? AVERAGE_PRICE { get; set; }
+        int? PURCHASE_PATTERN { get; set; }
+        int? BACKCOMMODITY_ID { get; set; }
+        int? SALESTOREPROINST_ID { get; set; }
+        double? COMMODITY_BOXSELLPRICE { get; set; }
+        double? AVERAGE_SELLPRICE { get; set; }
+        double? DELIVER_SELLPRICE { get; set; }
+        double? MOVING_AVERAGEPRICE { get; set; }
+        double? MOVING_PURCHASEPRICE { get; set; }
+        double? DELIVER_TAXCOST { get; set; }
+        double? DELIVER_COST { get; set; }
+        short? GUARANTEE_MONTHS { get; set; }
+        int? REASON_TYPE { get; set; }
+        double? LAST_COUNT { get; set; }
+        int? STORAGE_STATE { get; set; }
+        int? SELLERCOMMODITYTYPE_ID { get; set; }
+        int? PURCHASE_TYPE { get; set; }
+        string SERVERPART_NAME { get; set; }
+        string SERVERPARTSHOP_NAME { get; set; }
+        string COMMODITY_UNIT { get; set; }
+        double? DUTY_PARAGRAPH { get; set; }
+        double? SELLDUTY_PARAGRAPH { get; set; }
+        int? COMMODITY_STATE { get; set; }
+        int? GOODSDELIVER_TYPE { get; set; }
+        string GOODSTYPE_NAME { get; set; }
         #endregion Model
     }
 }

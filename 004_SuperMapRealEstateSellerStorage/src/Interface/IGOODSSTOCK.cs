@@ -47,6 +47,19 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         int? SUPPLIER_ID { get; set; }
         string SUPPLIER_NAME { get; set; }
         int? SELLER_ID { get; set; }
+        int? RECEIVEDETAIL_ID { get; set; }
+        double? PURCHASE_BOXPRICE { get; set; }
+        double? AVERAGE_PURCHASEPRICE { get; set; }
+        double? STORAGE_PURCHASEPRICE { get; set; }
+        double? MOVING_AVERAGEPRICE { get; set; }
+        double? MOVING_PURCHASEPRICE { get; set; }
+        double? SURPLUS_TAXPRICE { get; set; }
+        double? SURPLUS_PRICE { get; set; }
+        double? FROZEN_STOCK { get; set; }
+        short? GUARANTEE_MONTHS { get; set; }
+        short? GOODSSTOCK_STATE { get; set; }
+        int? WAREHOUSE_ID { get; set; }
+        string WAREHOUSE_NAME { get; set; }
         #endregion Model
     }
 }

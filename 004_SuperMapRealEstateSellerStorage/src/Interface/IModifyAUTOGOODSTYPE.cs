@@ -21,6 +21,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         bool Modify_COMMODITY_BARCODE { get; set; }
         bool Modify_COMMODITY_NAME { get; set; }
         bool Modify_SUPPLIER_ID { get; set; }
+        bool Modify_WAREHOUSE_ID { get; set; }
+        bool Modify_WAREHOUSE_NAME { get; set; }
         #endregion ModifyModel
     }
 }

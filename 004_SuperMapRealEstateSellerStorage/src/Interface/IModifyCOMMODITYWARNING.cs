@@ -24,6 +24,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         bool Modify_COMMODITYWARNING_ID { get; set; }
         bool Modify_WARNING_NAME { get; set; }
         bool Modify_STATISTIC_UNIT { get; set; }
+        bool Modify_WAREHOUSE_ID { get; set; }
+        bool Modify_WAREHOUSE_NAME { get; set; }
         #endregion ModifyModel
     }
 }

@@ -37,6 +37,11 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         bool Modify_TOTAL_AMOUNT { get; set; }
         bool Modify_DELIVER_TOTALPRICE { get; set; }
         bool Modify_DELIVERBILL_DESC { get; set; }
+        bool Modify_DELIVER_TOTALAMOUNT { get; set; }
+        bool Modify_DELIVER_TAXCOST { get; set; }
+        bool Modify_DELIVER_COST { get; set; }
+        bool Modify_WAREHOUSE_ID { get; set; }
+        bool Modify_WAREHOUSE_NAME { get; set; }
         #endregion ModifyModel
     }
 }

@@ -43,6 +43,30 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         bool Modify_DELIVER_COUNT { get; set; }
         bool Modify_DELIVER_TOTALCOUNT { get; set; }
         bool Modify_AVERAGE_PRICE { get; set; }
+        bool Modify_PURCHASE_PATTERN { get; set; }
+        bool Modify_BACKCOMMODITY_ID { get; set; }
+        bool Modify_SALESTOREPROINST_ID { get; set; }
+        bool Modify_COMMODITY_BOXSELLPRICE { get; set; }
+        bool Modify_AVERAGE_SELLPRICE { get; set; }
+        bool Modify_DELIVER_SELLPRICE { get; set; }
+        bool Modify_MOVING_AVERAGEPRICE { get; set; }
+        bool Modify_MOVING_PURCHASEPRICE { get; set; }
+        bool Modify_DELIVER_TAXCOST { get; set; }
+        bool Modify_DELIVER_COST { get; set; }
+        bool Modify_GUARANTEE_MONTHS { get; set; }
+        bool Modify_REASON_TYPE { get; set; }
+        bool Modify_LAST_COUNT { get; set; }
+        bool Modify_STORAGE_STATE { get; set; }
+        bool Modify_SELLERCOMMODITYTYPE_ID { get; set; }
+        bool Modify_PURCHASE_TYPE { get; set; }
+        bool Modify_SERVERPART_NAME { get; set; }
+        bool Modify_SERVERPARTSHOP_NAME { get; set; }
+        bool Modify_COMMODITY_UNIT { get; set; }
+        bool Modify_DUTY_PARAGRAPH { get; set; }
+        bool Modify_SELLDUTY_PARAGRAPH { get; set; }
+        bool Modify_COMMODITY_STATE { get; set; }
+        bool Modify_GOODSDELIVER_TYPE { get; set; }
+        bool Modify_GOODSTYPE_NAME { get; set; }
         #endregion ModifyModel
     }
 }

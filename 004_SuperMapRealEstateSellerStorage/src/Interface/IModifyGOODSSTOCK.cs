@@ -41,6 +41,19 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         bool Modify_SUPPLIER_ID { get; set; }
         bool Modify_SUPPLIER_NAME { get; set; }
         bool Modify_SELLER_ID { get; set; }
+        bool Modify_RECEIVEDETAIL_ID { get; set; }
+        bool Modify_PURCHASE_BOXPRICE { get; set; }
+        bool Modify_AVERAGE_PURCHASEPRICE { get; set; }
+        bool Modify_STORAGE_PURCHASEPRICE { get; set; }
+        bool Modify_MOVING_AVERAGEPRICE { get; set; }
+        bool Modify_MOVING_PURCHASEPRICE { get; set; }
+        bool Modify_SURPLUS_TAXPRICE { get; set; }
+        bool Modify_SURPLUS_PRICE { get; set; }
+        bool Modify_FROZEN_STOCK { get; set; }
+        bool Modify_GUARANTEE_MONTHS { get; set; }
+        bool Modify_GOODSSTOCK_STATE { get; set; }
+        bool Modify_WAREHOUSE_ID { get; set; }
+        bool Modify_WAREHOUSE_NAME { get; set; }
         #endregion ModifyModel
     }
 }

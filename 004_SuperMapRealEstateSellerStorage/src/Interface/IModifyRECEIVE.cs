@@ -19,5 +19,13 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         Boolean Modify_STAFF_ID { get; set; }
         Boolean Modify_SELLER_ID { get; set; }
         Boolean Modify_RECEIVE_DESC { get; set; }
+        Boolean Modify_WAREHOUSE_ID { get; set; }
+        Boolean Modify_WAREHOUSE_NAME { get; set; }
+        Boolean Modify_DELIVER_TYPE { get; set; }
+        Boolean Modify_PURCHASE_ID { get; set; }
+        Boolean Modify_PURCHASE_CODE { get; set; }
+        Boolean Modify_DELIVER_CODE { get; set; }
+        Boolean Modify_BILL_STATE { get; set; }
+        Boolean Modify_PROINST_ENDDATE { get; set; }
     }
 }

@@ -32,5 +32,23 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         Boolean Modify_REMINDER_DATE { get; set; }
         Boolean Modify_SELLER_ID { get; set; }
         Boolean Modify_RECEIVEDETAIL_DESC { get; set; }
+        Boolean Modify_PURCHASE_ID { get; set; }
+        Boolean Modify_PURCHASEDETAIL_ID { get; set; }
+        Boolean Modify_WAREHOUSE_ID { get; set; }
+        Boolean Modify_WAREHOUSE_NAME { get; set; }
+        Boolean Modify_PURCHASE_BOXPRICE { get; set; }
+        Boolean Modify_AVERAGE_PURCHASEPRICE { get; set; }
+        Boolean Modify_STORAGE_PURCHASEPRICE { get; set; }
+        Boolean Modify_BILL_COUNT { get; set; }
+        Boolean Modify_BILL_AVERAGETAXPRICE { get; set; }
+        Boolean Modify_BILL_AVERAGEPRICE { get; set; }
+        Boolean Modify_INVOICE_TAXAMOUNT { get; set; }
+        Boolean Modify_SUPPLIER_NAME { get; set; }
+        Boolean Modify_SUPPLIER_ID { get; set; }
+        Boolean Modify_INVOICE_AMOUNT { get; set; }
+        Boolean Modify_TAXTAIL_DIFFERENCE { get; set; }
+        Boolean Modify_TAIL_DIFFERENCE { get; set; }
+        Boolean Modify_GUARANTEE_MONTHS { get; set; }
+        Boolean Modify_BILL_STATE { get; set; }
     }
 }

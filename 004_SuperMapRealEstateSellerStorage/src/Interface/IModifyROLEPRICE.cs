@@ -14,5 +14,18 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         Boolean Modify_SELLPRICE { get; set; }
         Boolean Modify_SELLERCOMMODITY_ID { get; set; }
         Boolean Modify_ROLEPRICE_NAME { get; set; }
+        Boolean Modify_SUPPLIER_ID { get; set; }
+        Boolean Modify_COMMODITY_CODE { get; set; }
+        Boolean Modify_COMMODITY_BOXSELLPRICE { get; set; }
+        Boolean Modify_SELLTAXPRICE { get; set; }
+        Boolean Modify_SELLDUTY_PARAGRAPH { get; set; }
+        Boolean Modify_COMMODITY_BOXCOSTPRICE { get; set; }
+        Boolean Modify_COSTTAXPRICE { get; set; }
+        Boolean Modify_DUTY_PARAGRAPH { get; set; }
+        Boolean Modify_ROLEPRICE_DESC { get; set; }
+        Boolean Modify_WAREHOUSE_ID { get; set; }
+        Boolean Modify_WAREHOUSE_NAME { get; set; }
+        Boolean Modify_BOXENTRY_COUNT { get; set; }
+        Boolean Modify_UPPER_STATE { get; set; }
     }
 }

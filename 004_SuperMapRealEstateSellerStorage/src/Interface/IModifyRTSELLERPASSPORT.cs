@@ -14,5 +14,11 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         Boolean Modify_STATE { get; set; }
         Boolean Modify_USER_NAME { get; set; }
         Boolean Modify_SELLER_NAME { get; set; }
+        Boolean Modify_OWNERUNIT_ID { get; set; }
+        Boolean Modify_OWNERUNIT_NAME { get; set; }
+        Boolean Modify_PROVINCE_UNIT { get; set; }
+        Boolean Modify_WAREHOUSE_ID { get; set; }
+        Boolean Modify_WAREHOUSE_NAME { get; set; }
+        Boolean Modify_RTSELLERPASSPORT_DESC { get; set; }
     }
 }

@@ -20,5 +20,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         Boolean Modify_COMPANYADDRESS { get; set; }
         Boolean Modify_SELLER_INDEX { get; set; }
         Boolean Modify_SELLER_STATE { get; set; }
+        Boolean Modify_OWNERUNIT_ID { get; set; }
+        Boolean Modify_OWNERUNIT_NAME { get; set; }
     }
 }

@@ -23,14 +23,24 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         Boolean Modify_SELLPRICE { get; set; }
         Boolean Modify_COMMODITY_CURRPRICE { get; set; }
         Boolean Modify_COMMODITY_STATE { get; set; }
-        /// <summary>
-        /// Flag for the byte array description, which is replaced as a whole.
-        /// </summary>
         Boolean Modify_COMMODITY_DESC { get; set; }
         Boolean Modify_ADDTIME { get; set; }
         Boolean Modify_ISBULK { get; set; }
         Boolean Modify_METERINGMETHOD { get; set; }
         Boolean Modify_SELLER_ID { get; set; }
         Boolean Modify_SELLERCOMMODITYTYPE_ID { get; set; }
+        Boolean Modify_BOXENTRY_COUNT { get; set; }
+        Boolean Modify_SUPPLIER_ID { get; set; }
+        Boolean Modify_DELIVER_TYPE { get; set; }
+        Boolean Modify_PURCHASE_STATE { get; set; }
+        Boolean Modify_COMMODITY_UNITCODE { get; set; }
+        Boolean Modify_COMMODITY_BOXSELLPRICE { get; set; }
+        Boolean Modify_COMMODITY_SELLPRICE { get; set; }
+        Boolean Modify_SELLDUTY_PARAGRAPH { get; set; }
+        Boolean Modify_PURCHASE_BOXPRICE { get; set; }
+        Boolean Modify_COMMODITY_PURCHASEPRICE { get; set; }
+        Boolean Modify_DUTY_PARAGRAPH { get; set; }
+        Boolean Modify_MOVING_AVERAGEPRICE { get; set; }
+        Boolean Modify_MOVING_PURCHASEPRICE { get; set; }
     }
 }

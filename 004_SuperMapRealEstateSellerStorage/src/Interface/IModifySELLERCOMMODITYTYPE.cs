@@ -21,5 +21,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         Boolean Modify_TYPE_INDEX { get; set; }
         Boolean Modify_SELLER_ID { get; set; }
         Boolean Modify_SERVERPART_ID { get; set; }
+        Boolean Modify_WAREHOUSE_ID { get; set; }
+        Boolean Modify_WAREHOUSE_NAME { get; set; }
     }
 }

@@ -23,5 +23,16 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         Boolean Modify_SUPPLIER_PERSON { get; set; }
         Boolean Modify_SUPPLIER_MAIL { get; set; }
         Boolean Modify_SUPPLIER_TOPPERSON { get; set; }
+        Boolean Modify_SUPPLIER_NATURE { get; set; }
+        Boolean Modify_TAXPAYER_IDENTIFYCODE { get; set; }
+        Boolean Modify_SUPPLIER_DRAWER { get; set; }
+        Boolean Modify_BANK_NAME { get; set; }
+        Boolean Modify_BANK_ACCOUNT { get; set; }
+        Boolean Modify_DELIVER_TYPE { get; set; }
+        Boolean Modify_SUPPLIER_DAY { get; set; }
+        Boolean Modify_STAFF_ID { get; set; }
+        Boolean Modify_STAFF_NAME { get; set; }
+        Boolean Modify_OPERATE_DATE { get; set; }
+        Boolean Modify_SERVERPART_ID { get; set; }
     }
 }

@@ -20,5 +20,6 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         bool Modify_WAREHOUSE_AREA { get; set; }
         bool Modify_WAREHOUSE_CLOSEDATE { get; set; }
         bool Modify_WAREHOUSE_DESC { get; set; }
+        bool Modify_SERVERPART_ID { get; set; }
     }
 }

@@ -87,5 +87,53 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
             get;
             set;
         }
+
+        Nullable<Int32> WAREHOUSE_ID
+        {
+            get;
+            set;
+        }
+
+        string WAREHOUSE_NAME
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int32> DELIVER_TYPE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int32> PURCHASE_ID
+        {
+            get;
+            set;
+        }
+
+        string PURCHASE_CODE
+        {
+            get;
+            set;
+        }
+
+        string DELIVER_CODE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int16> BILL_STATE
+        {
+            get;
+            set;
+        }
+
+        Nullable<DateTime> PROINST_ENDDATE
+        {
+            get;
+            set;
+        }
     }
 }

@@ -152,5 +152,113 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
             get;
             set;
         }
+
+        Nullable<Int32> PURCHASE_ID
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int32> PURCHASEDETAIL_ID
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int32> WAREHOUSE_ID
+        {
+            get;
+            set;
+        }
+
+        string WAREHOUSE_NAME
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> PURCHASE_BOXPRICE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> AVERAGE_PURCHASEPRICE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> STORAGE_PURCHASEPRICE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> BILL_COUNT
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> BILL_AVERAGETAXPRICE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> BILL_AVERAGEPRICE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> INVOICE_TAXAMOUNT
+        {
+            get;
+            set;
+        }
+
+        string SUPPLIER_NAME
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int32> SUPPLIER_ID
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> INVOICE_AMOUNT
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> TAXTAIL_DIFFERENCE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> TAIL_DIFFERENCE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int16> GUARANTEE_MONTHS
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int16> BILL_STATE
+        {
+            get;
+            set;
+        }
     }
 }

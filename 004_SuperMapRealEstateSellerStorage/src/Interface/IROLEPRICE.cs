@@ -58,5 +58,83 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
             get;
             set;
         }
+
+        Nullable<Int32> SUPPLIER_ID
+        {
+            get;
+            set;
+        }
+
+        string COMMODITY_CODE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> COMMODITY_BOXSELLPRICE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> SELLTAXPRICE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> SELLDUTY_PARAGRAPH
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> COMMODITY_BOXCOSTPRICE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> COSTTAXPRICE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> DUTY_PARAGRAPH
+        {
+            get;
+            set;
+        }
+
+        string ROLEPRICE_DESC
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int32> WAREHOUSE_ID
+        {
+            get;
+            set;
+        }
+
+        string WAREHOUSE_NAME
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int32> BOXENTRY_COUNT
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int16> UPPER_STATE
+        {
+            get;
+            set;
+        }
     }
 }

@@ -53,5 +53,41 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
             get;
             set;
         }
+
+        Nullable<Int32> OWNERUNIT_ID
+        {
+            get;
+            set;
+        }
+
+        string OWNERUNIT_NAME
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int32> PROVINCE_UNIT
+        {
+            get;
+            set;
+        }
+
+        string WAREHOUSE_ID
+        {
+            get;
+            set;
+        }
+
+        string WAREHOUSE_NAME
+        {
+            get;
+            set;
+        }
+
+        string RTSELLERPASSPORT_DESC
+        {
+            get;
+            set;
+        }
     }
 }

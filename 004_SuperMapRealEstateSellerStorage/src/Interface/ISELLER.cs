@@ -91,5 +91,17 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
             get;
             set;
         }
+
+        Nullable<Int32> OWNERUNIT_ID
+        {
+            get;
+            set;
+        }
+
+        string OWNERUNIT_NAME
+        {
+            get;
+            set;
+        }
     }
 }

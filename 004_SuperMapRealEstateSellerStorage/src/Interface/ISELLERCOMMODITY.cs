@@ -108,11 +108,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
             set;
         }
 
-        /// <summary>
-        /// Description is raw bytes, not text; its encoding is left to the code that reads and
-        /// writes it.
-        /// </summary>
-        Byte[] COMMODITY_DESC
+        string COMMODITY_DESC
         {
             get;
             set;
@@ -146,6 +142,84 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         }
 
         Nullable<Int32> SELLERCOMMODITYTYPE_ID
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> BOXENTRY_COUNT
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int32> SUPPLIER_ID
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int16> DELIVER_TYPE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int16> PURCHASE_STATE
+        {
+            get;
+            set;
+        }
+
+        string COMMODITY_UNITCODE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> COMMODITY_BOXSELLPRICE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> COMMODITY_SELLPRICE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int32> SELLDUTY_PARAGRAPH
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> PURCHASE_BOXPRICE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> COMMODITY_PURCHASEPRICE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Int32> DUTY_PARAGRAPH
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> MOVING_AVERAGEPRICE
+        {
+            get;
+            set;
+        }
+
+        Nullable<Double> MOVING_PURCHASEPRICE
         {
             get;
             set;

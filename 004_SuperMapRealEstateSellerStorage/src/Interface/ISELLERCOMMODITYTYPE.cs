@@ -100,5 +100,17 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
             get;
             set;
         }
+
+        Nullable<Int32> WAREHOUSE_ID
+        {
+            get;
+            set;
+        }
+
+        string WAREHOUSE_NAME
+        {
+            get;
+            set;
+        }
     }
 }

@@ -75,6 +75,50 @@ namespace  SuperMap.RealEstate.Seller.Storage.Interface
 		/// 供应商高管
 		/// </summary>
 		string SUPPLIER_TOPPERSON { get; set; }
+		/// <summary> 
+		/// 供应商性质:0 企业 1 厂家 2个人
+		/// </summary>
+		System.Nullable<int> SUPPLIER_NATURE { get; set; }
+		/// <summary> 
+		/// 纳税人识别码
+		/// </summary>
+		string TAXPAYER_IDENTIFYCODE { get; set; }
+		/// <summary> 
+		/// 法人姓名
+		/// </summary>
+		string SUPPLIER_DRAWER { get; set; }
+		/// <summary> 
+		/// 户头银行
+		/// </summary>
+		string BANK_NAME { get; set; }
+		/// <summary> 
+		/// 银行账号
+		/// </summary>
+		string BANK_ACCOUNT { get; set; }
+		/// <summary> 
+		/// 交货方式  0可两种都供应，1自取，2送货上门
+		/// </summary>
+		System.Nullable<int> DELIVER_TYPE { get; set; }
+		/// <summary> 
+		/// 交货天数推迟XX天，如果一次供应一般填写1
+		/// </summary>
+		System.Nullable<int> SUPPLIER_DAY { get; set; }
+		/// <summary> 
+		/// 操作员标识
+		/// </summary>
+		System.Nullable<int> STAFF_ID { get; set; }
+		/// <summary> 
+		/// 操作员姓名
+		/// </summary>
+		string STAFF_NAME { get; set; }
+		/// <summary> 
+		/// 操作时间
+		/// </summary>
+		System.Nullable<DateTime> OPERATE_DATE { get; set; }
+		/// <summary> 
+		/// 数据来源认证编号
+		/// </summary>
+		string SERVERPART_ID { get; set; }
 
 	}
 }

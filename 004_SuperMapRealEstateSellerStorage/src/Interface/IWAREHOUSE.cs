@@ -130,6 +130,15 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
 			get;
 		}
 
+		/// <summary>
+		/// 服务点
+		/// </summary>
+		string SERVERPART_ID
+		{
+			set;
+			get;
+		}
+
 
 		#endregion
 	} 

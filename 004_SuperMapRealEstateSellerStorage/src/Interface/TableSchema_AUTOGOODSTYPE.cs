@@ -34,6 +34,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string COMMODITY_BARCODE = "COMMODITY_BARCODE";
         public const string COMMODITY_NAME = "COMMODITY_NAME";
         public const string SUPPLIER_ID = "SUPPLIER_ID";
+        public const string WAREHOUSE_ID = "WAREHOUSE_ID";
+        public const string WAREHOUSE_NAME = "WAREHOUSE_NAME";
 
         public const string Comment_AUTOGOODSTYPE_ID = "内码";
         public const string Comment_SELLERCOMMODITYTYPE_ID = "类别内码";
@@ -43,6 +45,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string Comment_COMMODITY_BARCODE = "商品条码";
         public const string Comment_COMMODITY_NAME = "商品名称";
         public const string Comment_SUPPLIER_ID = "供应商内码";
+        public const string Comment_WAREHOUSE_ID = "仓库内码";
+        public const string Comment_WAREHOUSE_NAME = "仓库名称";
         #endregion
     }
 } 

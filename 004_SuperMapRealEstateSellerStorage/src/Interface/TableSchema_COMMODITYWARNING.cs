@@ -41,6 +41,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string COMMODITYWARNING_ID = "COMMODITYWARNING_ID";
         public const string WARNING_NAME = "WARNING_NAME";
         public const string STATISTIC_UNIT = "STATISTIC_UNIT";
+        public const string WAREHOUSE_ID = "WAREHOUSE_ID";
+        public const string WAREHOUSE_NAME = "WAREHOUSE_NAME";
 
         public const string Comment_COMMODITY_UNIT = "商品销售单位";
         public const string Comment_CONVERT_COUNT = "商品折算数量";
@@ -53,6 +55,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string Comment_COMMODITYWARNING_ID = "内码";
         public const string Comment_WARNING_NAME = "预警名称";
         public const string Comment_STATISTIC_UNIT = "商品结算单位";
+        public const string Comment_WAREHOUSE_ID = "仓库";
+        public const string Comment_WAREHOUSE_NAME = "仓库名称";
         #endregion
     }
 } 

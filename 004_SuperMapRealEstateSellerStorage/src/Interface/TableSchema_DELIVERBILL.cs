@@ -60,6 +60,11 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         /// </summary>
         public const string DELIVER_TOTALPRICE = "DELIVER_TOTALPRICE";
         public const string DELIVERBILL_DESC = "DELIVERBILL_DESC";
+        public const string DELIVER_TOTALAMOUNT = "DELIVER_TOTALAMOUNT";
+        public const string DELIVER_TAXCOST = "DELIVER_TAXCOST";
+        public const string DELIVER_COST = "DELIVER_COST";
+        public const string WAREHOUSE_ID = "WAREHOUSE_ID";
+        public const string WAREHOUSE_NAME = "WAREHOUSE_NAME";
 
         public const string Comment_DELIVERBILL_ID = "内码";
         public const string Comment_SELLER_ID = "商户内码";
@@ -84,6 +89,11 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string Comment_TOTAL_AMOUNT = "采购总数量";
         public const string Comment_DELIVER_TOTALPRICE = "进价总额";
         public const string Comment_DELIVERBILL_DESC = "备注";
+        public const string Comment_DELIVER_TOTALAMOUNT = "供货总金额(含税、含运费)";
+        public const string Comment_DELIVER_TAXCOST = "总税额";
+        public const string Comment_DELIVER_COST = "供货费用";
+        public const string Comment_WAREHOUSE_ID = "供货仓库";
+        public const string Comment_WAREHOUSE_NAME = "仓库名称";
         #endregion
     }
 } 

@@ -64,6 +64,30 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string DELIVER_COUNT = "DELIVER_COUNT";
         public const string DELIVER_TOTALCOUNT = "DELIVER_TOTALCOUNT";
         public const string AVERAGE_PRICE = "AVERAGE_PRICE";
+        public const string PURCHASE_PATTERN = "PURCHASE_PATTERN";
+        public const string BACKCOMMODITY_ID = "BACKCOMMODITY_ID";
+        public const string SALESTOREPROINST_ID = "SALESTOREPROINST_ID";
+        public const string COMMODITY_BOXSELLPRICE = "COMMODITY_BOXSELLPRICE";
+        public const string AVERAGE_SELLPRICE = "AVERAGE_SELLPRICE";
+        public const string DELIVER_SELLPRICE = "DELIVER_SELLPRICE";
+        public const string MOVING_AVERAGEPRICE = "MOVING_AVERAGEPRICE";
+        public const string MOVING_PURCHASEPRICE = "MOVING_PURCHASEPRICE";
+        public const string DELIVER_TAXCOST = "DELIVER_TAXCOST";
+        public const string DELIVER_COST = "DELIVER_COST";
+        public const string GUARANTEE_MONTHS = "GUARANTEE_MONTHS";
+        public const string REASON_TYPE = "REASON_TYPE";
+        public const string LAST_COUNT = "LAST_COUNT";
+        public const string STORAGE_STATE = "STORAGE_STATE";
+        public const string SELLERCOMMODITYTYPE_ID = "SELLERCOMMODITYTYPE_ID";
+        public const string PURCHASE_TYPE = "PURCHASE_TYPE";
+        public const string SERVERPART_NAME = "SERVERPART_NAME";
+        public const string SERVERPARTSHOP_NAME = "SERVERPARTSHOP_NAME";
+        public const string COMMODITY_UNIT = "COMMODITY_UNIT";
+        public const string DUTY_PARAGRAPH = "DUTY_PARAGRAPH";
+        public const string SELLDUTY_PARAGRAPH = "SELLDUTY_PARAGRAPH";
+        public const string COMMODITY_STATE = "COMMODITY_STATE";
+        public const string GOODSDELIVER_TYPE = "GOODSDELIVER_TYPE";
+        public const string GOODSTYPE_NAME = "GOODSTYPE_NAME";
 
         public const string Comment_GUARANTEE_DATE = "保质日期";
         public const string Comment_REMINDER_DATE = "提醒日期";
@@ -95,6 +119,30 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string Comment_DELIVER_COUNT = "配送数量";
         public const string Comment_DELIVER_TOTALCOUNT = "配送总数";
         public const string Comment_AVERAGE_PRICE = "配送单价";
+        public const string Comment_PURCHASE_PATTERN = "采购模式";
+        public const string Comment_BACKCOMMODITY_ID = "退货明细内码";
+        public const string Comment_SALESTOREPROINST_ID = "退货流程内码";
+        public const string Comment_COMMODITY_BOXSELLPRICE = "配送箱价";
+        public const string Comment_AVERAGE_SELLPRICE = "除税单价";
+        public const string Comment_DELIVER_SELLPRICE = "除税金额";
+        public const string Comment_MOVING_AVERAGEPRICE = "含税移动平均价";
+        public const string Comment_MOVING_PURCHASEPRICE = "除税移动平均价";
+        public const string Comment_DELIVER_TAXCOST = "含税成本";
+        public const string Comment_DELIVER_COST = "除税成本";
+        public const string Comment_GUARANTEE_MONTHS = "保质期限(月)";
+        public const string Comment_REASON_TYPE = "异常退货原因";
+        public const string Comment_LAST_COUNT = "剩余数量";
+        public const string Comment_STORAGE_STATE = "配送状态 0 未配送 1 部分配送 9全部配送";
+        public const string Comment_SELLERCOMMODITYTYPE_ID = "商品类型";
+        public const string Comment_PURCHASE_TYPE = "采购类型";
+        public const string Comment_SERVERPART_NAME = "服务区名称";
+        public const string Comment_SERVERPARTSHOP_NAME = "门店名称";
+        public const string Comment_COMMODITY_UNIT = "商品单位";
+        public const string Comment_DUTY_PARAGRAPH = "进价税率";
+        public const string Comment_SELLDUTY_PARAGRAPH = "销售税率";
+        public const string Comment_COMMODITY_STATE = "商品状态";
+        public const string Comment_GOODSDELIVER_TYPE = "配送方式(批发/零售)";
+        public const string Comment_GOODSTYPE_NAME = "类型名称";
         #endregion
     }
 } 

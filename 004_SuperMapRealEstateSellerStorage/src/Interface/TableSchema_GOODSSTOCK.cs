@@ -63,6 +63,19 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string SUPPLIER_ID = "SUPPLIER_ID";
         public const string SUPPLIER_NAME = "SUPPLIER_NAME";
         public const string SELLER_ID = "SELLER_ID";
+        public const string RECEIVEDETAIL_ID = "RECEIVEDETAIL_ID";
+        public const string PURCHASE_BOXPRICE = "PURCHASE_BOXPRICE";
+        public const string AVERAGE_PURCHASEPRICE = "AVERAGE_PURCHASEPRICE";
+        public const string STORAGE_PURCHASEPRICE = "STORAGE_PURCHASEPRICE";
+        public const string MOVING_AVERAGEPRICE = "MOVING_AVERAGEPRICE";
+        public const string MOVING_PURCHASEPRICE = "MOVING_PURCHASEPRICE";
+        public const string SURPLUS_TAXPRICE = "SURPLUS_TAXPRICE";
+        public const string SURPLUS_PRICE = "SURPLUS_PRICE";
+        public const string FROZEN_STOCK = "FROZEN_STOCK";
+        public const string GUARANTEE_MONTHS = "GUARANTEE_MONTHS";
+        public const string GOODSSTOCK_STATE = "GOODSSTOCK_STATE";
+        public const string WAREHOUSE_ID = "WAREHOUSE_ID";
+        public const string WAREHOUSE_NAME = "WAREHOUSE_NAME";
 
         public const string Comment_GOODSSTOCK_DESC = "库存备注";
         public const string Comment_GOODSSTOCK_ID = "内码";
@@ -92,6 +105,19 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string Comment_SUPPLIER_ID = "供应商内码";
         public const string Comment_SUPPLIER_NAME = "供应商名称";
         public const string Comment_SELLER_ID = "商户内码";
+        public const string Comment_RECEIVEDETAIL_ID = "入库明细内码";
+        public const string Comment_PURCHASE_BOXPRICE = "箱进价";
+        public const string Comment_AVERAGE_PURCHASEPRICE = "进货价(不含税)";
+        public const string Comment_STORAGE_PURCHASEPRICE = "入库总额(不含税)";
+        public const string Comment_MOVING_AVERAGEPRICE = "移动加权平均价(含税)";
+        public const string Comment_MOVING_PURCHASEPRICE = "移动加权平均价(除税)";
+        public const string Comment_SURPLUS_TAXPRICE = "剩余含税金额";
+        public const string Comment_SURPLUS_PRICE = "剩余除税金额";
+        public const string Comment_FROZEN_STOCK = "冻结数量";
+        public const string Comment_GUARANTEE_MONTHS = "保质期(月)";
+        public const string Comment_GOODSSTOCK_STATE = "库存状态";
+        public const string Comment_WAREHOUSE_ID = "仓库内码";
+        public const string Comment_WAREHOUSE_NAME = "仓库名称";
         #endregion
     }
 } 

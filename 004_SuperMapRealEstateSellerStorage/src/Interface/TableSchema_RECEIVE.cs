@@ -37,6 +37,14 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string STAFF_ID = "STAFF_ID";
         public const string SELLER_ID = "SELLER_ID";
         public const string RECEIVE_DESC = "RECEIVE_DESC";
+        public const string WAREHOUSE_ID = "WAREHOUSE_ID";
+        public const string WAREHOUSE_NAME = "WAREHOUSE_NAME";
+        public const string DELIVER_TYPE = "DELIVER_TYPE";
+        public const string PURCHASE_ID = "PURCHASE_ID";
+        public const string PURCHASE_CODE = "PURCHASE_CODE";
+        public const string DELIVER_CODE = "DELIVER_CODE";
+        public const string BILL_STATE = "BILL_STATE";
+        public const string PROINST_ENDDATE = "PROINST_ENDDATE";
 
         public const string Comment_RECEIVE_ID = "内码";
         public const string Comment_RECEIVE_CODE = "入库编码";
@@ -49,6 +57,14 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string Comment_STAFF_ID = "操作员内码";
         public const string Comment_SELLER_ID = "商户内码";
         public const string Comment_RECEIVE_DESC = "入库备注";
+        public const string Comment_WAREHOUSE_ID = "入库仓库ID";
+        public const string Comment_WAREHOUSE_NAME = "入库仓库名称";
+        public const string Comment_DELIVER_TYPE = "单据收货类型 0：全部收货 1：留货复核 2：退货复核 3：不需要复核";
+        public const string Comment_PURCHASE_ID = "进销单ID";
+        public const string Comment_PURCHASE_CODE = "进销单编号";
+        public const string Comment_DELIVER_CODE = "配送编码";
+        public const string Comment_BILL_STATE = "账单产生状态 0：未生成 1：已生成";
+        public const string Comment_PROINST_ENDDATE = "签收完成时间";
         #endregion
     }
 } 

@@ -48,6 +48,24 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string REMINDER_DATE = "REMINDER_DATE";
         public const string SELLER_ID = "SELLER_ID";
         public const string RECEIVEDETAIL_DESC = "RECEIVEDETAIL_DESC";
+        public const string PURCHASE_ID = "PURCHASE_ID";
+        public const string PURCHASEDETAIL_ID = "PURCHASEDETAIL_ID";
+        public const string WAREHOUSE_ID = "WAREHOUSE_ID";
+        public const string WAREHOUSE_NAME = "WAREHOUSE_NAME";
+        public const string PURCHASE_BOXPRICE = "PURCHASE_BOXPRICE";
+        public const string AVERAGE_PURCHASEPRICE = "AVERAGE_PURCHASEPRICE";
+        public const string STORAGE_PURCHASEPRICE = "STORAGE_PURCHASEPRICE";
+        public const string BILL_COUNT = "BILL_COUNT";
+        public const string BILL_AVERAGETAXPRICE = "BILL_AVERAGETAXPRICE";
+        public const string BILL_AVERAGEPRICE = "BILL_AVERAGEPRICE";
+        public const string INVOICE_TAXAMOUNT = "INVOICE_TAXAMOUNT";
+        public const string SUPPLIER_NAME = "SUPPLIER_NAME";
+        public const string SUPPLIER_ID = "SUPPLIER_ID";
+        public const string INVOICE_AMOUNT = "INVOICE_AMOUNT";
+        public const string TAXTAIL_DIFFERENCE = "TAXTAIL_DIFFERENCE";
+        public const string TAIL_DIFFERENCE = "TAIL_DIFFERENCE";
+        public const string GUARANTEE_MONTHS = "GUARANTEE_MONTHS";
+        public const string BILL_STATE = "BILL_STATE";
 
         public const string Comment_RECEIVEDETAIL_ID = "内码";
         /// <summary>
@@ -73,6 +91,24 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string Comment_REMINDER_DATE = "提醒日期";
         public const string Comment_SELLER_ID = "商户内码";
         public const string Comment_RECEIVEDETAIL_DESC = "备注";
+        public const string Comment_PURCHASE_ID = "PURCHASE_ID";
+        public const string Comment_PURCHASEDETAIL_ID = "PURCHASEDETAIL_ID";
+        public const string Comment_WAREHOUSE_ID = "仓库内码";
+        public const string Comment_WAREHOUSE_NAME = "仓库名称";
+        public const string Comment_PURCHASE_BOXPRICE = "箱进价";
+        public const string Comment_AVERAGE_PURCHASEPRICE = "入库单价(不含税)";
+        public const string Comment_STORAGE_PURCHASEPRICE = "入库总额(不含税)";
+        public const string Comment_BILL_COUNT = "开票数量";
+        public const string Comment_BILL_AVERAGETAXPRICE = "含税单价";
+        public const string Comment_BILL_AVERAGEPRICE = "除税单价";
+        public const string Comment_INVOICE_TAXAMOUNT = "含税开票";
+        public const string Comment_SUPPLIER_NAME = "供应商名称";
+        public const string Comment_SUPPLIER_ID = "供应商内码";
+        public const string Comment_INVOICE_AMOUNT = "除税开票";
+        public const string Comment_TAXTAIL_DIFFERENCE = "含税尾差";
+        public const string Comment_TAIL_DIFFERENCE = "除税尾差";
+        public const string Comment_GUARANTEE_MONTHS = "保质期(月)";
+        public const string Comment_BILL_STATE = "开票状态";
         #endregion
     }
 } 

@@ -30,6 +30,19 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string SELLPRICE = "SELLPRICE";
         public const string SELLERCOMMODITY_ID = "SELLERCOMMODITY_ID";
         public const string ROLEPRICE_NAME = "ROLEPRICE_NAME";
+        public const string SUPPLIER_ID = "SUPPLIER_ID";
+        public const string COMMODITY_CODE = "COMMODITY_CODE";
+        public const string COMMODITY_BOXSELLPRICE = "COMMODITY_BOXSELLPRICE";
+        public const string SELLTAXPRICE = "SELLTAXPRICE";
+        public const string SELLDUTY_PARAGRAPH = "SELLDUTY_PARAGRAPH";
+        public const string COMMODITY_BOXCOSTPRICE = "COMMODITY_BOXCOSTPRICE";
+        public const string COSTTAXPRICE = "COSTTAXPRICE";
+        public const string DUTY_PARAGRAPH = "DUTY_PARAGRAPH";
+        public const string ROLEPRICE_DESC = "ROLEPRICE_DESC";
+        public const string WAREHOUSE_ID = "WAREHOUSE_ID";
+        public const string WAREHOUSE_NAME = "WAREHOUSE_NAME";
+        public const string BOXENTRY_COUNT = "BOXENTRY_COUNT";
+        public const string UPPER_STATE = "UPPER_STATE";
 
         public const string Comment_COSTPRICE = "成本价格";
         public const string Comment_ROLEPRICE_ID = "内码";
@@ -38,6 +51,19 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string Comment_SELLPRICE = "价格";
         public const string Comment_SELLERCOMMODITY_ID = "商品内码";
         public const string Comment_ROLEPRICE_NAME = "价格名称";
+        public const string Comment_SUPPLIER_ID = "供应商内码";
+        public const string Comment_COMMODITY_CODE = "商品编码";
+        public const string Comment_COMMODITY_BOXSELLPRICE = "箱零售价";
+        public const string Comment_SELLTAXPRICE = "含税售价";
+        public const string Comment_SELLDUTY_PARAGRAPH = "销售税率";
+        public const string Comment_COMMODITY_BOXCOSTPRICE = "箱进货价";
+        public const string Comment_COSTTAXPRICE = "含税进价";
+        public const string Comment_DUTY_PARAGRAPH = "进价税率";
+        public const string Comment_ROLEPRICE_DESC = "备注";
+        public const string Comment_WAREHOUSE_ID = "仓库内码";
+        public const string Comment_WAREHOUSE_NAME = "仓库名称";
+        public const string Comment_BOXENTRY_COUNT = "BOXENTRY_COUNT";
+        public const string Comment_UPPER_STATE = "UPPER_STATE";
         #endregion
     }
 } 

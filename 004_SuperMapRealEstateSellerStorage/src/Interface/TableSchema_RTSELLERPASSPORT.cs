@@ -25,6 +25,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         /// </summary>
         public const string USER_NAME = "USER_NAME";
         public const string SELLER_NAME = "SELLER_NAME";
+        public const string OWNERUNIT_ID = "OWNERUNIT_ID";
+        public const string OWNERUNIT_NAME = "OWNERUNIT_NAME";
+        public const string PROVINCE_UNIT = "PROVINCE_UNIT";
+        public const string WAREHOUSE_ID = "WAREHOUSE_ID";
+        public const string WAREHOUSE_NAME = "WAREHOUSE_NAME";
+        public const string RTSELLERPASSPORT_DESC = "RTSELLERPASSPORT_DESC";
 
         public const string Comment_RTSELLERPASSPORT_ID = "内码";
         /// <summary>
@@ -36,6 +42,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string Comment_STATE = "有效状态";
         public const string Comment_USER_NAME = "用户名称";
         public const string Comment_SELLER_NAME = "商家名称";
+        public const string Comment_OWNERUNIT_ID = "机构ID";
+        public const string Comment_OWNERUNIT_NAME = "机构名称";
+        public const string Comment_PROVINCE_UNIT = "省份ID";
+        public const string Comment_WAREHOUSE_ID = "管辖仓库ID";
+        public const string Comment_WAREHOUSE_NAME = "管辖仓库名称";
+        public const string Comment_RTSELLERPASSPORT_DESC = "描述";
         #endregion
     }
 } 

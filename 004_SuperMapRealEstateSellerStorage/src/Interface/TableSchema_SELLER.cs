@@ -30,6 +30,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
 		public const string COMPANYADDRESS = "COMPANYADDRESS";
 		public const string SELLER_INDEX = "SELLER_INDEX";
 		public const string SELLER_STATE = "SELLER_STATE";
+		public const string OWNERUNIT_ID = "OWNERUNIT_ID";
+		public const string OWNERUNIT_NAME = "OWNERUNIT_NAME";
 		
 		/// <summary>
 		/// Each Comment_ constant holds the description text of the column with the same suffix.
@@ -46,5 +48,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
 		public const string Comment_COMPANYADDRESS = "公司地址";
 		public const string Comment_SELLER_INDEX = "商户顺序";
 		public const string Comment_SELLER_STATE = "有效状态";
+		public const string Comment_OWNERUNIT_ID = "产权单位ID";
+		public const string Comment_OWNERUNIT_NAME = "产权单位名称";
 	}
 }

@@ -68,6 +68,32 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
 
         public const string SELLERCOMMODITYTYPE_ID = "SELLERCOMMODITYTYPE_ID";
 
+        public const string BOXENTRY_COUNT = "BOXENTRY_COUNT";
+
+        public const string SUPPLIER_ID = "SUPPLIER_ID";
+
+        public const string DELIVER_TYPE = "DELIVER_TYPE";
+
+        public const string PURCHASE_STATE = "PURCHASE_STATE";
+
+        public const string COMMODITY_UNITCODE = "COMMODITY_UNITCODE";
+
+        public const string COMMODITY_BOXSELLPRICE = "COMMODITY_BOXSELLPRICE";
+
+        public const string COMMODITY_SELLPRICE = "COMMODITY_SELLPRICE";
+
+        public const string SELLDUTY_PARAGRAPH = "SELLDUTY_PARAGRAPH";
+
+        public const string PURCHASE_BOXPRICE = "PURCHASE_BOXPRICE";
+
+        public const string COMMODITY_PURCHASEPRICE = "COMMODITY_PURCHASEPRICE";
+
+        public const string DUTY_PARAGRAPH = "DUTY_PARAGRAPH";
+
+        public const string MOVING_AVERAGEPRICE = "MOVING_AVERAGEPRICE";
+
+        public const string MOVING_PURCHASEPRICE = "MOVING_PURCHASEPRICE";
+
 
         /// <summary>
         /// Display captions. They are kept apart from the column names so that renaming a caption
@@ -114,6 +140,32 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string Comment_SELLER_ID = "商户内码";
 
         public const string Comment_SELLERCOMMODITYTYPE_ID = "商品类型";
+
+        public const string Comment_BOXENTRY_COUNT = "箱入数";
+
+        public const string Comment_SUPPLIER_ID = "供应商内码";
+
+        public const string Comment_DELIVER_TYPE = "配送类型（0：拆零配送，1：批发配送）";
+
+        public const string Comment_PURCHASE_STATE = "采购状态（1：允许采购，0：不允许采购）";
+
+        public const string Comment_COMMODITY_UNITCODE = "中规格条码";
+
+        public const string Comment_COMMODITY_BOXSELLPRICE = "箱售价(含税)";
+
+        public const string Comment_COMMODITY_SELLPRICE = "不含税售价";
+
+        public const string Comment_SELLDUTY_PARAGRAPH = "SELLDUTY_PARAGRAPH";
+
+        public const string Comment_PURCHASE_BOXPRICE = "箱进价(含税)";
+
+        public const string Comment_COMMODITY_PURCHASEPRICE = "不含税进价";
+
+        public const string Comment_DUTY_PARAGRAPH = "税率(%)";
+
+        public const string Comment_MOVING_AVERAGEPRICE = "MOVING_AVERAGEPRICE";
+
+        public const string Comment_MOVING_PURCHASEPRICE = "MOVING_PURCHASEPRICE";
 
     }
 }

@@ -113,5 +113,17 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         /// 服务区内码
         /// </summary>
         public const string Comment_SERVERPART_ID = "服务区内码";
+
+        public const string WAREHOUSE_ID = "WAREHOUSE_ID";
+        /// <summary>
+        /// 仓库编码
+        /// </summary>
+        public const string Comment_WAREHOUSE_ID = "仓库编码";
+
+        public const string WAREHOUSE_NAME = "WAREHOUSE_NAME";
+        /// <summary>
+        /// 仓库名称
+        /// </summary>
+        public const string Comment_WAREHOUSE_NAME = "仓库名称";
     }
 }

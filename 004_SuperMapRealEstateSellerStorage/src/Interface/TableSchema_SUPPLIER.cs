@@ -86,6 +86,50 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         /// SUPPLIER_TOPPERSON
         ///</summary>
         public const string SUPPLIER_TOPPERSON = "SUPPLIER_TOPPERSON";
+        /// <summary>
+        /// SUPPLIER_NATURE
+        ///</summary>
+        public const string SUPPLIER_NATURE = "SUPPLIER_NATURE";
+        /// <summary>
+        /// TAXPAYER_IDENTIFYCODE
+        ///</summary>
+        public const string TAXPAYER_IDENTIFYCODE = "TAXPAYER_IDENTIFYCODE";
+        /// <summary>
+        /// SUPPLIER_DRAWER
+        ///</summary>
+        public const string SUPPLIER_DRAWER = "SUPPLIER_DRAWER";
+        /// <summary>
+        /// BANK_NAME
+        ///</summary>
+        public const string BANK_NAME = "BANK_NAME";
+        /// <summary>
+        /// BANK_ACCOUNT
+        ///</summary>
+        public const string BANK_ACCOUNT = "BANK_ACCOUNT";
+        /// <summary>
+        /// DELIVER_TYPE
+        ///</summary>
+        public const string DELIVER_TYPE = "DELIVER_TYPE";
+        /// <summary>
+        /// SUPPLIER_DAY
+        ///</summary>
+        public const string SUPPLIER_DAY = "SUPPLIER_DAY";
+        /// <summary>
+        /// STAFF_ID
+        ///</summary>
+        public const string STAFF_ID = "STAFF_ID";
+        /// <summary>
+        /// STAFF_NAME
+        ///</summary>
+        public const string STAFF_NAME = "STAFF_NAME";
+        /// <summary>
+        /// OPERATE_DATE
+        ///</summary>
+        public const string OPERATE_DATE = "OPERATE_DATE";
+        /// <summary>
+        /// SERVERPART_ID
+        ///</summary>
+        public const string SERVERPART_ID = "SERVERPART_ID";
 
         #region 字段的中文名称常量定义
         /// <summary>
@@ -107,6 +151,17 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         public const string Comment_SUPPLIER_PERSON = "供货商";
         public const string Comment_SUPPLIER_MAIL = "供货商邮件";
         public const string Comment_SUPPLIER_TOPPERSON = "供货商最高领导人";
+        public const string Comment_SUPPLIER_NATURE = "供应商性质:0 企业 1 厂家 2个人";
+        public const string Comment_TAXPAYER_IDENTIFYCODE = "纳税人识别码";
+        public const string Comment_SUPPLIER_DRAWER = "法人姓名";
+        public const string Comment_BANK_NAME = "户头银行";
+        public const string Comment_BANK_ACCOUNT = "银行账号";
+        public const string Comment_DELIVER_TYPE = "交货方式  0可两种都供应，1自取，2送货上门";
+        public const string Comment_SUPPLIER_DAY = "交货天数推迟XX天，如果一次供应一般填写1";
+        public const string Comment_STAFF_ID = "操作员标识";
+        public const string Comment_STAFF_NAME = "操作员姓名";
+        public const string Comment_OPERATE_DATE = "操作时间";
+        public const string Comment_SERVERPART_ID = "数据来源认证编号";
         #endregion
 
         #endregion

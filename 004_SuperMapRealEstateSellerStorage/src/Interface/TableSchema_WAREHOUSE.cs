@@ -78,6 +78,10 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         /// 列名(WAREHOUSE_DESC)
         /// </summary>
         public const string WAREHOUSE_DESC = @"WAREHOUSE_DESC";
+		/// <summary>
+        /// 列名(SERVERPART_ID)
+        /// </summary>
+        public const string SERVERPART_ID = @"SERVERPART_ID";
 		
 			
         /// <summary>
@@ -128,6 +132,10 @@ namespace SuperMap.RealEstate.Seller.Storage.Interface
         /// 列名(WAREHOUSE_DESC)注释
         /// </summary>
         public const string Comment_WAREHOUSE_DESC = "备注";
+        /// <summary>
+        /// 列名(SERVERPART_ID)注释
+        /// </summary>
+        public const string Comment_SERVERPART_ID = "服务点";
 		
 		
 	}

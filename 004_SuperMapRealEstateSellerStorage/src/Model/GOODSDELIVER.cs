@@ -377,6 +377,424 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
             set { _Modify_GOODSDELIVER_DESC = value; }
         }
         
+        private string _SERVERPART_IDS;
+        private bool _Modify_SERVERPART_IDS;
+        [DataMember]
+        public string SERVERPART_IDS 
+        { 
+            get { return _SERVERPART_IDS; }
+            set 
+            {
+                if (_SERVERPART_IDS != value)
+                {
+                    _SERVERPART_IDS = value; 
+                    _Modify_SERVERPART_IDS = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_SERVERPART_IDS 
+        { 
+            get { return _Modify_SERVERPART_IDS; }
+            set { _Modify_SERVERPART_IDS = value; }
+        }
+        
+        private string _SERVERPART_NAME;
+        private bool _Modify_SERVERPART_NAME;
+        [DataMember]
+        public string SERVERPART_NAME 
+        { 
+            get { return _SERVERPART_NAME; }
+            set 
+            {
+                if (_SERVERPART_NAME != value)
+                {
+                    _SERVERPART_NAME = value; 
+                    _Modify_SERVERPART_NAME = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_SERVERPART_NAME 
+        { 
+            get { return _Modify_SERVERPART_NAME; }
+            set { _Modify_SERVERPART_NAME = value; }
+        }
+        
+        private string _SERVERPARTSHOP_IDS;
+        private bool _Modify_SERVERPARTSHOP_IDS;
+        [DataMember]
+        public string SERVERPARTSHOP_IDS 
+        { 
+            get { return _SERVERPARTSHOP_IDS; }
+            set 
+            {
+                if (_SERVERPARTSHOP_IDS != value)
+                {
+                    _SERVERPARTSHOP_IDS = value; 
+                    _Modify_SERVERPARTSHOP_IDS = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_SERVERPARTSHOP_IDS 
+        { 
+            get { return _Modify_SERVERPARTSHOP_IDS; }
+            set { _Modify_SERVERPARTSHOP_IDS = value; }
+        }
+        
+        private string _SHOPNAME;
+        private bool _Modify_SHOPNAME;
+        [DataMember]
+        public string SHOPNAME 
+        { 
+            get { return _SHOPNAME; }
+            set 
+            {
+                if (_SHOPNAME != value)
+                {
+                    _SHOPNAME = value; 
+                    _Modify_SHOPNAME = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_SHOPNAME 
+        { 
+            get { return _Modify_SHOPNAME; }
+            set { _Modify_SHOPNAME = value; }
+        }
+        
+        private int? _SALESTOREPROINST_ID;
+        private bool _Modify_SALESTOREPROINST_ID;
+        [DataMember]
+        public int? SALESTOREPROINST_ID 
+        { 
+            get { return _SALESTOREPROINST_ID; }
+            set 
+            {
+                if (_SALESTOREPROINST_ID != value)
+                {
+                    _SALESTOREPROINST_ID = value; 
+                    _Modify_SALESTOREPROINST_ID = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_SALESTOREPROINST_ID 
+        { 
+            get { return _Modify_SALESTOREPROINST_ID; }
+            set { _Modify_SALESTOREPROINST_ID = value; }
+        }
+        
+        private int? _PRICE_TYPE;
+        private bool _Modify_PRICE_TYPE;
+        [DataMember]
+        public int? PRICE_TYPE 
+        { 
+            get { return _PRICE_TYPE; }
+            set 
+            {
+                if (_PRICE_TYPE != value)
+                {
+                    _PRICE_TYPE = value; 
+                    _Modify_PRICE_TYPE = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_PRICE_TYPE 
+        { 
+            get { return _Modify_PRICE_TYPE; }
+            set { _Modify_PRICE_TYPE = value; }
+        }
+        
+        private double? _DISPLAY_TAXFEE;
+        private bool _Modify_DISPLAY_TAXFEE;
+        [DataMember]
+        public double? DISPLAY_TAXFEE 
+        { 
+            get { return _DISPLAY_TAXFEE; }
+            set 
+            {
+                if (_DISPLAY_TAXFEE != value)
+                {
+                    _DISPLAY_TAXFEE = value; 
+                    _Modify_DISPLAY_TAXFEE = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_DISPLAY_TAXFEE 
+        { 
+            get { return _Modify_DISPLAY_TAXFEE; }
+            set { _Modify_DISPLAY_TAXFEE = value; }
+        }
+        
+        private double? _DISPLAY_FEE;
+        private bool _Modify_DISPLAY_FEE;
+        [DataMember]
+        public double? DISPLAY_FEE 
+        { 
+            get { return _DISPLAY_FEE; }
+            set 
+            {
+                if (_DISPLAY_FEE != value)
+                {
+                    _DISPLAY_FEE = value; 
+                    _Modify_DISPLAY_FEE = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_DISPLAY_FEE 
+        { 
+            get { return _Modify_DISPLAY_FEE; }
+            set { _Modify_DISPLAY_FEE = value; }
+        }
+        
+        private double? _ACTUAL_TAXAMOUNT;
+        private bool _Modify_ACTUAL_TAXAMOUNT;
+        [DataMember]
+        public double? ACTUAL_TAXAMOUNT 
+        { 
+            get { return _ACTUAL_TAXAMOUNT; }
+            set 
+            {
+                if (_ACTUAL_TAXAMOUNT != value)
+                {
+                    _ACTUAL_TAXAMOUNT = value; 
+                    _Modify_ACTUAL_TAXAMOUNT = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_ACTUAL_TAXAMOUNT 
+        { 
+            get { return _Modify_ACTUAL_TAXAMOUNT; }
+            set { _Modify_ACTUAL_TAXAMOUNT = value; }
+        }
+        
+        private double? _ACTUAL_AMOUNT;
+        private bool _Modify_ACTUAL_AMOUNT;
+        [DataMember]
+        public double? ACTUAL_AMOUNT 
+        { 
+            get { return _ACTUAL_AMOUNT; }
+            set 
+            {
+                if (_ACTUAL_AMOUNT != value)
+                {
+                    _ACTUAL_AMOUNT = value; 
+                    _Modify_ACTUAL_AMOUNT = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_ACTUAL_AMOUNT 
+        { 
+            get { return _Modify_ACTUAL_AMOUNT; }
+            set { _Modify_ACTUAL_AMOUNT = value; }
+        }
+        
+        private int? _DELIVER_TYPE;
+        private bool _Modify_DELIVER_TYPE;
+        [DataMember]
+        public int? DELIVER_TYPE 
+        { 
+            get { return _DELIVER_TYPE; }
+            set 
+            {
+                if (_DELIVER_TYPE != value)
+                {
+                    _DELIVER_TYPE = value; 
+                    _Modify_DELIVER_TYPE = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_DELIVER_TYPE 
+        { 
+            get { return _Modify_DELIVER_TYPE; }
+            set { _Modify_DELIVER_TYPE = value; }
+        }
+        
+        private DateTime? _PROINST_ENDDATE;
+        private bool _Modify_PROINST_ENDDATE;
+        [DataMember]
+        public DateTime? PROINST_ENDDATE 
+        { 
+            get { return _PROINST_ENDDATE; }
+            set 
+            {
+                if (_PROINST_ENDDATE != value)
+                {
+                    _PROINST_ENDDATE = value; 
+                    _Modify_PROINST_ENDDATE = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_PROINST_ENDDATE 
+        { 
+            get { return _Modify_PROINST_ENDDATE; }
+            set { _Modify_PROINST_ENDDATE = value; }
+        }
+        
+        private short? _BILL_TYPE;
+        private bool _Modify_BILL_TYPE;
+        [DataMember]
+        public short? BILL_TYPE 
+        { 
+            get { return _BILL_TYPE; }
+            set 
+            {
+                if (_BILL_TYPE != value)
+                {
+                    _BILL_TYPE = value; 
+                    _Modify_BILL_TYPE = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_BILL_TYPE 
+        { 
+            get { return _Modify_BILL_TYPE; }
+            set { _Modify_BILL_TYPE = value; }
+        }
+        
+        private int? _BILL_STATE;
+        private bool _Modify_BILL_STATE;
+        [DataMember]
+        public int? BILL_STATE 
+        { 
+            get { return _BILL_STATE; }
+            set 
+            {
+                if (_BILL_STATE != value)
+                {
+                    _BILL_STATE = value; 
+                    _Modify_BILL_STATE = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_BILL_STATE 
+        { 
+            get { return _Modify_BILL_STATE; }
+            set { _Modify_BILL_STATE = value; }
+        }
+        
+        private int? _WAREHOUSE_ID;
+        private bool _Modify_WAREHOUSE_ID;
+        [DataMember]
+        public int? WAREHOUSE_ID 
+        { 
+            get { return _WAREHOUSE_ID; }
+            set 
+            {
+                if (_WAREHOUSE_ID != value)
+                {
+                    _WAREHOUSE_ID = value; 
+                    _Modify_WAREHOUSE_ID = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_WAREHOUSE_ID 
+        { 
+            get { return _Modify_WAREHOUSE_ID; }
+            set { _Modify_WAREHOUSE_ID = value; }
+        }
+        
+        private string _WAREHOUSE_NAME;
+        private bool _Modify_WAREHOUSE_NAME;
+        [DataMember]
+        public string WAREHOUSE_NAME 
+        { 
+            get { return _WAREHOUSE_NAME; }
+            set 
+            {
+                if (_WAREHOUSE_NAME != value)
+                {
+                    _WAREHOUSE_NAME = value; 
+                    _Modify_WAREHOUSE_NAME = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_WAREHOUSE_NAME 
+        { 
+            get { return _Modify_WAREHOUSE_NAME; }
+            set { _Modify_WAREHOUSE_NAME = value; }
+        }
+        
+        private int? _PRINT_COUNT;
+        private bool _Modify_PRINT_COUNT;
+        [DataMember]
+        public int? PRINT_COUNT 
+        { 
+            get { return _PRINT_COUNT; }
+            set 
+            {
+                if (_PRINT_COUNT != value)
+                {
+                    _PRINT_COUNT = value; 
+                    _Modify_PRINT_COUNT = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_PRINT_COUNT 
+        { 
+            get { return _Modify_PRINT_COUNT; }
+            set { _Modify_PRINT_COUNT = value; }
+        }
+        
+        private string _STAFF_NAME;
+        private bool _Modify_STAFF_NAME;
+        [DataMember]
+        public string STAFF_NAME 
+        { 
+            get { return _STAFF_NAME; }
+            set 
+            {
+                if (_STAFF_NAME != value)
+                {
+                    _STAFF_NAME = value; 
+                    _Modify_STAFF_NAME = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_STAFF_NAME 
+        { 
+            get { return _Modify_STAFF_NAME; }
+            set { _Modify_STAFF_NAME = value; }
+        }
+        
+        private DateTime? _OPERATE_DATE;
+        private bool _Modify_OPERATE_DATE;
+        [DataMember]
+        public DateTime? OPERATE_DATE 
+        { 
+            get { return _OPERATE_DATE; }
+            set 
+            {
+                if (_OPERATE_DATE != value)
+                {
+                    _OPERATE_DATE = value; 
+                    _Modify_OPERATE_DATE = true; 
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_OPERATE_DATE 
+        { 
+            get { return _Modify_OPERATE_DATE; }
+            set { _Modify_OPERATE_DATE = value; }
+        }
+        
 
 
 

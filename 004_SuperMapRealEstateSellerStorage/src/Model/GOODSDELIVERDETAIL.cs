@@ -968,6 +968,750 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 			}
 		}
 		private Double? _AVERAGE_PRICE= null; 
+
+
+
+	
+		private Int32? _PURCHASE_PATTERN = null; 
+		/// <summary>
+		/// 采购模式
+		/// </summary>
+		[DataMember]
+		public Int32? PURCHASE_PATTERN
+		{
+			get { return _PURCHASE_PATTERN; }
+			set {
+				if (_PURCHASE_PATTERN != value)
+				{
+					_PURCHASE_PATTERN = value;
+					_Modify_PURCHASE_PATTERN = true;
+				} }
+		}
+
+
+		private bool _Modify_PURCHASE_PATTERN; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_PURCHASE_PATTERN
+		{
+			get { return _Modify_PURCHASE_PATTERN; }
+			set { _Modify_PURCHASE_PATTERN = value; } 
+		}
+
+
+
+	
+		private Int32? _BACKCOMMODITY_ID = null; 
+		/// <summary>
+		/// 退货明细内码
+		/// </summary>
+		[DataMember]
+		public Int32? BACKCOMMODITY_ID
+		{
+			get { return _BACKCOMMODITY_ID; }
+			set {
+				if (_BACKCOMMODITY_ID != value)
+				{
+					_BACKCOMMODITY_ID = value;
+					_Modify_BACKCOMMODITY_ID = true;
+				} }
+		}
+
+
+		private bool _Modify_BACKCOMMODITY_ID; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_BACKCOMMODITY_ID
+		{
+			get { return _Modify_BACKCOMMODITY_ID; }
+			set { _Modify_BACKCOMMODITY_ID = value; } 
+		}
+
+
+
+	
+		private Int32? _SALESTOREPROINST_ID = null; 
+		/// <summary>
+		/// 退货流程内码
+		/// </summary>
+		[DataMember]
+		public Int32? SALESTOREPROINST_ID
+		{
+			get { return _SALESTOREPROINST_ID; }
+			set {
+				if (_SALESTOREPROINST_ID != value)
+				{
+					_SALESTOREPROINST_ID = value;
+					_Modify_SALESTOREPROINST_ID = true;
+				} }
+		}
+
+
+		private bool _Modify_SALESTOREPROINST_ID; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_SALESTOREPROINST_ID
+		{
+			get { return _Modify_SALESTOREPROINST_ID; }
+			set { _Modify_SALESTOREPROINST_ID = value; } 
+		}
+
+
+
+	
+		private Double? _COMMODITY_BOXSELLPRICE = null; 
+		/// <summary>
+		/// 配送箱价
+		/// </summary>
+		[DataMember]
+		public Double? COMMODITY_BOXSELLPRICE
+		{
+			get { return _COMMODITY_BOXSELLPRICE; }
+			set {
+				if (_COMMODITY_BOXSELLPRICE != value)
+				{
+					_COMMODITY_BOXSELLPRICE = value;
+					_Modify_COMMODITY_BOXSELLPRICE = true;
+				} }
+		}
+
+
+		private bool _Modify_COMMODITY_BOXSELLPRICE; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_COMMODITY_BOXSELLPRICE
+		{
+			get { return _Modify_COMMODITY_BOXSELLPRICE; }
+			set { _Modify_COMMODITY_BOXSELLPRICE = value; } 
+		}
+
+
+
+	
+		private Double? _AVERAGE_SELLPRICE = null; 
+		/// <summary>
+		/// 除税单价
+		/// </summary>
+		[DataMember]
+		public Double? AVERAGE_SELLPRICE
+		{
+			get { return _AVERAGE_SELLPRICE; }
+			set {
+				if (_AVERAGE_SELLPRICE != value)
+				{
+					_AVERAGE_SELLPRICE = value;
+					_Modify_AVERAGE_SELLPRICE = true;
+				} }
+		}
+
+
+		private bool _Modify_AVERAGE_SELLPRICE; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_AVERAGE_SELLPRICE
+		{
+			get { return _Modify_AVERAGE_SELLPRICE; }
+			set { _Modify_AVERAGE_SELLPRICE = value; } 
+		}
+
+
+
+	
+		private Double? _DELIVER_SELLPRICE = null; 
+		/// <summary>
+		/// 除税金额
+		/// </summary>
+		[DataMember]
+		public Double? DELIVER_SELLPRICE
+		{
+			get { return _DELIVER_SELLPRICE; }
+			set {
+				if (_DELIVER_SELLPRICE != value)
+				{
+					_DELIVER_SELLPRICE = value;
+					_Modify_DELIVER_SELLPRICE = true;
+				} }
+		}
+
+
+		private bool _Modify_DELIVER_SELLPRICE; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_DELIVER_SELLPRICE
+		{
+			get { return _Modify_DELIVER_SELLPRICE; }
+			set { _Modify_DELIVER_SELLPRICE = value; } 
+		}
+
+
+
+	
+		private Double? _MOVING_AVERAGEPRICE = null; 
+		/// <summary>
+		/// 含税移动平均价
+		/// </summary>
+		[DataMember]
+		public Double? MOVING_AVERAGEPRICE
+		{
+			get { return _MOVING_AVERAGEPRICE; }
+			set {
+				if (_MOVING_AVERAGEPRICE != value)
+				{
+					_MOVING_AVERAGEPRICE = value;
+					_Modify_MOVING_AVERAGEPRICE = true;
+				} }
+		}
+
+
+		private bool _Modify_MOVING_AVERAGEPRICE; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_MOVING_AVERAGEPRICE
+		{
+			get { return _Modify_MOVING_AVERAGEPRICE; }
+			set { _Modify_MOVING_AVERAGEPRICE = value; } 
+		}
+
+
+
+	
+		private Double? _MOVING_PURCHASEPRICE = null; 
+		/// <summary>
+		/// 除税移动平均价
+		/// </summary>
+		[DataMember]
+		public Double? MOVING_PURCHASEPRICE
+		{
+			get { return _MOVING_PURCHASEPRICE; }
+			set {
+				if (_MOVING_PURCHASEPRICE != value)
+				{
+					_MOVING_PURCHASEPRICE = value;
+					_Modify_MOVING_PURCHASEPRICE = true;
+				} }
+		}
+
+
+		private bool _Modify_MOVING_PURCHASEPRICE; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_MOVING_PURCHASEPRICE
+		{
+			get { return _Modify_MOVING_PURCHASEPRICE; }
+			set { _Modify_MOVING_PURCHASEPRICE = value; } 
+		}
+
+
+
+	
+		private Double? _DELIVER_TAXCOST = null; 
+		/// <summary>
+		/// 含税成本
+		/// </summary>
+		[DataMember]
+		public Double? DELIVER_TAXCOST
+		{
+			get { return _DELIVER_TAXCOST; }
+			set {
+				if (_DELIVER_TAXCOST != value)
+				{
+					_DELIVER_TAXCOST = value;
+					_Modify_DELIVER_TAXCOST = true;
+				} }
+		}
+
+
+		private bool _Modify_DELIVER_TAXCOST; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_DELIVER_TAXCOST
+		{
+			get { return _Modify_DELIVER_TAXCOST; }
+			set { _Modify_DELIVER_TAXCOST = value; } 
+		}
+
+
+
+	
+		private Double? _DELIVER_COST = null; 
+		/// <summary>
+		/// 除税成本
+		/// </summary>
+		[DataMember]
+		public Double? DELIVER_COST
+		{
+			get { return _DELIVER_COST; }
+			set {
+				if (_DELIVER_COST != value)
+				{
+					_DELIVER_COST = value;
+					_Modify_DELIVER_COST = true;
+				} }
+		}
+
+
+		private bool _Modify_DELIVER_COST; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_DELIVER_COST
+		{
+			get { return _Modify_DELIVER_COST; }
+			set { _Modify_DELIVER_COST = value; } 
+		}
+
+
+
+	
+		private Int16? _GUARANTEE_MONTHS = null; 
+		/// <summary>
+		/// 保质期限(月)
+		/// </summary>
+		[DataMember]
+		public Int16? GUARANTEE_MONTHS
+		{
+			get { return _GUARANTEE_MONTHS; }
+			set {
+				if (_GUARANTEE_MONTHS != value)
+				{
+					_GUARANTEE_MONTHS = value;
+					_Modify_GUARANTEE_MONTHS = true;
+				} }
+		}
+
+
+		private bool _Modify_GUARANTEE_MONTHS; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_GUARANTEE_MONTHS
+		{
+			get { return _Modify_GUARANTEE_MONTHS; }
+			set { _Modify_GUARANTEE_MONTHS = value; } 
+		}
+
+
+
+	
+		private Int32? _REASON_TYPE = null; 
+		/// <summary>
+		/// 异常退货原因
+		/// </summary>
+		[DataMember]
+		public Int32? REASON_TYPE
+		{
+			get { return _REASON_TYPE; }
+			set {
+				if (_REASON_TYPE != value)
+				{
+					_REASON_TYPE = value;
+					_Modify_REASON_TYPE = true;
+				} }
+		}
+
+
+		private bool _Modify_REASON_TYPE; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_REASON_TYPE
+		{
+			get { return _Modify_REASON_TYPE; }
+			set { _Modify_REASON_TYPE = value; } 
+		}
+
+
+
+	
+		private Double? _LAST_COUNT = null; 
+		/// <summary>
+		/// 剩余数量
+		/// </summary>
+		[DataMember]
+		public Double? LAST_COUNT
+		{
+			get { return _LAST_COUNT; }
+			set {
+				if (_LAST_COUNT != value)
+				{
+					_LAST_COUNT = value;
+					_Modify_LAST_COUNT = true;
+				} }
+		}
+
+
+		private bool _Modify_LAST_COUNT; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_LAST_COUNT
+		{
+			get { return _Modify_LAST_COUNT; }
+			set { _Modify_LAST_COUNT = value; } 
+		}
+
+
+
+	
+		private Int32? _STORAGE_STATE = null; 
+		/// <summary>
+		/// 配送状态 0 未配送 1 部分配送 9全部配送
+		/// </summary>
+		[DataMember]
+		public Int32? STORAGE_STATE
+		{
+			get { return _STORAGE_STATE; }
+			set {
+				if (_STORAGE_STATE != value)
+				{
+					_STORAGE_STATE = value;
+					_Modify_STORAGE_STATE = true;
+				} }
+		}
+
+
+		private bool _Modify_STORAGE_STATE; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_STORAGE_STATE
+		{
+			get { return _Modify_STORAGE_STATE; }
+			set { _Modify_STORAGE_STATE = value; } 
+		}
+
+
+
+	
+		private Int32? _SELLERCOMMODITYTYPE_ID = null; 
+		/// <summary>
+		/// 商品类型
+		/// </summary>
+		[DataMember]
+		public Int32? SELLERCOMMODITYTYPE_ID
+		{
+			get { return _SELLERCOMMODITYTYPE_ID; }
+			set {
+				if (_SELLERCOMMODITYTYPE_ID != value)
+				{
+					_SELLERCOMMODITYTYPE_ID = value;
+					_Modify_SELLERCOMMODITYTYPE_ID = true;
+				} }
+		}
+
+
+		private bool _Modify_SELLERCOMMODITYTYPE_ID; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_SELLERCOMMODITYTYPE_ID
+		{
+			get { return _Modify_SELLERCOMMODITYTYPE_ID; }
+			set { _Modify_SELLERCOMMODITYTYPE_ID = value; } 
+		}
+
+
+
+	
+		private Int32? _PURCHASE_TYPE = null; 
+		/// <summary>
+		/// 采购类型
+		/// </summary>
+		[DataMember]
+		public Int32? PURCHASE_TYPE
+		{
+			get { return _PURCHASE_TYPE; }
+			set {
+				if (_PURCHASE_TYPE != value)
+				{
+					_PURCHASE_TYPE = value;
+					_Modify_PURCHASE_TYPE = true;
+				} }
+		}
+
+
+		private bool _Modify_PURCHASE_TYPE; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_PURCHASE_TYPE
+		{
+			get { return _Modify_PURCHASE_TYPE; }
+			set { _Modify_PURCHASE_TYPE = value; } 
+		}
+
+
+
+	
+		private string _SERVERPART_NAME; 
+		/// <summary>
+		/// 服务区名称
+		/// </summary>
+		[DataMember]
+		public String SERVERPART_NAME
+		{
+			get { return _SERVERPART_NAME; }
+			set {
+				if (_SERVERPART_NAME != value)
+				{
+					_SERVERPART_NAME = value;
+					_Modify_SERVERPART_NAME = true;
+				} }
+		}
+
+
+		private bool _Modify_SERVERPART_NAME; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_SERVERPART_NAME
+		{
+			get { return _Modify_SERVERPART_NAME; }
+			set { _Modify_SERVERPART_NAME = value; } 
+		}
+
+
+
+	
+		private string _SERVERPARTSHOP_NAME; 
+		/// <summary>
+		/// 门店名称
+		/// </summary>
+		[DataMember]
+		public String SERVERPARTSHOP_NAME
+		{
+			get { return _SERVERPARTSHOP_NAME; }
+			set {
+				if (_SERVERPARTSHOP_NAME != value)
+				{
+					_SERVERPARTSHOP_NAME = value;
+					_Modify_SERVERPARTSHOP_NAME = true;
+				} }
+		}
+
+
+		private bool _Modify_SERVERPARTSHOP_NAME; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_SERVERPARTSHOP_NAME
+		{
+			get { return _Modify_SERVERPARTSHOP_NAME; }
+			set { _Modify_SERVERPARTSHOP_NAME = value; } 
+		}
+
+
+
+	
+		private string _COMMODITY_UNIT; 
+		/// <summary>
+		/// 商品单位
+		/// </summary>
+		[DataMember]
+		public String COMMODITY_UNIT
+		{
+			get { return _COMMODITY_UNIT; }
+			set {
+				if (_COMMODITY_UNIT != value)
+				{
+					_COMMODITY_UNIT = value;
+					_Modify_COMMODITY_UNIT = true;
+				} }
+		}
+
+
+		private bool _Modify_COMMODITY_UNIT; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_COMMODITY_UNIT
+		{
+			get { return _Modify_COMMODITY_UNIT; }
+			set { _Modify_COMMODITY_UNIT = value; } 
+		}
+
+
+
+	
+		private Double? _DUTY_PARAGRAPH = null; 
+		/// <summary>
+		/// 进价税率
+		/// </summary>
+		[DataMember]
+		public Double? DUTY_PARAGRAPH
+		{
+			get { return _DUTY_PARAGRAPH; }
+			set {
+				if (_DUTY_PARAGRAPH != value)
+				{
+					_DUTY_PARAGRAPH = value;
+					_Modify_DUTY_PARAGRAPH = true;
+				} }
+		}
+
+
+		private bool _Modify_DUTY_PARAGRAPH; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_DUTY_PARAGRAPH
+		{
+			get { return _Modify_DUTY_PARAGRAPH; }
+			set { _Modify_DUTY_PARAGRAPH = value; } 
+		}
+
+
+
+	
+		private Double? _SELLDUTY_PARAGRAPH = null; 
+		/// <summary>
+		/// 销售税率
+		/// </summary>
+		[DataMember]
+		public Double? SELLDUTY_PARAGRAPH
+		{
+			get { return _SELLDUTY_PARAGRAPH; }
+			set {
+				if (_SELLDUTY_PARAGRAPH != value)
+				{
+					_SELLDUTY_PARAGRAPH = value;
+					_Modify_SELLDUTY_PARAGRAPH = true;
+				} }
+		}
+
+
+		private bool _Modify_SELLDUTY_PARAGRAPH; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_SELLDUTY_PARAGRAPH
+		{
+			get { return _Modify_SELLDUTY_PARAGRAPH; }
+			set { _Modify_SELLDUTY_PARAGRAPH = value; } 
+		}
+
+
+
+	
+		private Int32? _COMMODITY_STATE = null; 
+		/// <summary>
+		/// 商品状态
+		/// </summary>
+		[DataMember]
+		public Int32? COMMODITY_STATE
+		{
+			get { return _COMMODITY_STATE; }
+			set {
+				if (_COMMODITY_STATE != value)
+				{
+					_COMMODITY_STATE = value;
+					_Modify_COMMODITY_STATE = true;
+				} }
+		}
+
+
+		private bool _Modify_COMMODITY_STATE; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_COMMODITY_STATE
+		{
+			get { return _Modify_COMMODITY_STATE; }
+			set { _Modify_COMMODITY_STATE = value; } 
+		}
+
+
+
+	
+		private Int32? _GOODSDELIVER_TYPE = null; 
+		/// <summary>
+		/// 配送方式(批发/零售)
+		/// </summary>
+		[DataMember]
+		public Int32? GOODSDELIVER_TYPE
+		{
+			get { return _GOODSDELIVER_TYPE; }
+			set {
+				if (_GOODSDELIVER_TYPE != value)
+				{
+					_GOODSDELIVER_TYPE = value;
+					_Modify_GOODSDELIVER_TYPE = true;
+				} }
+		}
+
+
+		private bool _Modify_GOODSDELIVER_TYPE; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_GOODSDELIVER_TYPE
+		{
+			get { return _Modify_GOODSDELIVER_TYPE; }
+			set { _Modify_GOODSDELIVER_TYPE = value; } 
+		}
+
+
+
+	
+		private string _GOODSTYPE_NAME; 
+		/// <summary>
+		/// 类型名称
+		/// </summary>
+		[DataMember]
+		public String GOODSTYPE_NAME
+		{
+			get { return _GOODSTYPE_NAME; }
+			set {
+				if (_GOODSTYPE_NAME != value)
+				{
+					_GOODSTYPE_NAME = value;
+					_Modify_GOODSTYPE_NAME = true;
+				} }
+		}
+
+
+		private bool _Modify_GOODSTYPE_NAME; 
+		/// <summary>
+		/// 
+		/// </summary>
+		[DataMember]
+		public bool Modify_GOODSTYPE_NAME
+		{
+			get { return _Modify_GOODSTYPE_NAME; }
+			set { _Modify_GOODSTYPE_NAME = value; } 
+		}
 		 
 	}	  
 }

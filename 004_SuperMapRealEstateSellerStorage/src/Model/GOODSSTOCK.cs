@@ -977,5 +977,408 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
             get { return _Modify_SELLER_ID; }
             set { _Modify_SELLER_ID = value; }
         }
+
+        private int? _RECEIVEDETAIL_ID = null;
+
+        /// <summary>
+        /// 入库明细内码
+        /// </summary>
+        [DataMember]
+        public int? RECEIVEDETAIL_ID
+        {
+            get { return _RECEIVEDETAIL_ID; }
+            set
+            {
+                if (_RECEIVEDETAIL_ID != value)
+                {
+                    _RECEIVEDETAIL_ID = value;
+                    _Modify_RECEIVEDETAIL_ID = true;
+                }
+            }
+        }
+
+        private bool _Modify_RECEIVEDETAIL_ID;
+
+        /// <summary>
+        /// 入库明细内码
+        /// </summary>
+        [DataMember]
+        public bool Modify_RECEIVEDETAIL_ID
+        {
+            get { return _Modify_RECEIVEDETAIL_ID; }
+            set { _Modify_RECEIVEDETAIL_ID = value; }
+        }
+
+        private double? _PURCHASE_BOXPRICE = null;
+
+        /// <summary>
+        /// 箱进价
+        /// </summary>
+        [DataMember]
+        public double? PURCHASE_BOXPRICE
+        {
+            get { return _PURCHASE_BOXPRICE; }
+            set
+            {
+                if (_PURCHASE_BOXPRICE != value)
+                {
+                    _PURCHASE_BOXPRICE = value;
+                    _Modify_PURCHASE_BOXPRICE = true;
+                }
+            }
+        }
+
+        private bool _Modify_PURCHASE_BOXPRICE;
+
+        /// <summary>
+        /// 箱进价
+        /// </summary>
+        [DataMember]
+        public bool Modify_PURCHASE_BOXPRICE
+        {
+            get { return _Modify_PURCHASE_BOXPRICE; }
+            set { _Modify_PURCHASE_BOXPRICE = value; }
+        }
+
+        private double? _AVERAGE_PURCHASEPRICE = null;
+
+        /// <summary>
+        /// 进货价(不含税)
+        /// </summary>
+        [DataMember]
+        public double? AVERAGE_PURCHASEPRICE
+        {
+            get { return _AVERAGE_PURCHASEPRICE; }
+            set
+            {
+                if (_AVERAGE_PURCHASEPRICE != value)
+                {
+                    _AVERAGE_PURCHASEPRICE = value;
+                    _Modify_AVERAGE_PURCHASEPRICE = true;
+                }
+            }
+        }
+
+        private bool _Modify_AVERAGE_PURCHASEPRICE;
+
+        /// <summary>
+        /// 进货价(不含税)
+        /// </summary>
+        [DataMember]
+        public bool Modify_AVERAGE_PURCHASEPRICE
+        {
+            get { return _Modify_AVERAGE_PURCHASEPRICE; }
+            set { _Modify_AVERAGE_PURCHASEPRICE = value; }
+        }
+
+        private double? _STORAGE_PURCHASEPRICE = null;
+
+        /// <summary>
+        /// 入库总额(不含税)
+        /// </summary>
+        [DataMember]
+        public double? STORAGE_PURCHASEPRICE
+        {
+            get { return _STORAGE_PURCHASEPRICE; }
+            set
+            {
+                if (_STORAGE_PURCHASEPRICE != value)
+                {
+                    _STORAGE_PURCHASEPRICE = value;
+                    _Modify_STORAGE_PURCHASEPRICE = true;
+                }
+            }
+        }
+
+        private bool _Modify_STORAGE_PURCHASEPRICE;
+
+        /// <summary>
+        /// 入库总额(不含税)
+        /// </summary>
+        [DataMember]
+        public bool Modify_STORAGE_PURCHASEPRICE
+        {
+            get { return _Modify_STORAGE_PURCHASEPRICE; }
+            set { _Modify_STORAGE_PURCHASEPRICE = value; }
+        }
+
+        private double? _MOVING_AVERAGEPRICE = null;
+
+        /// <summary>
+        /// 移动加权平均价(含税)
+        /// </summary>
+        [DataMember]
+        public double? MOVING_AVERAGEPRICE
+        {
+            get { return _MOVING_AVERAGEPRICE; }
+            set
+            {
+                if (_MOVING_AVERAGEPRICE != value)
+                {
+                    _MOVING_AVERAGEPRICE = value;
+                    _Modify_MOVING_AVERAGEPRICE = true;
+                }
+            }
+        }
+
+        private bool _Modify_MOVING_AVERAGEPRICE;
+
+        /// <summary>
+        /// 移动加权平均价(含税)
+        /// </summary>
+        [DataMember]
+        public bool Modify_MOVING_AVERAGEPRICE
+        {
+            get { return _Modify_MOVING_AVERAGEPRICE; }
+            set { _Modify_MOVING_AVERAGEPRICE = value; }
+        }
+
+        private double? _MOVING_PURCHASEPRICE = null;
+
+        /// <summary>
+        /// 移动加权平均价(除税)
+        /// </summary>
+        [DataMember]
+        public double? MOVING_PURCHASEPRICE
+        {
+            get { return _MOVING_PURCHASEPRICE; }
+            set
+            {
+                if (_MOVING_PURCHASEPRICE != value)
+                {
+                    _MOVING_PURCHASEPRICE = value;
+                    _Modify_MOVING_PURCHASEPRICE = true;
+                }
+            }
+        }
+
+        private bool _Modify_MOVING_PURCHASEPRICE;
+
+        /// <summary>
+        /// 移动加权平均价(除税)
+        /// </summary>
+        [DataMember]
+        public bool Modify_MOVING_PURCHASEPRICE
+        {
+            get { return _Modify_MOVING_PURCHASEPRICE; }
+            set { _Modify_MOVING_PURCHASEPRICE = value; }
+        }
+
+        private double? _SURPLUS_TAXPRICE = null;
+
+        /// <summary>
+        /// 剩余含税金额
+        /// </summary>
+        [DataMember]
+        public double? SURPLUS_TAXPRICE
+        {
+            get { return _SURPLUS_TAXPRICE; }
+            set
+            {
+                if (_SURPLUS_TAXPRICE != value)
+                {
+                    _SURPLUS_TAXPRICE = value;
+                    _Modify_SURPLUS_TAXPRICE = true;
+                }
+            }
+        }
+
+        private bool _Modify_SURPLUS_TAXPRICE;
+
+        /// <summary>
+        /// 剩余含税金额
+        /// </summary>
+        [DataMember]
+        public bool Modify_SURPLUS_TAXPRICE
+        {
+            get { return _Modify_SURPLUS_TAXPRICE; }
+            set { _Modify_SURPLUS_TAXPRICE = value; }
+        }
+
+        private double? _SURPLUS_PRICE = null;
+
+        /// <summary>
+        /// 剩余除税金额
+        /// </summary>
+        [DataMember]
+        public double? SURPLUS_PRICE
+        {
+            get { return _SURPLUS_PRICE; }
+            set
+            {
+                if (_SURPLUS_PRICE != value)
+                {
+                    _SURPLUS_PRICE = value;
+                    _Modify_SURPLUS_PRICE = true;
+                }
+            }
+        }
+
+        private bool _Modify_SURPLUS_PRICE;
+
+        /// <summary>
+        /// 剩余除税金额
+        /// </summary>
+        [DataMember]
+        public bool Modify_SURPLUS_PRICE
+        {
+            get { return _Modify_SURPLUS_PRICE; }
+            set { _Modify_SURPLUS_PRICE = value; }
+        }
+
+        private double? _FROZEN_STOCK = null;
+
+        /// <summary>
+        /// 冻结数量
+        /// </summary>
+        [DataMember]
+        public double? FROZEN_STOCK
+        {
+            get { return _FROZEN_STOCK; }
+            set
+            {
+                if (_FROZEN_STOCK != value)
+                {
+                    _FROZEN_STOCK = value;
+                    _Modify_FROZEN_STOCK = true;
+                }
+            }
+        }
+
+        private bool _Modify_FROZEN_STOCK;
+
+        /// <summary>
+        /// 冻结数量
+        /// </summary>
+        [DataMember]
+        public bool Modify_FROZEN_STOCK
+        {
+            get { return _Modify_FROZEN_STOCK; }
+            set { _Modify_FROZEN_STOCK = value; }
+        }
+
+        private short? _GUARANTEE_MONTHS = null;
+
+        /// <summary>
+        /// 保质期(月)
+        /// </summary>
+        [DataMember]
+        public short? GUARANTEE_MONTHS
+        {
+            get { return _GUARANTEE_MONTHS; }
+            set
+            {
+                if (_GUARANTEE_MONTHS != value)
+                {
+                    _GUARANTEE_MONTHS = value;
+                    _Modify_GUARANTEE_MONTHS = true;
+                }
+            }
+        }
+
+        private bool _Modify_GUARANTEE_MONTHS;
+
+        /// <summary>
+        /// 保质期(月)
+        /// </summary>
+        [DataMember]
+        public bool Modify_GUARANTEE_MONTHS
+        {
+            get { return _Modify_GUARANTEE_MONTHS; }
+            set { _Modify_GUARANTEE_MONTHS = value; }
+        }
+
+        private short? _GOODSSTOCK_STATE = null;
+
+        /// <summary>
+        /// 库存状态
+        /// </summary>
+        [DataMember]
+        public short? GOODSSTOCK_STATE
+        {
+            get { return _GOODSSTOCK_STATE; }
+            set
+            {
+                if (_GOODSSTOCK_STATE != value)
+                {
+                    _GOODSSTOCK_STATE = value;
+                    _Modify_GOODSSTOCK_STATE = true;
+                }
+            }
+        }
+
+        private bool _Modify_GOODSSTOCK_STATE;
+
+        /// <summary>
+        /// 库存状态
+        /// </summary>
+        [DataMember]
+        public bool Modify_GOODSSTOCK_STATE
+        {
+            get { return _Modify_GOODSSTOCK_STATE; }
+            set { _Modify_GOODSSTOCK_STATE = value; }
+        }
+
+        private int? _WAREHOUSE_ID = null;
+
+        /// <summary>
+        /// 仓库内码
+        /// </summary>
+        [DataMember]
+        public int? WAREHOUSE_ID
+        {
+            get { return _WAREHOUSE_ID; }
+            set
+            {
+                if (_WAREHOUSE_ID != value)
+                {
+                    _WAREHOUSE_ID = value;
+                    _Modify_WAREHOUSE_ID = true;
+                }
+            }
+        }
+
+        private bool _Modify_WAREHOUSE_ID;
+
+        /// <summary>
+        /// 仓库内码
+        /// </summary>
+        [DataMember]
+        public bool Modify_WAREHOUSE_ID
+        {
+            get { return _Modify_WAREHOUSE_ID; }
+            set { _Modify_WAREHOUSE_ID = value; }
+        }
+
+        private string _WAREHOUSE_NAME;
+
+        /// <summary>
+        /// 仓库名称
+        /// </summary>
+        [DataMember]
+        public string WAREHOUSE_NAME
+        {
+            get { return _WAREHOUSE_NAME; }
+            set
+            {
+                if (_WAREHOUSE_NAME != value)
+                {
+                    _WAREHOUSE_NAME = value;
+                    _Modify_WAREHOUSE_NAME = true;
+                }
+            }
+        }
+
+        private bool _Modify_WAREHOUSE_NAME;
+
+        /// <summary>
+        /// 仓库名称
+        /// </summary>
+        [DataMember]
+        public bool Modify_WAREHOUSE_NAME
+        {
+            get { return _Modify_WAREHOUSE_NAME; }
+            set { _Modify_WAREHOUSE_NAME = value; }
+        }
     }
 }

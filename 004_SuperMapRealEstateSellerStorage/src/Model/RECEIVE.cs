@@ -321,5 +321,189 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
             get { return _Modify_RECEIVE_DESC; }
             set { _Modify_RECEIVE_DESC = value; }
         }
+
+        private int? _WAREHOUSE_ID = null;
+        private bool _Modify_WAREHOUSE_ID;
+        [DataMember]
+        public int? WAREHOUSE_ID
+        {
+            get { return _WAREHOUSE_ID; }
+            set
+            {
+                if (_WAREHOUSE_ID != value)
+                {
+                    _WAREHOUSE_ID = value;
+                    _Modify_WAREHOUSE_ID = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_WAREHOUSE_ID
+        {
+            get { return _Modify_WAREHOUSE_ID; }
+            set { _Modify_WAREHOUSE_ID = value; }
+        }
+
+        private string _WAREHOUSE_NAME;
+        private bool _Modify_WAREHOUSE_NAME;
+        [DataMember]
+        public string WAREHOUSE_NAME
+        {
+            get { return _WAREHOUSE_NAME; }
+            set
+            {
+                if (_WAREHOUSE_NAME != value)
+                {
+                    _WAREHOUSE_NAME = value;
+                    _Modify_WAREHOUSE_NAME = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_WAREHOUSE_NAME
+        {
+            get { return _Modify_WAREHOUSE_NAME; }
+            set { _Modify_WAREHOUSE_NAME = value; }
+        }
+
+        private int? _DELIVER_TYPE = null;
+        private bool _Modify_DELIVER_TYPE;
+        [DataMember]
+        public int? DELIVER_TYPE
+        {
+            get { return _DELIVER_TYPE; }
+            set
+            {
+                if (_DELIVER_TYPE != value)
+                {
+                    _DELIVER_TYPE = value;
+                    _Modify_DELIVER_TYPE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_DELIVER_TYPE
+        {
+            get { return _Modify_DELIVER_TYPE; }
+            set { _Modify_DELIVER_TYPE = value; }
+        }
+
+        private int? _PURCHASE_ID = null;
+        private bool _Modify_PURCHASE_ID;
+        [DataMember]
+        public int? PURCHASE_ID
+        {
+            get { return _PURCHASE_ID; }
+            set
+            {
+                if (_PURCHASE_ID != value)
+                {
+                    _PURCHASE_ID = value;
+                    _Modify_PURCHASE_ID = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_PURCHASE_ID
+        {
+            get { return _Modify_PURCHASE_ID; }
+            set { _Modify_PURCHASE_ID = value; }
+        }
+
+        private string _PURCHASE_CODE;
+        private bool _Modify_PURCHASE_CODE;
+        [DataMember]
+        public string PURCHASE_CODE
+        {
+            get { return _PURCHASE_CODE; }
+            set
+            {
+                if (_PURCHASE_CODE != value)
+                {
+                    _PURCHASE_CODE = value;
+                    _Modify_PURCHASE_CODE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_PURCHASE_CODE
+        {
+            get { return _Modify_PURCHASE_CODE; }
+            set { _Modify_PURCHASE_CODE = value; }
+        }
+
+        private string _DELIVER_CODE;
+        private bool _Modify_DELIVER_CODE;
+        [DataMember]
+        public string DELIVER_CODE
+        {
+            get { return _DELIVER_CODE; }
+            set
+            {
+                if (_DELIVER_CODE != value)
+                {
+                    _DELIVER_CODE = value;
+                    _Modify_DELIVER_CODE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_DELIVER_CODE
+        {
+            get { return _Modify_DELIVER_CODE; }
+            set { _Modify_DELIVER_CODE = value; }
+        }
+
+        private short? _BILL_STATE = null;
+        private bool _Modify_BILL_STATE;
+        [DataMember]
+        public short? BILL_STATE
+        {
+            get { return _BILL_STATE; }
+            set
+            {
+                if (_BILL_STATE != value)
+                {
+                    _BILL_STATE = value;
+                    _Modify_BILL_STATE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_BILL_STATE
+        {
+            get { return _Modify_BILL_STATE; }
+            set { _Modify_BILL_STATE = value; }
+        }
+
+        private DateTime? _PROINST_ENDDATE = null;
+        private bool _Modify_PROINST_ENDDATE;
+        [DataMember]
+        public DateTime? PROINST_ENDDATE
+        {
+            get { return _PROINST_ENDDATE; }
+            set
+            {
+                if (_PROINST_ENDDATE != value)
+                {
+                    _PROINST_ENDDATE = value;
+                    _Modify_PROINST_ENDDATE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_PROINST_ENDDATE
+        {
+            get { return _Modify_PROINST_ENDDATE; }
+            set { _Modify_PROINST_ENDDATE = value; }
+        }
     }
 }

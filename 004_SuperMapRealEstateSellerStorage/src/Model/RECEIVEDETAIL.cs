@@ -596,5 +596,419 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
             get { return _Modify_RECEIVEDETAIL_DESC; }
             set { _Modify_RECEIVEDETAIL_DESC = value; }
         }
+
+        private int? _PURCHASE_ID = null;
+        private bool _Modify_PURCHASE_ID;
+        [DataMember]
+        public int? PURCHASE_ID
+        {
+            get { return _PURCHASE_ID; }
+            set
+            {
+                if (_PURCHASE_ID != value)
+                {
+                    _PURCHASE_ID = value;
+                    _Modify_PURCHASE_ID = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_PURCHASE_ID
+        {
+            get { return _Modify_PURCHASE_ID; }
+            set { _Modify_PURCHASE_ID = value; }
+        }
+
+        private int? _PURCHASEDETAIL_ID = null;
+        private bool _Modify_PURCHASEDETAIL_ID;
+        [DataMember]
+        public int? PURCHASEDETAIL_ID
+        {
+            get { return _PURCHASEDETAIL_ID; }
+            set
+            {
+                if (_PURCHASEDETAIL_ID != value)
+                {
+                    _PURCHASEDETAIL_ID = value;
+                    _Modify_PURCHASEDETAIL_ID = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_PURCHASEDETAIL_ID
+        {
+            get { return _Modify_PURCHASEDETAIL_ID; }
+            set { _Modify_PURCHASEDETAIL_ID = value; }
+        }
+
+        private int? _WAREHOUSE_ID = null;
+        private bool _Modify_WAREHOUSE_ID;
+        [DataMember]
+        public int? WAREHOUSE_ID
+        {
+            get { return _WAREHOUSE_ID; }
+            set
+            {
+                if (_WAREHOUSE_ID != value)
+                {
+                    _WAREHOUSE_ID = value;
+                    _Modify_WAREHOUSE_ID = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_WAREHOUSE_ID
+        {
+            get { return _Modify_WAREHOUSE_ID; }
+            set { _Modify_WAREHOUSE_ID = value; }
+        }
+
+        private string _WAREHOUSE_NAME;
+        private bool _Modify_WAREHOUSE_NAME;
+        [DataMember]
+        public string WAREHOUSE_NAME
+        {
+            get { return _WAREHOUSE_NAME; }
+            set
+            {
+                if (_WAREHOUSE_NAME != value)
+                {
+                    _WAREHOUSE_NAME = value;
+                    _Modify_WAREHOUSE_NAME = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_WAREHOUSE_NAME
+        {
+            get { return _Modify_WAREHOUSE_NAME; }
+            set { _Modify_WAREHOUSE_NAME = value; }
+        }
+
+        private double? _PURCHASE_BOXPRICE = null;
+        private bool _Modify_PURCHASE_BOXPRICE;
+        [DataMember]
+        public double? PURCHASE_BOXPRICE
+        {
+            get { return _PURCHASE_BOXPRICE; }
+            set
+            {
+                if (_PURCHASE_BOXPRICE != value)
+                {
+                    _PURCHASE_BOXPRICE = value;
+                    _Modify_PURCHASE_BOXPRICE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_PURCHASE_BOXPRICE
+        {
+            get { return _Modify_PURCHASE_BOXPRICE; }
+            set { _Modify_PURCHASE_BOXPRICE = value; }
+        }
+
+        private double? _AVERAGE_PURCHASEPRICE = null;
+        private bool _Modify_AVERAGE_PURCHASEPRICE;
+        [DataMember]
+        public double? AVERAGE_PURCHASEPRICE
+        {
+            get { return _AVERAGE_PURCHASEPRICE; }
+            set
+            {
+                if (_AVERAGE_PURCHASEPRICE != value)
+                {
+                    _AVERAGE_PURCHASEPRICE = value;
+                    _Modify_AVERAGE_PURCHASEPRICE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_AVERAGE_PURCHASEPRICE
+        {
+            get { return _Modify_AVERAGE_PURCHASEPRICE; }
+            set { _Modify_AVERAGE_PURCHASEPRICE = value; }
+        }
+
+        private double? _STORAGE_PURCHASEPRICE = null;
+        private bool _Modify_STORAGE_PURCHASEPRICE;
+        [DataMember]
+        public double? STORAGE_PURCHASEPRICE
+        {
+            get { return _STORAGE_PURCHASEPRICE; }
+            set
+            {
+                if (_STORAGE_PURCHASEPRICE != value)
+                {
+                    _STORAGE_PURCHASEPRICE = value;
+                    _Modify_STORAGE_PURCHASEPRICE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_STORAGE_PURCHASEPRICE
+        {
+            get { return _Modify_STORAGE_PURCHASEPRICE; }
+            set { _Modify_STORAGE_PURCHASEPRICE = value; }
+        }
+
+        private double? _BILL_COUNT = null;
+        private bool _Modify_BILL_COUNT;
+        [DataMember]
+        public double? BILL_COUNT
+        {
+            get { return _BILL_COUNT; }
+            set
+            {
+                if (_BILL_COUNT != value)
+                {
+                    _BILL_COUNT = value;
+                    _Modify_BILL_COUNT = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_BILL_COUNT
+        {
+            get { return _Modify_BILL_COUNT; }
+            set { _Modify_BILL_COUNT = value; }
+        }
+
+        private double? _BILL_AVERAGETAXPRICE = null;
+        private bool _Modify_BILL_AVERAGETAXPRICE;
+        [DataMember]
+        public double? BILL_AVERAGETAXPRICE
+        {
+            get { return _BILL_AVERAGETAXPRICE; }
+            set
+            {
+                if (_BILL_AVERAGETAXPRICE != value)
+                {
+                    _BILL_AVERAGETAXPRICE = value;
+                    _Modify_BILL_AVERAGETAXPRICE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_BILL_AVERAGETAXPRICE
+        {
+            get { return _Modify_BILL_AVERAGETAXPRICE; }
+            set { _Modify_BILL_AVERAGETAXPRICE = value; }
+        }
+
+        private double? _BILL_AVERAGEPRICE = null;
+        private bool _Modify_BILL_AVERAGEPRICE;
+        [DataMember]
+        public double? BILL_AVERAGEPRICE
+        {
+            get { return _BILL_AVERAGEPRICE; }
+            set
+            {
+                if (_BILL_AVERAGEPRICE != value)
+                {
+                    _BILL_AVERAGEPRICE = value;
+                    _Modify_BILL_AVERAGEPRICE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_BILL_AVERAGEPRICE
+        {
+            get { return _Modify_BILL_AVERAGEPRICE; }
+            set { _Modify_BILL_AVERAGEPRICE = value; }
+        }
+
+        private double? _INVOICE_TAXAMOUNT = null;
+        private bool _Modify_INVOICE_TAXAMOUNT;
+        [DataMember]
+        public double? INVOICE_TAXAMOUNT
+        {
+            get { return _INVOICE_TAXAMOUNT; }
+            set
+            {
+                if (_INVOICE_TAXAMOUNT != value)
+                {
+                    _INVOICE_TAXAMOUNT = value;
+                    _Modify_INVOICE_TAXAMOUNT = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_INVOICE_TAXAMOUNT
+        {
+            get { return _Modify_INVOICE_TAXAMOUNT; }
+            set { _Modify_INVOICE_TAXAMOUNT = value; }
+        }
+
+        private string _SUPPLIER_NAME;
+        private bool _Modify_SUPPLIER_NAME;
+        [DataMember]
+        public string SUPPLIER_NAME
+        {
+            get { return _SUPPLIER_NAME; }
+            set
+            {
+                if (_SUPPLIER_NAME != value)
+                {
+                    _SUPPLIER_NAME = value;
+                    _Modify_SUPPLIER_NAME = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_SUPPLIER_NAME
+        {
+            get { return _Modify_SUPPLIER_NAME; }
+            set { _Modify_SUPPLIER_NAME = value; }
+        }
+
+        private int? _SUPPLIER_ID = null;
+        private bool _Modify_SUPPLIER_ID;
+        [DataMember]
+        public int? SUPPLIER_ID
+        {
+            get { return _SUPPLIER_ID; }
+            set
+            {
+                if (_SUPPLIER_ID != value)
+                {
+                    _SUPPLIER_ID = value;
+                    _Modify_SUPPLIER_ID = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_SUPPLIER_ID
+        {
+            get { return _Modify_SUPPLIER_ID; }
+            set { _Modify_SUPPLIER_ID = value; }
+        }
+
+        private double? _INVOICE_AMOUNT = null;
+        private bool _Modify_INVOICE_AMOUNT;
+        [DataMember]
+        public double? INVOICE_AMOUNT
+        {
+            get { return _INVOICE_AMOUNT; }
+            set
+            {
+                if (_INVOICE_AMOUNT != value)
+                {
+                    _INVOICE_AMOUNT = value;
+                    _Modify_INVOICE_AMOUNT = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_INVOICE_AMOUNT
+        {
+            get { return _Modify_INVOICE_AMOUNT; }
+            set { _Modify_INVOICE_AMOUNT = value; }
+        }
+
+        private double? _TAXTAIL_DIFFERENCE = null;
+        private bool _Modify_TAXTAIL_DIFFERENCE;
+        [DataMember]
+        public double? TAXTAIL_DIFFERENCE
+        {
+            get { return _TAXTAIL_DIFFERENCE; }
+            set
+            {
+                if (_TAXTAIL_DIFFERENCE != value)
+                {
+                    _TAXTAIL_DIFFERENCE = value;
+                    _Modify_TAXTAIL_DIFFERENCE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_TAXTAIL_DIFFERENCE
+        {
+            get { return _Modify_TAXTAIL_DIFFERENCE; }
+            set { _Modify_TAXTAIL_DIFFERENCE = value; }
+        }
+
+        private double? _TAIL_DIFFERENCE = null;
+        private bool _Modify_TAIL_DIFFERENCE;
+        [DataMember]
+        public double? TAIL_DIFFERENCE
+        {
+            get { return _TAIL_DIFFERENCE; }
+            set
+            {
+                if (_TAIL_DIFFERENCE != value)
+                {
+                    _TAIL_DIFFERENCE = value;
+                    _Modify_TAIL_DIFFERENCE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_TAIL_DIFFERENCE
+        {
+            get { return _Modify_TAIL_DIFFERENCE; }
+            set { _Modify_TAIL_DIFFERENCE = value; }
+        }
+
+        private short? _GUARANTEE_MONTHS = null;
+        private bool _Modify_GUARANTEE_MONTHS;
+        [DataMember]
+        public short? GUARANTEE_MONTHS
+        {
+            get { return _GUARANTEE_MONTHS; }
+            set
+            {
+                if (_GUARANTEE_MONTHS != value)
+                {
+                    _GUARANTEE_MONTHS = value;
+                    _Modify_GUARANTEE_MONTHS = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_GUARANTEE_MONTHS
+        {
+            get { return _Modify_GUARANTEE_MONTHS; }
+            set { _Modify_GUARANTEE_MONTHS = value; }
+        }
+
+        private short? _BILL_STATE = null;
+        private bool _Modify_BILL_STATE;
+        [DataMember]
+        public short? BILL_STATE
+        {
+            get { return _BILL_STATE; }
+            set
+            {
+                if (_BILL_STATE != value)
+                {
+                    _BILL_STATE = value;
+                    _Modify_BILL_STATE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_BILL_STATE
+        {
+            get { return _Modify_BILL_STATE; }
+            set { _Modify_BILL_STATE = value; }
+        }
     }
 }

@@ -266,5 +266,382 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
             set { _Modify_ROLEPRICE_NAME = value; }
             get { return _Modify_ROLEPRICE_NAME; }
         }
+
+        private bool _Modify_SUPPLIER_ID;
+        private int? _SUPPLIER_ID = null;//供应商内码
+        /// <summary>
+        /// 供应商内码
+        /// </summary>
+        [DataMember]
+        public int? SUPPLIER_ID
+        {
+            get {return _SUPPLIER_ID;}
+		    set
+            {
+                if (_SUPPLIER_ID != value)
+                {
+		            _SUPPLIER_ID = value;
+                    _Modify_SUPPLIER_ID = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 供应商内码--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_SUPPLIER_ID
+        {
+            set { _Modify_SUPPLIER_ID = value; }
+            get { return _Modify_SUPPLIER_ID; }
+        }
+
+        private string _COMMODITY_CODE;
+        private bool _Modify_COMMODITY_CODE;
+        /// <summary>
+        /// 商品编码
+        /// </summary>
+        [DataMember]
+        public string COMMODITY_CODE
+        {
+            get {return _COMMODITY_CODE;}
+		    set
+            {
+                if (_COMMODITY_CODE != value)
+                {
+		            _COMMODITY_CODE = value;
+                    _Modify_COMMODITY_CODE = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 商品编码--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_COMMODITY_CODE
+        {
+            set { _Modify_COMMODITY_CODE = value; }
+            get { return _Modify_COMMODITY_CODE; }
+        }
+
+        private bool _Modify_COMMODITY_BOXSELLPRICE;
+        private double? _COMMODITY_BOXSELLPRICE = null;//箱零售价
+        /// <summary>
+        /// 箱零售价
+        /// </summary>
+        [DataMember]
+        public double? COMMODITY_BOXSELLPRICE
+        {
+            get {return _COMMODITY_BOXSELLPRICE;}
+		    set
+            {
+                if (_COMMODITY_BOXSELLPRICE != value)
+                {
+		            _COMMODITY_BOXSELLPRICE = value;
+                    _Modify_COMMODITY_BOXSELLPRICE = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 箱零售价--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_COMMODITY_BOXSELLPRICE
+        {
+            set { _Modify_COMMODITY_BOXSELLPRICE = value; }
+            get { return _Modify_COMMODITY_BOXSELLPRICE; }
+        }
+
+        private bool _Modify_SELLTAXPRICE;
+        private double? _SELLTAXPRICE = null;//含税售价
+        /// <summary>
+        /// 含税售价
+        /// </summary>
+        [DataMember]
+        public double? SELLTAXPRICE
+        {
+            get {return _SELLTAXPRICE;}
+		    set
+            {
+                if (_SELLTAXPRICE != value)
+                {
+		            _SELLTAXPRICE = value;
+                    _Modify_SELLTAXPRICE = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 含税售价--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_SELLTAXPRICE
+        {
+            set { _Modify_SELLTAXPRICE = value; }
+            get { return _Modify_SELLTAXPRICE; }
+        }
+
+        private bool _Modify_SELLDUTY_PARAGRAPH;
+        private double? _SELLDUTY_PARAGRAPH = null;//销售税率
+        /// <summary>
+        /// 销售税率
+        /// </summary>
+        [DataMember]
+        public double? SELLDUTY_PARAGRAPH
+        {
+            get {return _SELLDUTY_PARAGRAPH;}
+		    set
+            {
+                if (_SELLDUTY_PARAGRAPH != value)
+                {
+		            _SELLDUTY_PARAGRAPH = value;
+                    _Modify_SELLDUTY_PARAGRAPH = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 销售税率--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_SELLDUTY_PARAGRAPH
+        {
+            set { _Modify_SELLDUTY_PARAGRAPH = value; }
+            get { return _Modify_SELLDUTY_PARAGRAPH; }
+        }
+
+        private bool _Modify_COMMODITY_BOXCOSTPRICE;
+        private double? _COMMODITY_BOXCOSTPRICE = null;//箱进货价
+        /// <summary>
+        /// 箱进货价
+        /// </summary>
+        [DataMember]
+        public double? COMMODITY_BOXCOSTPRICE
+        {
+            get {return _COMMODITY_BOXCOSTPRICE;}
+		    set
+            {
+                if (_COMMODITY_BOXCOSTPRICE != value)
+                {
+		            _COMMODITY_BOXCOSTPRICE = value;
+                    _Modify_COMMODITY_BOXCOSTPRICE = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 箱进货价--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_COMMODITY_BOXCOSTPRICE
+        {
+            set { _Modify_COMMODITY_BOXCOSTPRICE = value; }
+            get { return _Modify_COMMODITY_BOXCOSTPRICE; }
+        }
+
+        private bool _Modify_COSTTAXPRICE;
+        private double? _COSTTAXPRICE = null;//含税进价
+        /// <summary>
+        /// 含税进价
+        /// </summary>
+        [DataMember]
+        public double? COSTTAXPRICE
+        {
+            get {return _COSTTAXPRICE;}
+		    set
+            {
+                if (_COSTTAXPRICE != value)
+                {
+		            _COSTTAXPRICE = value;
+                    _Modify_COSTTAXPRICE = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 含税进价--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_COSTTAXPRICE
+        {
+            set { _Modify_COSTTAXPRICE = value; }
+            get { return _Modify_COSTTAXPRICE; }
+        }
+
+        private bool _Modify_DUTY_PARAGRAPH;
+        private double? _DUTY_PARAGRAPH = null;//进价税率
+        /// <summary>
+        /// 进价税率
+        /// </summary>
+        [DataMember]
+        public double? DUTY_PARAGRAPH
+        {
+            get {return _DUTY_PARAGRAPH;}
+		    set
+            {
+                if (_DUTY_PARAGRAPH != value)
+                {
+		            _DUTY_PARAGRAPH = value;
+                    _Modify_DUTY_PARAGRAPH = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 进价税率--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_DUTY_PARAGRAPH
+        {
+            set { _Modify_DUTY_PARAGRAPH = value; }
+            get { return _Modify_DUTY_PARAGRAPH; }
+        }
+
+        private string _ROLEPRICE_DESC;
+        private bool _Modify_ROLEPRICE_DESC;
+        /// <summary>
+        /// 备注
+        /// </summary>
+        [DataMember]
+        public string ROLEPRICE_DESC
+        {
+            get {return _ROLEPRICE_DESC;}
+		    set
+            {
+                if (_ROLEPRICE_DESC != value)
+                {
+		            _ROLEPRICE_DESC = value;
+                    _Modify_ROLEPRICE_DESC = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 备注--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_ROLEPRICE_DESC
+        {
+            set { _Modify_ROLEPRICE_DESC = value; }
+            get { return _Modify_ROLEPRICE_DESC; }
+        }
+
+        private bool _Modify_WAREHOUSE_ID;
+        private int? _WAREHOUSE_ID = null;//仓库内码
+        /// <summary>
+        /// 仓库内码
+        /// </summary>
+        [DataMember]
+        public int? WAREHOUSE_ID
+        {
+            get {return _WAREHOUSE_ID;}
+		    set
+            {
+                if (_WAREHOUSE_ID != value)
+                {
+		            _WAREHOUSE_ID = value;
+                    _Modify_WAREHOUSE_ID = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 仓库内码--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_WAREHOUSE_ID
+        {
+            set { _Modify_WAREHOUSE_ID = value; }
+            get { return _Modify_WAREHOUSE_ID; }
+        }
+
+        private string _WAREHOUSE_NAME;
+        private bool _Modify_WAREHOUSE_NAME;
+        /// <summary>
+        /// 仓库名称
+        /// </summary>
+        [DataMember]
+        public string WAREHOUSE_NAME
+        {
+            get {return _WAREHOUSE_NAME;}
+		    set
+            {
+                if (_WAREHOUSE_NAME != value)
+                {
+		            _WAREHOUSE_NAME = value;
+                    _Modify_WAREHOUSE_NAME = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 仓库名称--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_WAREHOUSE_NAME
+        {
+            set { _Modify_WAREHOUSE_NAME = value; }
+            get { return _Modify_WAREHOUSE_NAME; }
+        }
+
+        private bool _Modify_BOXENTRY_COUNT;
+        private int? _BOXENTRY_COUNT = null;//BOXENTRY_COUNT
+        /// <summary>
+        /// BOXENTRY_COUNT
+        /// </summary>
+        [DataMember]
+        public int? BOXENTRY_COUNT
+        {
+            get {return _BOXENTRY_COUNT;}
+		    set
+            {
+                if (_BOXENTRY_COUNT != value)
+                {
+		            _BOXENTRY_COUNT = value;
+                    _Modify_BOXENTRY_COUNT = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// BOXENTRY_COUNT--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_BOXENTRY_COUNT
+        {
+            set { _Modify_BOXENTRY_COUNT = value; }
+            get { return _Modify_BOXENTRY_COUNT; }
+        }
+
+        private bool _Modify_UPPER_STATE;
+        private short? _UPPER_STATE = null;//UPPER_STATE
+        /// <summary>
+        /// UPPER_STATE
+        /// </summary>
+        [DataMember]
+        public short? UPPER_STATE
+        {
+            get {return _UPPER_STATE;}
+		    set
+            {
+                if (_UPPER_STATE != value)
+                {
+		            _UPPER_STATE = value;
+                    _Modify_UPPER_STATE = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// UPPER_STATE--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_UPPER_STATE
+        {
+            set { _Modify_UPPER_STATE = value; }
+            get { return _Modify_UPPER_STATE; }
+        }
     }
 }

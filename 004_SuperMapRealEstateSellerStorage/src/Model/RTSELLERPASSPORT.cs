@@ -228,5 +228,179 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
             set { _Modify_SELLER_NAME = value; }
             get { return _Modify_SELLER_NAME; }
         }
+
+        private bool _Modify_OWNERUNIT_ID;
+        private int? _OWNERUNIT_ID = null;//机构ID
+        /// <summary>
+        /// 机构ID
+        /// </summary>
+        [DataMember]
+        public int? OWNERUNIT_ID
+        {
+            get {return _OWNERUNIT_ID;}
+		    set
+            {
+                if (_OWNERUNIT_ID != value)
+                {
+		            _OWNERUNIT_ID = value;
+                    _Modify_OWNERUNIT_ID = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 机构ID--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_OWNERUNIT_ID
+        {
+            set { _Modify_OWNERUNIT_ID = value; }
+            get { return _Modify_OWNERUNIT_ID; }
+        }
+
+        private string _OWNERUNIT_NAME;
+        private bool _Modify_OWNERUNIT_NAME;
+        /// <summary>
+        /// 机构名称
+        /// </summary>
+        [DataMember]
+        public string OWNERUNIT_NAME
+        {
+            get {return _OWNERUNIT_NAME;}
+		    set
+            {
+                if (_OWNERUNIT_NAME != value)
+                {
+		            _OWNERUNIT_NAME = value;
+                    _Modify_OWNERUNIT_NAME = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 机构名称--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_OWNERUNIT_NAME
+        {
+            set { _Modify_OWNERUNIT_NAME = value; }
+            get { return _Modify_OWNERUNIT_NAME; }
+        }
+
+        private bool _Modify_PROVINCE_UNIT;
+        private int? _PROVINCE_UNIT = null;//省份ID
+        /// <summary>
+        /// 省份ID
+        /// </summary>
+        [DataMember]
+        public int? PROVINCE_UNIT
+        {
+            get {return _PROVINCE_UNIT;}
+		    set
+            {
+                if (_PROVINCE_UNIT != value)
+                {
+		            _PROVINCE_UNIT = value;
+                    _Modify_PROVINCE_UNIT = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 省份ID--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_PROVINCE_UNIT
+        {
+            set { _Modify_PROVINCE_UNIT = value; }
+            get { return _Modify_PROVINCE_UNIT; }
+        }
+
+        private string _WAREHOUSE_ID;
+        private bool _Modify_WAREHOUSE_ID;
+        /// <summary>
+        /// 管辖仓库ID
+        /// </summary>
+        [DataMember]
+        public string WAREHOUSE_ID
+        {
+            get {return _WAREHOUSE_ID;}
+		    set
+            {
+                if (_WAREHOUSE_ID != value)
+                {
+		            _WAREHOUSE_ID = value;
+                    _Modify_WAREHOUSE_ID = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 管辖仓库ID--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_WAREHOUSE_ID
+        {
+            set { _Modify_WAREHOUSE_ID = value; }
+            get { return _Modify_WAREHOUSE_ID; }
+        }
+
+        private string _WAREHOUSE_NAME;
+        private bool _Modify_WAREHOUSE_NAME;
+        /// <summary>
+        /// 管辖仓库名称
+        /// </summary>
+        [DataMember]
+        public string WAREHOUSE_NAME
+        {
+            get {return _WAREHOUSE_NAME;}
+		    set
+            {
+                if (_WAREHOUSE_NAME != value)
+                {
+		            _WAREHOUSE_NAME = value;
+                    _Modify_WAREHOUSE_NAME = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 管辖仓库名称--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_WAREHOUSE_NAME
+        {
+            set { _Modify_WAREHOUSE_NAME = value; }
+            get { return _Modify_WAREHOUSE_NAME; }
+        }
+
+        private string _RTSELLERPASSPORT_DESC;
+        private bool _Modify_RTSELLERPASSPORT_DESC;
+        /// <summary>
+        /// 描述
+        /// </summary>
+        [DataMember]
+        public string RTSELLERPASSPORT_DESC
+        {
+            get {return _RTSELLERPASSPORT_DESC;}
+		    set
+            {
+                if (_RTSELLERPASSPORT_DESC != value)
+                {
+		            _RTSELLERPASSPORT_DESC = value;
+                    _Modify_RTSELLERPASSPORT_DESC = true;
+                }
+            }
+		}
+
+        /// <summary>
+        /// 描述--修改标识
+        /// </summary>
+        [DataMember]
+        public bool Modify_RTSELLERPASSPORT_DESC
+        {
+            set { _Modify_RTSELLERPASSPORT_DESC = value; }
+            get { return _Modify_RTSELLERPASSPORT_DESC; }
+        }
     }
 }

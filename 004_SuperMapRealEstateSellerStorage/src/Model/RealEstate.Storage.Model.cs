@@ -417,6 +417,68 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
         }
     }
     bool _Modify_STATISTIC_UNIT;
+
+    [DataMember()]
+    public int? WAREHOUSE_ID
+    {
+        get
+        {
+            return _WAREHOUSE_ID;
+        }
+        set
+        {
+            if (_WAREHOUSE_ID != value)
+            {
+                _WAREHOUSE_ID = value;
+                _Modify_WAREHOUSE_ID = true;
+            }
+        }
+    }
+    private int? _WAREHOUSE_ID = null;
+    [DataMember()]
+    public bool Modify_WAREHOUSE_ID
+    {
+        get
+        {
+            return _Modify_WAREHOUSE_ID;
+        }
+        set
+        {
+            _Modify_WAREHOUSE_ID = value;
+        }
+    }
+    bool _Modify_WAREHOUSE_ID;
+
+    [DataMember()]
+    public string WAREHOUSE_NAME
+    {
+        get
+        {
+            return _WAREHOUSE_NAME;
+        }
+        set
+        {
+            if (_WAREHOUSE_NAME != value)
+            {
+                _WAREHOUSE_NAME = value;
+                _Modify_WAREHOUSE_NAME = true;
+            }
+        }
+    }
+    string _WAREHOUSE_NAME;
+    [DataMember()]
+    public bool Modify_WAREHOUSE_NAME
+    {
+        get
+        {
+            return _Modify_WAREHOUSE_NAME;
+        }
+        set
+        {
+            _Modify_WAREHOUSE_NAME = value;
+        }
+    }
+    bool _Modify_WAREHOUSE_NAME;
     #endregion
 #region 构造函数
     /// <summary>
@@ -1201,6 +1263,161 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
         }
     }
     bool _Modify_DELIVERBILL_DESC;
+
+    [DataMember()]
+    public double? DELIVER_TOTALAMOUNT
+    {
+        get
+        {
+            return _DELIVER_TOTALAMOUNT;
+        }
+        set
+        {
+            if (_DELIVER_TOTALAMOUNT != value)
+            {
+                _DELIVER_TOTALAMOUNT = value;
+                _Modify_DELIVER_TOTALAMOUNT = true;
+            }
+        }
+    }
+    private double? _DELIVER_TOTALAMOUNT = null;
+    [DataMember()]
+    public bool Modify_DELIVER_TOTALAMOUNT
+    {
+        get
+        {
+            return _Modify_DELIVER_TOTALAMOUNT;
+        }
+        set
+        {
+            _Modify_DELIVER_TOTALAMOUNT = value;
+        }
+    }
+    bool _Modify_DELIVER_TOTALAMOUNT;
+
+    [DataMember()]
+    public double? DELIVER_TAXCOST
+    {
+        get
+        {
+            return _DELIVER_TAXCOST;
+        }
+        set
+        {
+            if (_DELIVER_TAXCOST != value)
+            {
+                _DELIVER_TAXCOST = value;
+                _Modify_DELIVER_TAXCOST = true;
+            }
+        }
+    }
+    private double? _DELIVER_TAXCOST = null;
+    [DataMember()]
+    public bool Modify_DELIVER_TAXCOST
+    {
+        get
+        {
+            return _Modify_DELIVER_TAXCOST;
+        }
+        set
+        {
+            _Modify_DELIVER_TAXCOST = value;
+        }
+    }
+    bool _Modify_DELIVER_TAXCOST;
+
+    [DataMember()]
+    public double? DELIVER_COST
+    {
+        get
+        {
+            return _DELIVER_COST;
+        }
+        set
+        {
+            if (_DELIVER_COST != value)
+            {
+                _DELIVER_COST = value;
+                _Modify_DELIVER_COST = true;
+            }
+        }
+    }
+    private double? _DELIVER_COST = null;
+    [DataMember()]
+    public bool Modify_DELIVER_COST
+    {
+        get
+        {
+            return _Modify_DELIVER_COST;
+        }
+        set
+        {
+            _Modify_DELIVER_COST = value;
+        }
+    }
+    bool _Modify_DELIVER_COST;
+
+    [DataMember()]
+    public int? WAREHOUSE_ID
+    {
+        get
+        {
+            return _WAREHOUSE_ID;
+        }
+        set
+        {
+            if (_WAREHOUSE_ID != value)
+            {
+                _WAREHOUSE_ID = value;
+                _Modify_WAREHOUSE_ID = true;
+            }
+        }
+    }
+    private int? _WAREHOUSE_ID = null;
+    [DataMember()]
+    public bool Modify_WAREHOUSE_ID
+    {
+        get
+        {
+            return _Modify_WAREHOUSE_ID;
+        }
+        set
+        {
+            _Modify_WAREHOUSE_ID = value;
+        }
+    }
+    bool _Modify_WAREHOUSE_ID;
+
+    [DataMember()]
+    public string WAREHOUSE_NAME
+    {
+        get
+        {
+            return _WAREHOUSE_NAME;
+        }
+        set
+        {
+            if (_WAREHOUSE_NAME != value)
+            {
+                _WAREHOUSE_NAME = value;
+                _Modify_WAREHOUSE_NAME = true;
+            }
+        }
+    }
+    string _WAREHOUSE_NAME;
+    [DataMember()]
+    public bool Modify_WAREHOUSE_NAME
+    {
+        get
+        {
+            return _Modify_WAREHOUSE_NAME;
+        }
+        set
+        {
+            _Modify_WAREHOUSE_NAME = value;
+        }
+    }
+    bool _Modify_WAREHOUSE_NAME;
     #endregion
 #region 构造函数
     /// <summary>

@@ -450,5 +450,67 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		    set{_Modify_SELLER_STATE=value;}
 		}
 		
+		private int? _OWNERUNIT_ID = null;
+
+		/// <summary>
+		/// 产权单位ID
+		/// </summary>
+		[DataMember]
+		public int? OWNERUNIT_ID
+		{
+		    get{return _OWNERUNIT_ID;}
+			set
+			{
+				if(_OWNERUNIT_ID!=value)
+				{
+				    _OWNERUNIT_ID=value;
+
+					_Modify_OWNERUNIT_ID = true;
+				}
+			}
+		}
+		
+		private bool _Modify_OWNERUNIT_ID = false;
+		/// <summary>
+		/// OWNERUNIT_ID修改状态
+		/// </summary>
+		[DataMember]
+		public bool Modify_OWNERUNIT_ID 
+		{
+		    get{return _Modify_OWNERUNIT_ID;}
+		    set{_Modify_OWNERUNIT_ID=value;}
+		}
+		
+		private string _OWNERUNIT_NAME = null;
+
+		/// <summary>
+		/// 产权单位名称
+		/// </summary>
+		[DataMember]
+		public string OWNERUNIT_NAME
+		{
+		    get{return _OWNERUNIT_NAME;}
+			set
+			{
+				if(_OWNERUNIT_NAME!=value)
+				{
+				    _OWNERUNIT_NAME=value;
+
+					_Modify_OWNERUNIT_NAME = true;
+				}
+			}
+		}
+		
+		private bool _Modify_OWNERUNIT_NAME = false;
+		/// <summary>
+		/// OWNERUNIT_NAME修改状态
+		/// </summary>
+		[DataMember]
+		public bool Modify_OWNERUNIT_NAME 
+		{
+		    get{return _Modify_OWNERUNIT_NAME;}
+		    set{_Modify_OWNERUNIT_NAME=value;}
+		}
+		
 	}
 }

@@ -382,13 +382,9 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
             get { return _Modify_COMMODITY_STATE; }
             set { _Modify_COMMODITY_STATE = value; }
         }
-        /// <summary>
-        /// Arrays compare by reference here, so a new array with the same bytes still raises the
-        /// flag, and changing bytes inside the current array does not.
-        /// </summary>
-        private byte[] _COMMODITY_DESC;
+        private string _COMMODITY_DESC;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public byte[] COMMODITY_DESC
+        public string COMMODITY_DESC
         {
             get { return _COMMODITY_DESC; }
             set
@@ -515,6 +511,279 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
         {
             get { return _Modify_SELLERCOMMODITYTYPE_ID; }
             set { _Modify_SELLERCOMMODITYTYPE_ID = value; }
+        }
+        private double? _BOXENTRY_COUNT;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public double? BOXENTRY_COUNT
+        {
+            get { return _BOXENTRY_COUNT; }
+            set
+            {
+                if (_BOXENTRY_COUNT != value)
+                {
+                    _BOXENTRY_COUNT = value;
+                  	Modify_BOXENTRY_COUNT = true;
+                }
+            }
+        }
+        private bool _Modify_BOXENTRY_COUNT;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Modify_BOXENTRY_COUNT
+        {
+            get { return _Modify_BOXENTRY_COUNT; }
+            set { _Modify_BOXENTRY_COUNT = value; }
+        }
+        private int? _SUPPLIER_ID;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int? SUPPLIER_ID
+        {
+            get { return _SUPPLIER_ID; }
+            set
+            {
+                if (_SUPPLIER_ID != value)
+                {
+                    _SUPPLIER_ID = value;
+                  	Modify_SUPPLIER_ID = true;
+                }
+            }
+        }
+        private bool _Modify_SUPPLIER_ID;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Modify_SUPPLIER_ID
+        {
+            get { return _Modify_SUPPLIER_ID; }
+            set { _Modify_SUPPLIER_ID = value; }
+        }
+        private short? _DELIVER_TYPE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public short? DELIVER_TYPE
+        {
+            get { return _DELIVER_TYPE; }
+            set
+            {
+                if (_DELIVER_TYPE != value)
+                {
+                    _DELIVER_TYPE = value;
+                  	Modify_DELIVER_TYPE = true;
+                }
+            }
+        }
+        private bool _Modify_DELIVER_TYPE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Modify_DELIVER_TYPE
+        {
+            get { return _Modify_DELIVER_TYPE; }
+            set { _Modify_DELIVER_TYPE = value; }
+        }
+        private short? _PURCHASE_STATE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public short? PURCHASE_STATE
+        {
+            get { return _PURCHASE_STATE; }
+            set
+            {
+                if (_PURCHASE_STATE != value)
+                {
+                    _PURCHASE_STATE = value;
+                  	Modify_PURCHASE_STATE = true;
+                }
+            }
+        }
+        private bool _Modify_PURCHASE_STATE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Modify_PURCHASE_STATE
+        {
+            get { return _Modify_PURCHASE_STATE; }
+            set { _Modify_PURCHASE_STATE = value; }
+        }
+        private string _COMMODITY_UNITCODE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string COMMODITY_UNITCODE
+        {
+            get { return _COMMODITY_UNITCODE; }
+            set
+            {
+                if (_COMMODITY_UNITCODE != value)
+                {
+                    _COMMODITY_UNITCODE = value;
+                  	Modify_COMMODITY_UNITCODE = true;
+                }
+            }
+        }
+        private bool _Modify_COMMODITY_UNITCODE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Modify_COMMODITY_UNITCODE
+        {
+            get { return _Modify_COMMODITY_UNITCODE; }
+            set { _Modify_COMMODITY_UNITCODE = value; }
+        }
+        private double? _COMMODITY_BOXSELLPRICE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public double? COMMODITY_BOXSELLPRICE
+        {
+            get { return _COMMODITY_BOXSELLPRICE; }
+            set
+            {
+                if (_COMMODITY_BOXSELLPRICE != value)
+                {
+                    _COMMODITY_BOXSELLPRICE = value;
+                  	Modify_COMMODITY_BOXSELLPRICE = true;
+                }
+            }
+        }
+        private bool _Modify_COMMODITY_BOXSELLPRICE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Modify_COMMODITY_BOXSELLPRICE
+        {
+            get { return _Modify_COMMODITY_BOXSELLPRICE; }
+            set { _Modify_COMMODITY_BOXSELLPRICE = value; }
+        }
+        private double? _COMMODITY_SELLPRICE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public double? COMMODITY_SELLPRICE
+        {
+            get { return _COMMODITY_SELLPRICE; }
+            set
+            {
+                if (_COMMODITY_SELLPRICE != value)
+                {
+                    _COMMODITY_SELLPRICE = value;
+                  	Modify_COMMODITY_SELLPRICE = true;
+                }
+            }
+        }
+        private bool _Modify_COMMODITY_SELLPRICE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Modify_COMMODITY_SELLPRICE
+        {
+            get { return _Modify_COMMODITY_SELLPRICE; }
+            set { _Modify_COMMODITY_SELLPRICE = value; }
+        }
+        private int? _SELLDUTY_PARAGRAPH;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int? SELLDUTY_PARAGRAPH
+        {
+            get { return _SELLDUTY_PARAGRAPH; }
+            set
+            {
+                if (_SELLDUTY_PARAGRAPH != value)
+                {
+                    _SELLDUTY_PARAGRAPH = value;
+                  	Modify_SELLDUTY_PARAGRAPH = true;
+                }
+            }
+        }
+        private bool _Modify_SELLDUTY_PARAGRAPH;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Modify_SELLDUTY_PARAGRAPH
+        {
+            get { return _Modify_SELLDUTY_PARAGRAPH; }
+            set { _Modify_SELLDUTY_PARAGRAPH = value; }
+        }
+        private double? _PURCHASE_BOXPRICE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public double? PURCHASE_BOXPRICE
+        {
+            get { return _PURCHASE_BOXPRICE; }
+            set
+            {
+                if (_PURCHASE_BOXPRICE != value)
+                {
+                    _PURCHASE_BOXPRICE = value;
+                  	Modify_PURCHASE_BOXPRICE = true;
+                }
+            }
+        }
+        private bool _Modify_PURCHASE_BOXPRICE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Modify_PURCHASE_BOXPRICE
+        {
+            get { return _Modify_PURCHASE_BOXPRICE; }
+            set { _Modify_PURCHASE_BOXPRICE = value; }
+        }
+        private double? _COMMODITY_PURCHASEPRICE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public double? COMMODITY_PURCHASEPRICE
+        {
+            get { return _COMMODITY_PURCHASEPRICE; }
+            set
+            {
+                if (_COMMODITY_PURCHASEPRICE != value)
+                {
+                    _COMMODITY_PURCHASEPRICE = value;
+                  	Modify_COMMODITY_PURCHASEPRICE = true;
+                }
+            }
+        }
+        private bool _Modify_COMMODITY_PURCHASEPRICE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Modify_COMMODITY_PURCHASEPRICE
+        {
+            get { return _Modify_COMMODITY_PURCHASEPRICE; }
+            set { _Modify_COMMODITY_PURCHASEPRICE = value; }
+        }
+        private int? _DUTY_PARAGRAPH;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int? DUTY_PARAGRAPH
+        {
+            get { return _DUTY_PARAGRAPH; }
+            set
+            {
+                if (_DUTY_PARAGRAPH != value)
+                {
+                    _DUTY_PARAGRAPH = value;
+                  	Modify_DUTY_PARAGRAPH = true;
+                }
+            }
+        }
+        private bool _Modify_DUTY_PARAGRAPH;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Modify_DUTY_PARAGRAPH
+        {
+            get { return _Modify_DUTY_PARAGRAPH; }
+            set { _Modify_DUTY_PARAGRAPH = value; }
+        }
+        private double? _MOVING_AVERAGEPRICE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public double? MOVING_AVERAGEPRICE
+        {
+            get { return _MOVING_AVERAGEPRICE; }
+            set
+            {
+                if (_MOVING_AVERAGEPRICE != value)
+                {
+                    _MOVING_AVERAGEPRICE = value;
+                  	Modify_MOVING_AVERAGEPRICE = true;
+                }
+            }
+        }
+        private bool _Modify_MOVING_AVERAGEPRICE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Modify_MOVING_AVERAGEPRICE
+        {
+            get { return _Modify_MOVING_AVERAGEPRICE; }
+            set { _Modify_MOVING_AVERAGEPRICE = value; }
+        }
+        private double? _MOVING_PURCHASEPRICE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public double? MOVING_PURCHASEPRICE
+        {
+            get { return _MOVING_PURCHASEPRICE; }
+            set
+            {
+                if (_MOVING_PURCHASEPRICE != value)
+                {
+                    _MOVING_PURCHASEPRICE = value;
+                  	Modify_MOVING_PURCHASEPRICE = true;
+                }
+            }
+        }
+        private bool _Modify_MOVING_PURCHASEPRICE;
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Modify_MOVING_PURCHASEPRICE
+        {
+            get { return _Modify_MOVING_PURCHASEPRICE; }
+            set { _Modify_MOVING_PURCHASEPRICE = value; }
         }
     }
 }

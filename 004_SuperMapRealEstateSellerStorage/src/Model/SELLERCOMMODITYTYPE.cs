@@ -432,6 +432,60 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
             set { _Modify_SERVERPART_ID = value; }
         }
 
+        private int? _WAREHOUSE_ID = null;
+        /// <summary>
+        /// 仓库编码
+        /// </summary>
+        [DataMember]
+        public int? WAREHOUSE_ID
+        {
+            get { return _WAREHOUSE_ID; }
+			set{ 
+                if (_WAREHOUSE_ID != value)
+                {
+                    _WAREHOUSE_ID = value;
+                    _Modify_WAREHOUSE_ID = true;
+                }					
+			}
+		}
+        private bool _Modify_WAREHOUSE_ID = false;
+        /// <summary>
+        /// 仓库编码
+        /// </summary>
+        [DataMember]
+        public bool Modify_WAREHOUSE_ID
+        {
+            get { return _Modify_WAREHOUSE_ID; }
+            set { _Modify_WAREHOUSE_ID = value; }
+        }
+
+        private string _WAREHOUSE_NAME;
+        /// <summary>
+        /// 仓库名称
+        /// </summary>
+        [DataMember]
+        public string WAREHOUSE_NAME
+        {
+            get { return _WAREHOUSE_NAME; }
+			set{ 
+                if (_WAREHOUSE_NAME != value)
+                {
+                    _WAREHOUSE_NAME = value;
+                    _Modify_WAREHOUSE_NAME = true;
+                }					
+			}
+		}
+        private bool _Modify_WAREHOUSE_NAME = false;
+        /// <summary>
+        /// 仓库名称
+        /// </summary>
+        [DataMember]
+        public bool Modify_WAREHOUSE_NAME
+        {
+            get { return _Modify_WAREHOUSE_NAME; }
+            set { _Modify_WAREHOUSE_NAME = value; }
+        }
+
         #endregion Model
     }
 }

@@ -433,6 +433,281 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
             set { _Modify_SUPPLIER_TOPPERSON = value; }
         }
 
+        private int? _SUPPLIER_NATURE = null;
+        private bool _Modify_SUPPLIER_NATURE;
+        [DataMember]
+        public int? SUPPLIER_NATURE
+        {
+            get
+            {
+                return _SUPPLIER_NATURE;
+            }
+            set
+            {
+                if (_SUPPLIER_NATURE != value)
+                {
+                    _SUPPLIER_NATURE = value;
+                    _Modify_SUPPLIER_NATURE = true;
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_SUPPLIER_NATURE
+        {
+            get { return _Modify_SUPPLIER_NATURE; }
+            set { _Modify_SUPPLIER_NATURE = value; }
+        }
+
+        private string _TAXPAYER_IDENTIFYCODE;
+        private bool _Modify_TAXPAYER_IDENTIFYCODE;
+        [DataMember]
+        public string TAXPAYER_IDENTIFYCODE
+        {
+            get
+            {
+                return _TAXPAYER_IDENTIFYCODE;
+            }
+            set
+            {
+                if (_TAXPAYER_IDENTIFYCODE != value)
+                {
+                    _TAXPAYER_IDENTIFYCODE = value;
+                    _Modify_TAXPAYER_IDENTIFYCODE = true;
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_TAXPAYER_IDENTIFYCODE
+        {
+            get { return _Modify_TAXPAYER_IDENTIFYCODE; }
+            set { _Modify_TAXPAYER_IDENTIFYCODE = value; }
+        }
+
+        private string _SUPPLIER_DRAWER;
+        private bool _Modify_SUPPLIER_DRAWER;
+        [DataMember]
+        public string SUPPLIER_DRAWER
+        {
+            get
+            {
+                return _SUPPLIER_DRAWER;
+            }
+            set
+            {
+                if (_SUPPLIER_DRAWER != value)
+                {
+                    _SUPPLIER_DRAWER = value;
+                    _Modify_SUPPLIER_DRAWER = true;
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_SUPPLIER_DRAWER
+        {
+            get { return _Modify_SUPPLIER_DRAWER; }
+            set { _Modify_SUPPLIER_DRAWER = value; }
+        }
+
+        private string _BANK_NAME;
+        private bool _Modify_BANK_NAME;
+        [DataMember]
+        public string BANK_NAME
+        {
+            get
+            {
+                return _BANK_NAME;
+            }
+            set
+            {
+                if (_BANK_NAME != value)
+                {
+                    _BANK_NAME = value;
+                    _Modify_BANK_NAME = true;
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_BANK_NAME
+        {
+            get { return _Modify_BANK_NAME; }
+            set { _Modify_BANK_NAME = value; }
+        }
+
+        private string _BANK_ACCOUNT;
+        private bool _Modify_BANK_ACCOUNT;
+        [DataMember]
+        public string BANK_ACCOUNT
+        {
+            get
+            {
+                return _BANK_ACCOUNT;
+            }
+            set
+            {
+                if (_BANK_ACCOUNT != value)
+                {
+                    _BANK_ACCOUNT = value;
+                    _Modify_BANK_ACCOUNT = true;
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_BANK_ACCOUNT
+        {
+            get { return _Modify_BANK_ACCOUNT; }
+            set { _Modify_BANK_ACCOUNT = value; }
+        }
+
+        private int? _DELIVER_TYPE = null;
+        private bool _Modify_DELIVER_TYPE;
+        [DataMember]
+        public int? DELIVER_TYPE
+        {
+            get
+            {
+                return _DELIVER_TYPE;
+            }
+            set
+            {
+                if (_DELIVER_TYPE != value)
+                {
+                    _DELIVER_TYPE = value;
+                    _Modify_DELIVER_TYPE = true;
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_DELIVER_TYPE
+        {
+            get { return _Modify_DELIVER_TYPE; }
+            set { _Modify_DELIVER_TYPE = value; }
+        }
+
+        private int? _SUPPLIER_DAY = null;
+        private bool _Modify_SUPPLIER_DAY;
+        [DataMember]
+        public int? SUPPLIER_DAY
+        {
+            get
+            {
+                return _SUPPLIER_DAY;
+            }
+            set
+            {
+                if (_SUPPLIER_DAY != value)
+                {
+                    _SUPPLIER_DAY = value;
+                    _Modify_SUPPLIER_DAY = true;
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_SUPPLIER_DAY
+        {
+            get { return _Modify_SUPPLIER_DAY; }
+            set { _Modify_SUPPLIER_DAY = value; }
+        }
+
+        private int? _STAFF_ID = null;
+        private bool _Modify_STAFF_ID;
+        [DataMember]
+        public int? STAFF_ID
+        {
+            get
+            {
+                return _STAFF_ID;
+            }
+            set
+            {
+                if (_STAFF_ID != value)
+                {
+                    _STAFF_ID = value;
+                    _Modify_STAFF_ID = true;
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_STAFF_ID
+        {
+            get { return _Modify_STAFF_ID; }
+            set { _Modify_STAFF_ID = value; }
+        }
+
+        private string _STAFF_NAME;
+        private bool _Modify_STAFF_NAME;
+        [DataMember]
+        public string STAFF_NAME
+        {
+            get
+            {
+                return _STAFF_NAME;
+            }
+            set
+            {
+                if (_STAFF_NAME != value)
+                {
+                    _STAFF_NAME = value;
+                    _Modify_STAFF_NAME = true;
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_STAFF_NAME
+        {
+            get { return _Modify_STAFF_NAME; }
+            set { _Modify_STAFF_NAME = value; }
+        }
+
+        private DateTime? _OPERATE_DATE = null;
+        private bool _Modify_OPERATE_DATE;
+        [DataMember]
+        public DateTime? OPERATE_DATE
+        {
+            get
+            {
+                return _OPERATE_DATE;
+            }
+            set
+            {
+                if (_OPERATE_DATE != value)
+                {
+                    _OPERATE_DATE = value;
+                    _Modify_OPERATE_DATE = true;
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_OPERATE_DATE
+        {
+            get { return _Modify_OPERATE_DATE; }
+            set { _Modify_OPERATE_DATE = value; }
+        }
+
+        private string _SERVERPART_ID;
+        private bool _Modify_SERVERPART_ID;
+        [DataMember]
+        public string SERVERPART_ID
+        {
+            get
+            {
+                return _SERVERPART_ID;
+            }
+            set
+            {
+                if (_SERVERPART_ID != value)
+                {
+                    _SERVERPART_ID = value;
+                    _Modify_SERVERPART_ID = true;
+                }
+            }
+        }
+        [DataMember]
+        public bool Modify_SERVERPART_ID
+        {
+            get { return _Modify_SERVERPART_ID; }
+            set { _Modify_SERVERPART_ID = value; }
+        }
+
         #endregion Model
     }
 }

@@ -463,6 +463,40 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
         }
 
         #endregion
+        #region SERVERPART_ID -- WAREHOUSE.SERVERPART_ID -- 服务点
+        private string _SERVERPART_ID = null;
+        private bool _Modify_SERVERPART_ID = false;
+        [DataMember]
+        public string SERVERPART_ID
+        {
+            get
+            {
+                return _SERVERPART_ID;
+            }
+            set
+            {
+                if (_SERVERPART_ID != value)
+                {
+                    _SERVERPART_ID = value;
+                    _Modify_SERVERPART_ID = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_SERVERPART_ID
+        {
+            get
+            {
+                return _Modify_SERVERPART_ID;
+            }
+            set
+            {
+                _Modify_SERVERPART_ID = value;
+            }
+        }
+
+        #endregion
 
 
     }
