@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.ServiceModel;
+using System.ServiceModel.Description;
 using System.Threading;
 using System.Xml;
 
@@ -13,11 +14,15 @@ namespace Seller.Service
     {
         static readonly Type[] Contracts =
         {
+            typeof(SuperMap.RealEstate.Seller.Storage.References.IService),
             typeof(SuperMap.RealEstate.Seller.Running.References.IService),
+            typeof(SuperMap.RealEstate.Seller.History.References.IService),
         };
 
-        static int Main()
+        static void Main()
         {
+            // Mono's WCF keeps a pool thread waiting on each open session: have them at once, not one per half second.
+            ThreadPool.SetMinThreads(200, 200);
             string connectionString = ConfigurationManager.ConnectionStrings["MariaDB"].ConnectionString;
             var hosts = new List<ServiceHost>();
             foreach (Type contract in Contracts)
@@ -40,12 +45,13 @@ namespace Seller.Service
                 behavior.InstanceContextMode = InstanceContextMode.PerSession;
                 behavior.ConcurrencyMode = ConcurrencyMode.Single;
                 behavior.IncludeExceptionDetailInFaults = true;
+                // Mono's default of 10 sessions is fewer than the clients keep open (a Transaction holds one per service).
+                host.Description.Behaviors.Add(new ServiceThrottlingBehavior { MaxConcurrentSessions = 1000, MaxConcurrentInstances = 1000, MaxConcurrentCalls = 100 });
                 host.Open();
                 hosts.Add(host);
                 Console.WriteLine("{0} listening on {1}", name, address);
             }
             Thread.Sleep(Timeout.Infinite);
-            return 0;
         }
 
         static NetTcpBinding CreateBinding()

@@ -26,7 +26,7 @@ case "${1:-}" in
       for endpoint in $endpoints; do
         (exec 3<>"/dev/tcp/${endpoint%:*}/${endpoint##*:}") 2>/dev/null || waiting=1
       done
-      [ "$waiting" = 0 ] && { echo "service: listening on $endpoints"; exit 0; }
+      [ "$waiting" = 0 ] && { echo "service: listening on" $endpoints; exit 0; }
       running || { echo "service: exited; log:" >&2; cat "$log" >&2; rm -f "$pidfile"; exit 1; }
       sleep 0.5
     done
