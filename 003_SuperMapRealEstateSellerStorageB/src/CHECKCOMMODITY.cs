@@ -4,7 +4,6 @@ using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Seller.History.Model;
 using SuperMap.RealEstate.Seller.History.References;
 using SuperMap.RealEstate.Seller.Storage.Model;
-using SuperMap.RealEstate.FrameWork.Web;
 using GARNETO.Common;
 
 namespace SuperMap.RealEstate.Seller.Storage.Business

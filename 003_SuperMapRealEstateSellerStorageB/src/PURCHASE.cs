@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using SuperMap.RealEstate.ExceptionHandling;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Seller.Storage.Business;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
-using SuperMap.RealEstate.ExceptionHandling;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Seller.Storage.Business;
 using SuperMap.RealEstate.Seller.Storage.References;

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Collections.Generic;
-using SuperMap.RealEstate.ExceptionHandling;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Seller.Storage.References;
 

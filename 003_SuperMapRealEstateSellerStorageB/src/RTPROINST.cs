@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 
-using SuperMap.RealEstate.ErrorCode;
-using SuperMap.RealEstate.FrameWork.Interface;
 using SuperMap.RealEstate.ServiceModel;
 
 using SuperMap.RealEstate.Seller.Storage.Model;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Web.UI.WebControls;
 
-using SuperMap.RealEstate.ErrorCode;
 using SuperMap.RealEstate.FrameWork.Business;
-using SuperMap.RealEstate.FrameWork.Interface;
 using SuperMap.RealEstate.ServiceModel;
 
 using SuperMap.RealEstate.Seller.Storage.Interface;

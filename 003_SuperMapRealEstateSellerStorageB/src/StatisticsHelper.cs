@@ -6,8 +6,6 @@ using SuperMap.RealEstate.Seller.Storage.Business;
 using SuperMap.RealEstate.Seller.History.Business;
 using SuperMap.RealEstate.Seller.Storage.Model;
 using SuperMap.RealEstate.Seller.Storage.References;
-using SuperMap.RealEstate.SaleStore.Storage.Business;
-using SuperMap.RealEstate.SaleStore.Storage.Model;
 using SuperMap.RealEstate.Seller.Storage.Interface;
 
 namespace SuperMap.RealEstate.Seller.Storage.Business

@@ -9,7 +9,6 @@ using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Seller.Storage.Model;
 using SuperMap.RealEstate.Seller.Storage.References;
 using SuperMap.RealEstate.Seller.Storage.Interface;
-using SuperMap.RealEstate.SaleStore.Storage.Business;
 using GARNETO.Common;
 
 namespace SuperMap.RealEstate.Seller.Storage.Business
@@ -218,23 +217,23 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                         if (purchasedetail.Search())
                         {
                             // State after the rollback: LAST_COUNT of 0 gives 9, LAST_COUNT equal
-                            // to PURCHASE_TOTALCOUNT gives 0, and anything else gives 1. For
+                            // to PURCHASE_COUNT gives 0, and anything else gives 1. For
                             // example, a total of 10 with 4 left gives 1, and once 10 are back it
                             // gives 0.
                             purchasedetail.LAST_COUNT = purchasedetail.LAST_COUNT + item.DELIVER_TOTALCOUNT;
                             if (purchasedetail.LAST_COUNT == 0)
                             {
-                                purchasedetail.STORAGE_STATE = 9;
+                                purchasedetail.PURCHASEDETAIL_STATE = 9;
                             }
                             else
                             {
-                                if (purchasedetail.PURCHASE_TOTALCOUNT == purchasedetail.LAST_COUNT)
+                                if (purchasedetail.PURCHASE_COUNT == purchasedetail.LAST_COUNT)
                                 {
-                                    purchasedetail.STORAGE_STATE = 0;
+                                    purchasedetail.PURCHASEDETAIL_STATE = 0;
                                 }
                                 else
                                 {
-                                    purchasedetail.STORAGE_STATE = 1;
+                                    purchasedetail.PURCHASEDETAIL_STATE = 1;
                                 }
                             }
                             purchasedetail.Update();

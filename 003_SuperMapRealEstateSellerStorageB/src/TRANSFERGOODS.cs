@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.Seller.Storage.References;
 
 namespace SuperMap.RealEstate.Seller.Storage.Business
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Utility;
 namespace SuperMap.RealEstate.Seller.Running.Business
 {
 	/// <summary>

@@ -5,7 +5,6 @@ namespace SuperMap.RealEstate.Seller.Storage.Business.UI
     using SuperMap.RealEstate.Web;
     using SuperMap.RealEstate.Web.UI;
     using SuperMap.RealEstate.ServiceModel;
-    using SuperMap.RealEstate.Core;
    
 
     /// <summary>
