@@ -51,18 +51,20 @@ namespace SuperMap.RealEstate.Web.UI.WebControls
             string selectedValue = SelectedValue;
             foreach (ListItemEx item in _Items)
             {
-                writer.AddAttribute(HtmlTextWriterAttribute.Value, item.Value ?? "");
+                writer.WriteBeginTag("option");
+                writer.WriteAttribute("value", item.Value ?? "", true);
                 if (item.Value == selectedValue)
                 {
-                    writer.AddAttribute(HtmlTextWriterAttribute.Selected, "selected");
+                    writer.WriteAttribute("selected", "selected");
                 }
                 if (!item.Enabled)
                 {
-                    writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+                    writer.WriteAttribute("disabled", "disabled");
                 }
-                writer.RenderBeginTag(HtmlTextWriterTag.Option);
+                writer.Write(HtmlTextWriter.TagRightChar);
                 writer.WriteEncodedText(new string('\u00A0', 2 * item.Level) + item.Text);
-                writer.RenderEndTag();
+                writer.WriteEndTag("option");
+                writer.WriteLine();
             }
         }
 
