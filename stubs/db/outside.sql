@@ -6,6 +6,7 @@
 --   HIGHWAY_STORAGE      service areas (T_SERVERPART; joined by V_GOODSDELIVERDETAIL_REPORT and V_SELLERPROWERSHOP)
 --   PLATFORM_FRAMEWORK   users and user types (FrameWork.Business.User, UserType; RTSELLERPASSPORT.cs:162,231)
 --   PLATFORM_WORKFLOW    process and current activity instances (WorkFlow.Instance.Business.ProInst, NowActInst)
+--   PLATFORM_LOG         business log records (GARNETO.Common.Common.BusinessHelper.RecordBusinessLog; STOCKLOG.cs:363)
 -- Only the columns the code reads or writes, plus the keys. No seed data. Loaded before db/*.sql (the views need
 -- T_SERVERPART); rerunnable: the tables are created anew.
 CREATE DATABASE IF NOT EXISTS PLATFORM_DICTIONARY CHARACTER SET utf8mb4 COLLATE utf8mb4_bin;
@@ -74,4 +75,18 @@ CREATE OR REPLACE TABLE PLATFORM_WORKFLOW.T_NOWACTINST (
   NowActInst_ID BIGINT NOT NULL,
   ProInst_ID BIGINT,
   PRIMARY KEY (NowActInst_ID)
+);
+
+CREATE DATABASE IF NOT EXISTS PLATFORM_LOG CHARACTER SET utf8mb4 COLLATE utf8mb4_bin;
+CREATE OR REPLACE TABLE PLATFORM_LOG.T_BUSINESSLOG (
+  BUSINESSLOG_ID BIGINT NOT NULL AUTO_INCREMENT,
+  BUSINESSLOG_TYPE INT,
+  BUSINESS_ID INT,
+  TABLE_NAME VARCHAR(255),
+  OWNER_NAME VARCHAR(255),
+  BUSINESSLOG_CONTENT VARCHAR(4000),
+  BUSINESSLOG_FLAG INT,
+  BUSINESSLOG_RESULT INT,
+  RECORD_DATE DATETIME,
+  PRIMARY KEY (BUSINESSLOG_ID)
 );
