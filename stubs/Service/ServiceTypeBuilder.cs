@@ -86,7 +86,7 @@ namespace Seller.Service
 
             Type built = type.CreateType();
             var operations = new ContractOperations(contract);
-            ServiceInstance.Register(built, () => new SessionHandler(operations, connectionString));
+            ServiceInstance.Register(built, () => new SessionHandler(operations, connectionString, name));
             return built;
         }
     }

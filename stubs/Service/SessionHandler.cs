@@ -21,10 +21,12 @@ namespace Seller.Service
         MySqlConnection connection;
         MySqlTransaction transaction;
 
-        public SessionHandler(ContractOperations operations, string connectionString)
+        /// <summary>name: the service's own connection name, whose database serves a client that never calls SetConnectionString.</summary>
+        public SessionHandler(ContractOperations operations, string connectionString, string name)
         {
             this.operations = operations;
             this.connectionString = connectionString;
+            database = name.Replace('.', '_').ToUpperInvariant();
         }
 
         /// <summary>Carries out one operation; any failure reaches the client as a FaultException.</summary>
@@ -76,7 +78,6 @@ namespace Seller.Service
 
         MySqlConnection Open()
         {
-            if (database == null) throw new InvalidOperationException("SetConnectionString was not called.");
             var builder = new MySqlConnectionStringBuilder(connectionString) { Database = database };
             var opened = new MySqlConnection(builder.ConnectionString);
             opened.Open();
