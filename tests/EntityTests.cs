@@ -4,6 +4,9 @@ using History = SuperMap.RealEstate.Seller.History.Business;
 using Running = SuperMap.RealEstate.Seller.Running.Business;
 using Storage = SuperMap.RealEstate.Seller.Storage.Business;
 
+// The tests share the running stand-ins, and Mono's WCF reads its client configuration unsafely from parallel threads.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Seller.Tests
 {
     /// <summary>Entities of each service, as the Business classes join them, against the running stand-ins.</summary>
@@ -61,9 +64,9 @@ namespace Seller.Tests
         [Fact]
         public void HistoryCommodityIsSavedFoundUpdatedListedAndDeleted()
         {
-            var commodity = new History.SELLERCOMMODITY { COMMODITY_NAME = "Green tea", COMMODITY_CODE = "710301", SELLER_ID = 7103 };
-            commodity.Insert();
-            int id = commodity.SELLERCOMMODITY_ID.Value;
+            // History rows are archive copies that keep the Storage key.
+            const int id = 7103;
+            new History.SELLERCOMMODITY { SELLERCOMMODITY_ID = id, COMMODITY_NAME = "Green tea", COMMODITY_CODE = "710301", SELLER_ID = 7103 }.Insert();
 
             var byKey = new History.SELLERCOMMODITY();
             Assert.True(byKey.Select(id));
