@@ -100,22 +100,30 @@ namespace Seller.Service
         }
 
         /// <summary>Given SQL: sequence reads and sequence DDL on their own autocommit connection, the rest on the session's.</summary>
-        DataSet ExecuteDataSet(string sql, Dictionary<string, object> parameters, int startRecord, int maxRecords)
+        T Run<T>(string sql, Dictionary<string, object> parameters, Func<MySqlCommand, T> execute)
         {
             sql = OracleSql.Rewrite(sql, parameters == null ? null : parameters.Keys);
-            var dataSet = new DataSet();
             bool own = OracleSql.IsSequenceStatement(sql);
             MySqlConnection on = own ? Open() : Connection();
             try
             {
                 using (MySqlCommand command = Command(on, sql, parameters))
-                using (var adapter = new MySqlDataAdapter(command))
-                    adapter.Fill(dataSet, startRecord, maxRecords, "Table");
+                    return execute(command);
             }
             finally
             {
                 if (own) on.Dispose();
             }
+        }
+
+        DataSet ExecuteDataSet(string sql, Dictionary<string, object> parameters, int startRecord, int maxRecords)
+        {
+            var dataSet = new DataSet();
+            Run(sql, parameters, command =>
+            {
+                using (var adapter = new MySqlDataAdapter(command))
+                    return adapter.Fill(dataSet, startRecord, maxRecords, "Table");
+            });
             foreach (DataTable table in dataSet.Tables)
                 foreach (DataColumn column in table.Columns)
                     column.ColumnName = column.ColumnName.ToUpperInvariant();
@@ -124,18 +132,7 @@ namespace Seller.Service
 
         int ExecuteNonQuery(string sql, Dictionary<string, object> parameters)
         {
-            sql = OracleSql.Rewrite(sql, parameters == null ? null : parameters.Keys);
-            bool own = OracleSql.IsSequenceStatement(sql);
-            MySqlConnection on = own ? Open() : Connection();
-            try
-            {
-                using (MySqlCommand command = Command(on, sql, parameters))
-                    return command.ExecuteNonQuery();
-            }
-            finally
-            {
-                if (own) on.Dispose();
-            }
+            return Run(sql, parameters, command => command.ExecuteNonQuery());
         }
 
         object Insert(TableMap table, object model)
@@ -143,9 +140,7 @@ namespace Seller.Service
             object key = table.Key.GetValue(model, null);
             if (key == null)
             {
-                using (MySqlConnection own = Open())
-                using (var command = new MySqlCommand("SELECT " + table.SequenceName + ".NEXTVAL FROM DUAL", own))
-                    key = TableMap.FromDb(command.ExecuteScalar(), table.Key.PropertyType);
+                key = TableMap.FromDb(Run("SELECT " + table.SequenceName + ".NEXTVAL FROM DUAL", null, command => command.ExecuteScalar()), table.Key.PropertyType);
                 table.Key.SetValue(model, key, null);
             }
             var columns = new StringBuilder();
