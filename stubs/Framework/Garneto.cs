@@ -1,5 +1,5 @@
-// Stand-in for the outside library GARNETO.Common: lenient conversions of data values (TypeParseExtenions),
-// a text log file per name (LogUtil) and the business log record (Common.BusinessHelper).
+// Stand-in for the outside library GARNETO.Common: lenient conversions of data values (TypeParseExtenions)
+// and a text log file per name (LogUtil); its business log (Common.BusinessHelper) is in OtherSystems.cs.
 using System;
 using System.Configuration;
 using System.Globalization;
