@@ -92,7 +92,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                 {
                     // When no code yet starts with today's date, type and seller, the sequence is
                     // reset and read again so each day's numbering starts over.
-                    if (GetCount("WHERE ABNORMALBACK_CODE LIKE '" + System.DateTime.Now.ToString("yyMMdd") + "-" + BackGoods_Type + "-" + Seller_ID + "%'") == 0)
+                    if (GetCount("WHERE ABNORMALBACK_CODE LIKE '" + System.DateTime.Now.ToString("yyMMdd") + "-" + BackGoods_Type + "-" + Seller_ID + "-%'") == 0)
                     {
                         SellerHelper.RetSeqByName("SELLER_STORAGE.SEQ_ABNORMALBACK_" + BackGoods_Type.ToString() + "_" + Seller_ID.ToString());
                         sqlStr = "select SELLER_STORAGE.SEQ_ABNORMALBACK_" + BackGoods_Type.ToString() + "_" + Seller_ID.ToString() + ".NEXTVAL from dual";

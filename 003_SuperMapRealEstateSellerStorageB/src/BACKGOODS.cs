@@ -91,7 +91,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                 {
                     // The first return of the day for a type and seller resets the sequence, so
                     // serials restart daily.
-                    if (GetCount("WHERE BACKGOODS_CODE LIKE '" + System.DateTime.Now.ToString("yyMMdd") + "-" + BackGoods_Type + "-" + Seller_ID + "%'") == 0)
+                    if (GetCount("WHERE BACKGOODS_CODE LIKE '" + System.DateTime.Now.ToString("yyMMdd") + "-" + BackGoods_Type + "-" + Seller_ID + "-%'") == 0)
                     {
                         SellerHelper.RetSeqByName("SELLER_STORAGE.SEQ_BACKGOODS_" + BackGoods_Type.ToString() + "_" + Seller_ID.ToString());
                         sqlStr = "select SELLER_STORAGE.SEQ_BACKGOODS_" + BackGoods_Type.ToString() + "_" + Seller_ID.ToString() + ".NEXTVAL from dual";

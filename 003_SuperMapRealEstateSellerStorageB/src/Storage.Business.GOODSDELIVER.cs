@@ -129,7 +129,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                     // again, so numbering restarts each day. The value fetched just before the
                     // reset is discarded. A failure inside this check is swallowed and the first
                     // value is kept.
-                    if (this.GetCount("WHERE GOODSDELIVER_CODE LIKE '%" + DateTime.Now.ToString("yyyyMMdd") + "-" + Seller_ID + "%'") == 0)
+                    if (this.GetCount("WHERE GOODSDELIVER_CODE LIKE '%" + DateTime.Now.ToString("yyyyMMdd") + "-" + Seller_ID + "-%'") == 0)
                     {
                         SellerHelper.RetSeqByName("SELLER_STORAGE.SEQ_GOODSDELIVER_" + Seller_ID);
                         strCmdText = "select SELLER_STORAGE.SEQ_GOODSDELIVER_" + Seller_ID + ".NEXTVAL from dual";

@@ -102,7 +102,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                 {
                     // If no code from today exists yet for this type and seller, the sequence is
                     // reset and read again, so numbering starts over each day.
-                    if (GetCount("WHERE TRANSFERGOODS_CODE LIKE '" + DateTime.Now.ToString("yyMMdd") + "-" + TransferGoods_Type + "-" + Seller_ID + "%'") == 0)
+                    if (GetCount("WHERE TRANSFERGOODS_CODE LIKE '" + DateTime.Now.ToString("yyMMdd") + "-" + TransferGoods_Type + "-" + Seller_ID + "-%'") == 0)
                     {
                         SellerHelper.RetSeqByName("SELLER_STORAGE.SEQ_TRANSFERGOODS_" + TransferGoods_Type + "_" + Seller_ID);  //归零序列
                         sql = "select SELLER_STORAGE.SEQ_TRANSFERGOODS_" + TransferGoods_Type + "_" + Seller_ID + ".NEXTVAL from dual";

@@ -29,14 +29,21 @@ namespace SuperMap.RealEstate.Seller.Storage.References
 			passportInfo.ReadSession();
             serverClient.SetConnectionString("Seller.Storage" + passportInfo.ProvinceCode);
 			
-			return serverClient.Data_ExecuteNonQuery(Sql);
+			try
+			{
+				return serverClient.Data_ExecuteNonQuery(Sql);
+			}
+			finally
+			{
+				serverClient.Close();
+			}
 		}  
 
         // 通过名字创建一条新的序列
 		public static bool RetSeqByName(string Seq_Name)
 		{
-            // 序列名只允许标识符字符
-            if (!Regex.IsMatch(Seq_Name ?? String.Empty, @"^[A-Za-z][A-Za-z0-9_$#]*$"))
+            // 序列名只允许标识符字符, 可带方案名前缀 (SCHEMA.NAME)
+            if (!Regex.IsMatch(Seq_Name ?? String.Empty, @"^([A-Za-z][A-Za-z0-9_$#]*\.)?[A-Za-z][A-Za-z0-9_$#]*$"))
             {
                 return false;
             }

@@ -80,7 +80,7 @@ namespace SuperMap.RealEstate.Seller.Running.Business
 
                     // When no code for today and this seller exists yet, the sequence is reset and
                     // read again so numbering starts over each day.
-                    if (GetCount("WHERE GOODSDELIVER_CODE LIKE '%" + dateStr + "-" + Seller_ID.ToString() + "%'") == 0)
+                    if (GetCount("WHERE GOODSDELIVER_CODE LIKE '%" + dateStr + "-" + Seller_ID.ToString() + "-%'") == 0)
                     {
                         SuperMap.RealEstate.Seller.Storage.References.SellerHelper.RetSeqByName("SELLER_STORAGE.SEQ_GOODSDELIVER_" + Seller_ID);
                         query = "select SELLER_STORAGE.SEQ_GOODSDELIVER_" + Seller_ID + ".NEXTVAL from dual";
