@@ -107,7 +107,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                                 SELLER_STORAGE.T_TRANSFERGOODS C 
                             WHERE 
                                 A.GOODSSTOCK_ID = B.GOODSSTOCK_ID AND 
-                                B.TRANSFERGOODS_ID = C.TRANSFERGOODS_ID AND A.TRANSFERGOODS_ID = {0} 
+                                B.TRANSFERGOODS_ID = C.TRANSFERGOODS_ID AND B.TRANSFERGOODS_ID = {0} 
                             UNION ALL 
                             SELECT 
                                 B.SELLER_ID,A.TARGETWAREHOUSE_ID AS WAREHOUSE_ID,
