@@ -83,19 +83,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         /// </summary>
         public override void Insert()
         {
-            string barcode = "";
             base.Insert();
-            foreach(SELLERBARCODE s in new SELLERBARCODE(this.Transaction).FillCollection("WHERE SELLERCOMMODITY_ID = " + this.SELLERCOMMODITY_ID, null))
-            {
-                barcode += (barcode == "" ? "" : ",")+s.BARCODE;
-            }
-
-            SELLERCOMMODITY sellerCommodity = new SELLERCOMMODITY(this.Transaction);
-            if(sellerCommodity.Select(this.SELLERCOMMODITY_ID))
-            {
-                sellerCommodity.COMMODITY_BARCODE = barcode;
-                sellerCommodity.Update();
-            }
+            SetCommodityBarcode();
         }
 
 
@@ -106,22 +95,10 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         /// </summary>
         public override bool Update()
         {
-            string barcode = "";
-
             try
             {
                 base.Update();
-                foreach (SELLERBARCODE s in new SELLERBARCODE(this.Transaction).FillCollection("WHERE SELLERCOMMODITY_ID = " + this.SELLERCOMMODITY_ID, null))
-                {
-                    barcode += (barcode == "" ? "" : ",") + s.BARCODE;
-                }
-
-                SELLERCOMMODITY sellerCommodity = new SELLERCOMMODITY(this.Transaction);
-                if (sellerCommodity.Select(this.SELLERCOMMODITY_ID))
-                {
-                    sellerCommodity.COMMODITY_BARCODE = barcode;
-                    sellerCommodity.Update();
-                }
+                SetCommodityBarcode();
 
                 return true;
             }
@@ -144,6 +121,27 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
             sellerBarCode_History.CopyFrom(this, true);
             sellerBarCode_History.Insert();
             base.Delete(keyValue);
+            SetCommodityBarcode();
+        }
+
+
+        /// <summary>
+        /// Rebuilds the commodity's COMMODITY_BARCODE: its barcodes, comma-separated.
+        /// </summary>
+        private void SetCommodityBarcode()
+        {
+            string barcode = "";
+            foreach (SELLERBARCODE s in new SELLERBARCODE(this.Transaction).FillCollection("WHERE SELLERCOMMODITY_ID = " + this.SELLERCOMMODITY_ID, null))
+            {
+                barcode += (barcode == "" ? "" : ",") + s.BARCODE;
+            }
+
+            SELLERCOMMODITY sellerCommodity = new SELLERCOMMODITY(this.Transaction);
+            if (sellerCommodity.Select(this.SELLERCOMMODITY_ID))
+            {
+                sellerCommodity.COMMODITY_BARCODE = barcode;
+                sellerCommodity.Update();
+            }
         }
 
 
