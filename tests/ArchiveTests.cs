@@ -15,7 +15,8 @@ namespace Seller.Tests
             commodity.Insert();
             int id = commodity.SELLERCOMMODITY_ID.Value;
             new Storage.SELLERBARCODE(setup) { SELLERCOMMODITY_ID = id, BARCODE = "6901234", SELLER_ID = 7201 }.Insert();
-            new Storage.ROLEPRICE(setup) { SELLERCOMMODITY_ID = id, ROLEPRICE_NAME = "1000", SELLPRICE = 12.5, SELLER_ID = 7201 }.Insert();
+            // a base price ("2000") brings a restocking rule, which goes with the commodity
+            new Storage.ROLEPRICE(setup) { SELLERCOMMODITY_ID = id, ROLEPRICE_NAME = "2000", SUPPLIER_ID = 12099, SELLPRICE = 12.5, SELLER_ID = 7201 }.Insert();
             setup.Commit();
 
             var removal = new Transaction();
@@ -26,6 +27,7 @@ namespace Seller.Tests
 
             Assert.False(new Storage.SELLERCOMMODITY().Exists(id));
             Assert.Empty(new Storage.SELLERBARCODE().FillCollection("WHERE SELLERCOMMODITY_ID = " + id));
+            Assert.Equal(0, new Storage.AUTOGOODSTYPE().GetCount("WHERE SELLERCOMMODITY_ID = " + id));
             var archived = new History.SELLERCOMMODITY();
             Assert.True(archived.Select(id));
             Assert.Equal("Rice 5kg", archived.COMMODITY_NAME);
