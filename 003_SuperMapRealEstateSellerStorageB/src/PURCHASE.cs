@@ -138,7 +138,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                     // If no code from today matches this seller and supplier, the sequence is
                     // reset so numbering starts again each day. Any failure in this check is
                     // ignored and the first value is kept.
-                    int count = this.GetCount(String.Format("WHERE PURCHASE_CODE LIKE '{0}-{1}_{2}%'", DateTime.Now.ToString("yyMMdd"), Seller_ID, Supplier_Code));
+                    int count = this.GetCount(String.Format("WHERE PURCHASE_CODE LIKE '{0}-{1}_{2}-%'", DateTime.Now.ToString("yyMMdd"), Seller_ID, Supplier_Code));
                     if (count == 0)
                     {
                         // The value read just before this is thrown away, and the number comes

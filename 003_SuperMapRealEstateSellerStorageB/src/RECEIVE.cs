@@ -137,7 +137,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                 {
                     // If no code from today matches this seller and supplier, the sequence is
                     // reset so numbering restarts each day. Any failure in this check is ignored.
-                    int count = this.GetCount(String.Format("WHERE RECEIVE_CODE LIKE '{0}-{1}_{2}%'", DateTime.Now.ToString("yyMMdd"), Seller_ID, Supplier_Code));
+                    int count = this.GetCount(String.Format("WHERE RECEIVE_CODE LIKE '{0}-{1}_{2}-%'", DateTime.Now.ToString("yyMMdd"), Seller_ID, Supplier_Code));
                     if (count == 0)
                     {
                         SellerHelper.RetSeqByName(String.Format("SELLER_STORAGE.SEQ_RECEIVE_{0}_{1}", Seller_ID, Supplier_Code));
