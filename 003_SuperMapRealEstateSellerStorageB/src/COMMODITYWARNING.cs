@@ -97,7 +97,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         public void BindingDropDownList(List<ListItemEx> items, string disabledValue, bool status, int SELLER_ID)
         {
             // A SELLER_ID of 0 matches no rows, because the query adds "1 != 1".
-            DataTable dt = this.GetBindingDataSource(disabledValue, string.Empty, status, SELLER_ID);
+            DataTable dt = this.GetBindingDataSource(string.Empty, string.Empty, status, SELLER_ID);
 
             BindingDropDownList(dt.Rows, items, disabledValue, 0, true, status);
         }

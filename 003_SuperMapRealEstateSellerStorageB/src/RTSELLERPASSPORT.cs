@@ -183,6 +183,11 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                 node.Checked = true;
                 node.Expanded = true;
                 nodes.Add(node);
+                // 该类型下的卖场用户
+                foreach (DataRow uRow in new User(this).GetBindingDataSource(sRow["UserType_ID"].ToString()).Rows)
+                    foreach (DataRow rRow in RoleRows)
+                        if (rRow["USER_ID"].ToString() == uRow["User_ID"].ToString())
+                            node.ChildNodes.Add(new TreeNode(rRow["USER_NAME"].ToString(), rRow["RTSELLERPASSPORT_ID"].ToString(), "/Portal/Icons/User.gif", "javascript:void(0);", "") { Checked = true });
 
                 BindingUserTreeView(sRow["UserType_ID"].ToString(), systemRows, RoleRows, node.ChildNodes);
                 if (node.ChildNodes.Count == 0) nodes.Remove(node);

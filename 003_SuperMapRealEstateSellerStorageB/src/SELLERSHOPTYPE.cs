@@ -162,7 +162,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
             DataTable list = GetBindingDataSource(pid,string.Empty, IsValid , Seller_ID);
             // Shop nodes go into the same collection first. The type nodes below are inserted at
             // index 0 afterwards, so they end up above the shops.
-            BindingShop(pid, nodes, Seller_ID, obscureName, NodeUrlParam, ID_Encrypt);
+            BindingShop(pid, nodes, Seller_ID, NodeUrlParam, ID_Encrypt, obscureName);
             // Walking backwards and inserting at 0 keeps the query order of the types.
             for (int i = list.Rows.Count - 1; i >= 0; i += -1)
             {
@@ -321,8 +321,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                 shop.NavigateUrl = UriHelper.AddRequestToUrl("SERVERPARTSHOPPage.aspx?ID=" + _node.SERVERPARTSHOP_ID_Encrypt + NodeUrlParam, "Module_ID", ID_Encrypt);
                 shop.ImageUrl = "/Portal/Icons/16/house_star.png";
                 shop.Expanded = false;
-                // Shops whose text contains obscureName are left out of the tree.
-                if (shop.Text.IndexOf(obscureName, StringComparison.CurrentCultureIgnoreCase) > -1)
+                // With obscureName set, shops whose text does not contain it are left out of the tree.
+                if (!string.IsNullOrEmpty(obscureName) && shop.Text.IndexOf(obscureName, StringComparison.CurrentCultureIgnoreCase) < 0)
                 {
                 }
                 else

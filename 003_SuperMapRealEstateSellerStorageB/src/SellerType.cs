@@ -194,7 +194,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
            
             foreach (DataRow _selectRow in _SourceDataTable.Select(strFilter))
             {
-                _newSourceDataTable.Rows.Add(_selectRow);
+                _newSourceDataTable.ImportRow(_selectRow);
             }
 
             return _newSourceDataTable;
