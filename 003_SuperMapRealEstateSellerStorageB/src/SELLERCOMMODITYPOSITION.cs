@@ -345,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                 // uses one query.
                 _SearchDataTable = GetCommodityTypeDataSource(Seller_ID);
             }
-            string Filter = "TYPE_PID = '" + EscapeFilterValue(Pid) + "'" + (obscureName == "" ? "" : " AND TYPE_NAME LIKE '" + EscapeFilterValue(obscureName) + "'");
+            string Filter = "TYPE_PID = '" + EscapeFilterValue(Pid) + "'" + (obscureName == "" ? "" : " AND TYPE_NAME LIKE '" + EscapeFilterValue(obscureName) + "'") + (isValid ? " AND TYPE_STATE=1" : "");
             // 执行查询
             var _row = _SearchDataTable.Select(Filter);
             // No children: RetString is left unchanged.
