@@ -272,11 +272,11 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                                 AVERAGE_PRICE,SELLERCOMMODITY_ID,AVERAGE_PURCHASEPRICE,0,WAREHOUSE_ID,WAREHOUSE_NAME
                             FROM 
                                 (
-                                    SELECT * FROM SELLER_STORAGE.V_RECEIVEDETAIL WHERE RECEIVE_DATE < TO_DATE('" + StartDay + @"','YYYY-MM-DD HH24:MI:SS') ORDER BY RECEIVE_DATE DESC
+                                    SELECT X.*,ROW_NUMBER() OVER (PARTITION BY X.SELLERCOMMODITY_ID,X.WAREHOUSE_ID ORDER BY X.RECEIVE_DATE DESC) AS RN FROM SELLER_STORAGE.V_RECEIVEDETAIL X WHERE X.RECEIVE_DATE < TO_DATE('" + StartDay + @"','YYYY-MM-DD HH24:MI:SS')
                                 )C 
                             WHERE 
                                 NOT EXISTS(SELECT 1 FROM SELLER_STORAGE.V_RECEIVEDETAIL D WHERE PROINST_ENDDATE >= 
-                                TO_DATE('" + StartDay + @"','YYYY-MM-DD HH24:MI:SS') AND PROINST_ENDDATE < TO_DATE('" + EndDay + @"','YYYY-MM-DD') + 1 AND C.SELLERCOMMODITY_ID = D.SELLERCOMMODITY_ID) AND ROWNUM = 1 
+                                TO_DATE('" + StartDay + @"','YYYY-MM-DD HH24:MI:SS') AND PROINST_ENDDATE < TO_DATE('" + EndDay + @"','YYYY-MM-DD') + 1 AND C.SELLERCOMMODITY_ID = D.SELLERCOMMODITY_ID) AND C.RN = 1 
                             UNION ALL 
                             SELECT 
                                 NVL(MOVING_AVERAGEPRICE,COMMODITY_CURRPRICE),SELLERCOMMODITY_ID,
@@ -764,7 +764,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                            A.WAREHOUSE_ID,A.WAREHOUSE_NAME 
                         FROM 
                             (SELECT COMMONDATE,WAREHOUSE_ID,WAREHOUSE_NAME FROM PRODUCTIN 
-                            UNION ALL  
+                            UNION  
                             SELECT COMMONDATE,WAREHOUSE_ID,WAREHOUSE_NAME FROM PRODUCTOUT ) A,
                             PRODUCTIN,PRODUCTOUT 
                         WHERE 
