@@ -13,6 +13,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class ABNORMALBACKDETAIL : IABNORMALBACKDETAIL ,IModifyABNORMALBACKDETAIL
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         /// <summary>
         /// All fields start as null and all Modify_ flags as false, so a freshly built record
         /// reports no edited fields.
@@ -37,7 +43,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_REASON_TYPE != value)
                 {
                     _REASON_TYPE = value;
-                    _Modify_REASON_TYPE = true;
+                    if (!_Deserializing) _Modify_REASON_TYPE = true;
                 }
             }
         }
@@ -73,7 +79,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_ID != value)
                 {
                     _GOODSSTOCK_ID = value;
-                    _Modify_GOODSSTOCK_ID = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_ID = true;
                 }
             }
         }
@@ -134,7 +140,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ABNORMALBACKDETAIL_ID != value)
                 {
                     _ABNORMALBACKDETAIL_ID = value;
-                    _Modify_ABNORMALBACKDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_ABNORMALBACKDETAIL_ID = true;
                 }
                 // The cached encrypted form is dropped on every assignment, even an unchanged one,
                 // so the next read of ABNORMALBACKDETAIL_ID_Encrypt always reflects the current
@@ -168,7 +174,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ABNORMALBACK_ID != value)
                 {
                     _ABNORMALBACK_ID = value;
-                    _Modify_ABNORMALBACK_ID = true;
+                    if (!_Deserializing) _Modify_ABNORMALBACK_ID = true;
                 }
             }
         }
@@ -198,7 +204,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_BACK_ID != value)
                 {
                     _GOODSSTOCK_BACK_ID = value;
-                    _Modify_GOODSSTOCK_BACK_ID = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_BACK_ID = true;
                 }
             }
         }
@@ -228,7 +234,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
         }
@@ -258,7 +264,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ABNORMALBACKDETAIL_TYPE != value)
                 {
                     _ABNORMALBACKDETAIL_TYPE = value;
-                    _Modify_ABNORMALBACKDETAIL_TYPE = true;
+                    if (!_Deserializing) _Modify_ABNORMALBACKDETAIL_TYPE = true;
                 }
             }
         }
@@ -290,7 +296,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_CODE != value)
                 {
                     _DELIVER_CODE = value;
-                    _Modify_DELIVER_CODE = true;
+                    if (!_Deserializing) _Modify_DELIVER_CODE = true;
                 }
             }
         }
@@ -320,7 +326,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_CODE != value)
                 {
                     _RECEIVE_CODE = value;
-                    _Modify_RECEIVE_CODE = true;
+                    if (!_Deserializing) _Modify_RECEIVE_CODE = true;
                 }
             }
         }
@@ -350,7 +356,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -380,7 +386,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -410,7 +416,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -440,7 +446,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -470,7 +476,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACK_UNIT != value)
                 {
                     _BACK_UNIT = value;
-                    _Modify_BACK_UNIT = true;
+                    if (!_Deserializing) _Modify_BACK_UNIT = true;
                 }
             }
         }
@@ -502,7 +508,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_UNIT_COUNT != value)
                 {
                     _UNIT_COUNT = value;
-                    _Modify_UNIT_COUNT = true;
+                    if (!_Deserializing) _Modify_UNIT_COUNT = true;
                 }
             }
         }
@@ -532,7 +538,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACK_COUNT != value)
                 {
                     _BACK_COUNT = value;
-                    _Modify_BACK_COUNT = true;
+                    if (!_Deserializing) _Modify_BACK_COUNT = true;
                 }
             }
         }
@@ -562,7 +568,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACK_TOTALCOUNT != value)
                 {
                     _BACK_TOTALCOUNT = value;
-                    _Modify_BACK_TOTALCOUNT = true;
+                    if (!_Deserializing) _Modify_BACK_TOTALCOUNT = true;
                 }
             }
         }
@@ -596,7 +602,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -626,7 +632,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -660,7 +666,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AVERAGE_PRICE != value)
                 {
                     _AVERAGE_PRICE = value;
-                    _Modify_AVERAGE_PRICE = true;
+                    if (!_Deserializing) _Modify_AVERAGE_PRICE = true;
                 }
             }
         }
@@ -690,7 +696,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AVERAGE_PURCHASEPRICE != value)
                 {
                     _AVERAGE_PURCHASEPRICE = value;
-                    _Modify_AVERAGE_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_AVERAGE_PURCHASEPRICE = true;
                 }
             }
         }
@@ -720,7 +726,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACK_PRICE != value)
                 {
                     _BACK_PRICE = value;
-                    _Modify_BACK_PRICE = true;
+                    if (!_Deserializing) _Modify_BACK_PRICE = true;
                 }
             }
         }
@@ -750,7 +756,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACK_PURCHASEPRICE != value)
                 {
                     _BACK_PURCHASEPRICE = value;
-                    _Modify_BACK_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_BACK_PURCHASEPRICE = true;
                 }
             }
         }
@@ -780,7 +786,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_INVOICE_TAXAMOUNT != value)
                 {
                     _INVOICE_TAXAMOUNT = value;
-                    _Modify_INVOICE_TAXAMOUNT = true;
+                    if (!_Deserializing) _Modify_INVOICE_TAXAMOUNT = true;
                 }
             }
         }
@@ -810,7 +816,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_INVOICE_AMOUNT != value)
                 {
                     _INVOICE_AMOUNT = value;
-                    _Modify_INVOICE_AMOUNT = true;
+                    if (!_Deserializing) _Modify_INVOICE_AMOUNT = true;
                 }
             }
         }
@@ -840,7 +846,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAXTAIL_DIFFERENCE != value)
                 {
                     _TAXTAIL_DIFFERENCE = value;
-                    _Modify_TAXTAIL_DIFFERENCE = true;
+                    if (!_Deserializing) _Modify_TAXTAIL_DIFFERENCE = true;
                 }
             }
         }
@@ -870,7 +876,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAIL_DIFFERENCE != value)
                 {
                     _TAIL_DIFFERENCE = value;
-                    _Modify_TAIL_DIFFERENCE = true;
+                    if (!_Deserializing) _Modify_TAIL_DIFFERENCE = true;
                 }
             }
         }
@@ -900,7 +906,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_MATERIALFLOW != value)
                 {
                     _MATERIALFLOW = value;
-                    _Modify_MATERIALFLOW = true;
+                    if (!_Deserializing) _Modify_MATERIALFLOW = true;
                 }
             }
         }
@@ -933,7 +939,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_STATE != value)
                 {
                     _BILL_STATE = value;
-                    _Modify_BILL_STATE = true;
+                    if (!_Deserializing) _Modify_BILL_STATE = true;
                 }
             }
         }
@@ -963,7 +969,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -997,7 +1003,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ABNORMALBACKDETAIL_DESC != value)
                 {
                     _ABNORMALBACKDETAIL_DESC = value;
-                    _Modify_ABNORMALBACKDETAIL_DESC = true;
+                    if (!_Deserializing) _Modify_ABNORMALBACKDETAIL_DESC = true;
                 }
             }
         }
