@@ -11,6 +11,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 	[DataContract]
 	public class PRODUCTS:IPRODUCTS,IModifyPRODUCTS 
 	{
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		private bool _Deserializing;
+		[OnDeserializing]
+		private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+		[OnDeserialized]
+		private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 		
 		#region Model
 		 
@@ -43,7 +49,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public int? PRODUCTS_ID
 		{ get{ return this._PRODUCTS_ID; } set
-		{ if(this._PRODUCTS_ID!=value ){ this._PRODUCTS_ID = value;this._Modify_PRODUCTS_ID=true;} this._PRODUCTS_ID_Encrypt=null; } }	
+		{ if(this._PRODUCTS_ID!=value ){ this._PRODUCTS_ID = value;if (!_Deserializing) this._Modify_PRODUCTS_ID=true;} this._PRODUCTS_ID_Encrypt=null; } }	
 		/// <summary>
 		/// The Modify_ flags are data members too, so the record of which fields were edited
 		/// survives the trip between services. A receiver can then save only the fields that were
@@ -67,7 +73,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public decimal? ID
 		{ get{ return this._ID; } set
-		{ if(this._ID!=value ){ this._ID = value;this._Modify_ID=true;} } }	
+		{ if(this._ID!=value ){ this._ID = value;if (!_Deserializing) this._Modify_ID=true;} } }	
 		private bool _Modify_ID=false;
 		[DataMember]
 		public bool Modify_ID
@@ -78,7 +84,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public decimal? SHOPID
 		{ get{ return this._SHOPID; } set
-		{ if(this._SHOPID!=value ){ this._SHOPID = value;this._Modify_SHOPID=true;} } }	
+		{ if(this._SHOPID!=value ){ this._SHOPID = value;if (!_Deserializing) this._Modify_SHOPID=true;} } }	
 		private bool _Modify_SHOPID=false;
 		[DataMember]
 		public bool Modify_SHOPID
@@ -89,7 +95,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public decimal? CATEGORYID
 		{ get{ return this._CATEGORYID; } set
-		{ if(this._CATEGORYID!=value ){ this._CATEGORYID = value;this._Modify_CATEGORYID=true;} } }	
+		{ if(this._CATEGORYID!=value ){ this._CATEGORYID = value;if (!_Deserializing) this._Modify_CATEGORYID=true;} } }	
 		private bool _Modify_CATEGORYID=false;
 		[DataMember]
 		public bool Modify_CATEGORYID
@@ -104,7 +110,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public string CATEGORYPATH
 		{ get{ return this._CATEGORYPATH; } set
-		{ if(this._CATEGORYPATH!=value ){ this._CATEGORYPATH = value;this._Modify_CATEGORYPATH=true;} } }		
+		{ if(this._CATEGORYPATH!=value ){ this._CATEGORYPATH = value;if (!_Deserializing) this._Modify_CATEGORYPATH=true;} } }		
 		private bool _Modify_CATEGORYPATH=false;
 		[DataMember]
 		public bool Modify_CATEGORYPATH
@@ -115,7 +121,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public decimal? TYPEID
 		{ get{ return this._TYPEID; } set
-		{ if(this._TYPEID!=value ){ this._TYPEID = value;this._Modify_TYPEID=true;} } }	
+		{ if(this._TYPEID!=value ){ this._TYPEID = value;if (!_Deserializing) this._Modify_TYPEID=true;} } }	
 		private bool _Modify_TYPEID=false;
 		[DataMember]
 		public bool Modify_TYPEID
@@ -126,7 +132,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public decimal? BRANDID
 		{ get{ return this._BRANDID; } set
-		{ if(this._BRANDID!=value ){ this._BRANDID = value;this._Modify_BRANDID=true;} } }	
+		{ if(this._BRANDID!=value ){ this._BRANDID = value;if (!_Deserializing) this._Modify_BRANDID=true;} } }	
 		private bool _Modify_BRANDID=false;
 		[DataMember]
 		public bool Modify_BRANDID
@@ -137,7 +143,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public string PRODUCTNAME
 		{ get{ return this._PRODUCTNAME; } set
-		{ if(this._PRODUCTNAME!=value ){ this._PRODUCTNAME = value;this._Modify_PRODUCTNAME=true;} } }		
+		{ if(this._PRODUCTNAME!=value ){ this._PRODUCTNAME = value;if (!_Deserializing) this._Modify_PRODUCTNAME=true;} } }		
 		private bool _Modify_PRODUCTNAME=false;
 		[DataMember]
 		public bool Modify_PRODUCTNAME
@@ -148,7 +154,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public string PRODUCTCODE
 		{ get{ return this._PRODUCTCODE; } set
-		{ if(this._PRODUCTCODE!=value ){ this._PRODUCTCODE = value;this._Modify_PRODUCTCODE=true;} } }		
+		{ if(this._PRODUCTCODE!=value ){ this._PRODUCTCODE = value;if (!_Deserializing) this._Modify_PRODUCTCODE=true;} } }		
 		private bool _Modify_PRODUCTCODE=false;
 		[DataMember]
 		public bool Modify_PRODUCTCODE
@@ -159,7 +165,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public string SHORTDESCRIPTION
 		{ get{ return this._SHORTDESCRIPTION; } set
-		{ if(this._SHORTDESCRIPTION!=value ){ this._SHORTDESCRIPTION = value;this._Modify_SHORTDESCRIPTION=true;} } }		
+		{ if(this._SHORTDESCRIPTION!=value ){ this._SHORTDESCRIPTION = value;if (!_Deserializing) this._Modify_SHORTDESCRIPTION=true;} } }		
 		private bool _Modify_SHORTDESCRIPTION=false;
 		[DataMember]
 		public bool Modify_SHORTDESCRIPTION
@@ -170,7 +176,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public long? SALESTATUS
 		{ get{ return this._SALESTATUS; } set
-		{ if(this._SALESTATUS!=value ){ this._SALESTATUS = value;this._Modify_SALESTATUS=true;} } }	
+		{ if(this._SALESTATUS!=value ){ this._SALESTATUS = value;if (!_Deserializing) this._Modify_SALESTATUS=true;} } }	
 		private bool _Modify_SALESTATUS=false;
 		[DataMember]
 		public bool Modify_SALESTATUS
@@ -181,7 +187,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public long? AUDITSTATUS
 		{ get{ return this._AUDITSTATUS; } set
-		{ if(this._AUDITSTATUS!=value ){ this._AUDITSTATUS = value;this._Modify_AUDITSTATUS=true;} } }	
+		{ if(this._AUDITSTATUS!=value ){ this._AUDITSTATUS = value;if (!_Deserializing) this._Modify_AUDITSTATUS=true;} } }	
 		private bool _Modify_AUDITSTATUS=false;
 		[DataMember]
 		public bool Modify_AUDITSTATUS
@@ -196,7 +202,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public DateTime? ADDEDDATE
 		{ get{ return this._ADDEDDATE; } set
-		{ if(this._ADDEDDATE!=value ){ this._ADDEDDATE = value;this._Modify_ADDEDDATE=true;} } }	
+		{ if(this._ADDEDDATE!=value ){ this._ADDEDDATE = value;if (!_Deserializing) this._Modify_ADDEDDATE=true;} } }	
 		private bool _Modify_ADDEDDATE=false;
 		[DataMember]
 		public bool Modify_ADDEDDATE
@@ -207,7 +213,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public decimal? DISPLAYSEQUENCE
 		{ get{ return this._DISPLAYSEQUENCE; } set
-		{ if(this._DISPLAYSEQUENCE!=value ){ this._DISPLAYSEQUENCE = value;this._Modify_DISPLAYSEQUENCE=true;} } }	
+		{ if(this._DISPLAYSEQUENCE!=value ){ this._DISPLAYSEQUENCE = value;if (!_Deserializing) this._Modify_DISPLAYSEQUENCE=true;} } }	
 		private bool _Modify_DISPLAYSEQUENCE=false;
 		[DataMember]
 		public bool Modify_DISPLAYSEQUENCE
@@ -218,7 +224,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public string IMAGEPATH
 		{ get{ return this._IMAGEPATH; } set
-		{ if(this._IMAGEPATH!=value ){ this._IMAGEPATH = value;this._Modify_IMAGEPATH=true;} } }		
+		{ if(this._IMAGEPATH!=value ){ this._IMAGEPATH = value;if (!_Deserializing) this._Modify_IMAGEPATH=true;} } }		
 		private bool _Modify_IMAGEPATH=false;
 		[DataMember]
 		public bool Modify_IMAGEPATH
@@ -234,7 +240,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public double? MARKETPRICE
 		{ get{ return this._MARKETPRICE; } set
-		{ if(this._MARKETPRICE!=value ){ this._MARKETPRICE = value;this._Modify_MARKETPRICE=true;} } }	
+		{ if(this._MARKETPRICE!=value ){ this._MARKETPRICE = value;if (!_Deserializing) this._Modify_MARKETPRICE=true;} } }	
 		private bool _Modify_MARKETPRICE=false;
 		[DataMember]
 		public bool Modify_MARKETPRICE
@@ -245,7 +251,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public double? MINSALEPRICE
 		{ get{ return this._MINSALEPRICE; } set
-		{ if(this._MINSALEPRICE!=value ){ this._MINSALEPRICE = value;this._Modify_MINSALEPRICE=true;} } }	
+		{ if(this._MINSALEPRICE!=value ){ this._MINSALEPRICE = value;if (!_Deserializing) this._Modify_MINSALEPRICE=true;} } }	
 		private bool _Modify_MINSALEPRICE=false;
 		[DataMember]
 		public bool Modify_MINSALEPRICE
@@ -256,7 +262,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public int? HASSKU
 		{ get{ return this._HASSKU; } set
-		{ if(this._HASSKU!=value ){ this._HASSKU = value;this._Modify_HASSKU=true;} } }	
+		{ if(this._HASSKU!=value ){ this._HASSKU = value;if (!_Deserializing) this._Modify_HASSKU=true;} } }	
 		private bool _Modify_HASSKU=false;
 		[DataMember]
 		public bool Modify_HASSKU
@@ -267,7 +273,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public decimal? VISTICOUNTS
 		{ get{ return this._VISTICOUNTS; } set
-		{ if(this._VISTICOUNTS!=value ){ this._VISTICOUNTS = value;this._Modify_VISTICOUNTS=true;} } }	
+		{ if(this._VISTICOUNTS!=value ){ this._VISTICOUNTS = value;if (!_Deserializing) this._Modify_VISTICOUNTS=true;} } }	
 		private bool _Modify_VISTICOUNTS=false;
 		[DataMember]
 		public bool Modify_VISTICOUNTS
@@ -278,7 +284,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public decimal? SALECOUNTS
 		{ get{ return this._SALECOUNTS; } set
-		{ if(this._SALECOUNTS!=value ){ this._SALECOUNTS = value;this._Modify_SALECOUNTS=true;} } }	
+		{ if(this._SALECOUNTS!=value ){ this._SALECOUNTS = value;if (!_Deserializing) this._Modify_SALECOUNTS=true;} } }	
 		private bool _Modify_SALECOUNTS=false;
 		[DataMember]
 		public bool Modify_SALECOUNTS
@@ -289,7 +295,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public decimal? FREIGHTTEMPLATEID
 		{ get{ return this._FREIGHTTEMPLATEID; } set
-		{ if(this._FREIGHTTEMPLATEID!=value ){ this._FREIGHTTEMPLATEID = value;this._Modify_FREIGHTTEMPLATEID=true;} } }	
+		{ if(this._FREIGHTTEMPLATEID!=value ){ this._FREIGHTTEMPLATEID = value;if (!_Deserializing) this._Modify_FREIGHTTEMPLATEID=true;} } }	
 		private bool _Modify_FREIGHTTEMPLATEID=false;
 		[DataMember]
 		public bool Modify_FREIGHTTEMPLATEID
@@ -300,7 +306,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public double? WEIGHT
 		{ get{ return this._WEIGHT; } set
-		{ if(this._WEIGHT!=value ){ this._WEIGHT = value;this._Modify_WEIGHT=true;} } }	
+		{ if(this._WEIGHT!=value ){ this._WEIGHT = value;if (!_Deserializing) this._Modify_WEIGHT=true;} } }	
 		private bool _Modify_WEIGHT=false;
 		[DataMember]
 		public bool Modify_WEIGHT
@@ -311,7 +317,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public double? VOLUME
 		{ get{ return this._VOLUME; } set
-		{ if(this._VOLUME!=value ){ this._VOLUME = value;this._Modify_VOLUME=true;} } }	
+		{ if(this._VOLUME!=value ){ this._VOLUME = value;if (!_Deserializing) this._Modify_VOLUME=true;} } }	
 		private bool _Modify_VOLUME=false;
 		[DataMember]
 		public bool Modify_VOLUME
@@ -322,7 +328,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public long? QUANTITY
 		{ get{ return this._QUANTITY; } set
-		{ if(this._QUANTITY!=value ){ this._QUANTITY = value;this._Modify_QUANTITY=true;} } }	
+		{ if(this._QUANTITY!=value ){ this._QUANTITY = value;if (!_Deserializing) this._Modify_QUANTITY=true;} } }	
 		private bool _Modify_QUANTITY=false;
 		[DataMember]
 		public bool Modify_QUANTITY
@@ -333,7 +339,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public string MEASUREUNIT
 		{ get{ return this._MEASUREUNIT; } set
-		{ if(this._MEASUREUNIT!=value ){ this._MEASUREUNIT = value;this._Modify_MEASUREUNIT=true;} } }		
+		{ if(this._MEASUREUNIT!=value ){ this._MEASUREUNIT = value;if (!_Deserializing) this._Modify_MEASUREUNIT=true;} } }		
 		private bool _Modify_MEASUREUNIT=false;
 		[DataMember]
 		public bool Modify_MEASUREUNIT
@@ -344,7 +350,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public int? EDITSTATUS
 		{ get{ return this._EDITSTATUS; } set
-		{ if(this._EDITSTATUS!=value ){ this._EDITSTATUS = value;this._Modify_EDITSTATUS=true;} } }	
+		{ if(this._EDITSTATUS!=value ){ this._EDITSTATUS = value;if (!_Deserializing) this._Modify_EDITSTATUS=true;} } }	
 		private bool _Modify_EDITSTATUS=false;
 		[DataMember]
 		public bool Modify_EDITSTATUS
@@ -355,7 +361,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public decimal? COMMODITY_ID
 		{ get{ return this._COMMODITY_ID; } set
-		{ if(this._COMMODITY_ID!=value ){ this._COMMODITY_ID = value;this._Modify_COMMODITY_ID=true;} } }	
+		{ if(this._COMMODITY_ID!=value ){ this._COMMODITY_ID = value;if (!_Deserializing) this._Modify_COMMODITY_ID=true;} } }	
 		private bool _Modify_COMMODITY_ID=false;
 		[DataMember]
 		public bool Modify_COMMODITY_ID
@@ -366,7 +372,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 		[DataMember]
 		public string BARCODE
 		{ get{ return this._BARCODE; } set
-		{ if(this._BARCODE!=value ){ this._BARCODE = value;this._Modify_BARCODE=true;} } }		
+		{ if(this._BARCODE!=value ){ this._BARCODE = value;if (!_Deserializing) this._Modify_BARCODE=true;} } }		
 		private bool _Modify_BARCODE=false;
 		[DataMember]
 		public bool Modify_BARCODE
