@@ -11,10 +11,16 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class SUPPLIER : ISUPPLIER, IModifySUPPLIER
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         /// <summary>
-        /// Each field is paired with a Modify_ flag. A setter raises the flag only when the new
-        /// value differs from the stored one. The flag is never cleared here; a caller resets it
+        /// Each field is paired with a Modify_ flag. Outside deserialization, a setter raises the flag
+        /// only when the new value differs from the stored one. The flag is never cleared here; a caller resets it
         /// through the public Modify_ setter.
         /// </summary>
         private string _SUPPLIER_TOPMOBILE;
@@ -41,7 +47,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_TYPE != value)
                 {
                     _SUPPLIER_TYPE = value;
-                    _Modify_SUPPLIER_TYPE = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_TYPE = true;
                 }
             }
         }
@@ -70,7 +76,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -97,7 +103,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_TOPMOBILE != value)
                 {
                     _SUPPLIER_TOPMOBILE = value;
-                    _Modify_SUPPLIER_TOPMOBILE = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_TOPMOBILE = true;
                 }
             }
         }
@@ -119,7 +125,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ADDRESS != value)
                 {
                     _SUPPLIER_ADDRESS = value;
-                    _Modify_SUPPLIER_ADDRESS = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ADDRESS = true;
                 }
             }
         }
@@ -141,7 +147,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_CODE != value)
                 {
                     _SUPPLIER_CODE = value;
-                    _Modify_SUPPLIER_CODE = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_CODE = true;
                 }
             }
         }
@@ -166,7 +172,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_VALID != value)
                 {
                     _SUPPLIER_VALID = value;
-                    _Modify_SUPPLIER_VALID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_VALID = true;
                 }
             }
         }
@@ -191,7 +197,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_DESC != value)
                 {
                     _SUPPLIER_DESC = value;
-                    _Modify_SUPPLIER_DESC = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_DESC = true;
                 }
             }
         }
@@ -250,7 +256,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
                 // The cache is cleared even when the id is unchanged, so the next read of
                 // SUPPLIER_ID_Encrypt always recomputes it.
@@ -277,7 +283,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -301,7 +307,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_EN != value)
                 {
                     _SUPPLIER_EN = value;
-                    _Modify_SUPPLIER_EN = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_EN = true;
                 }
             }
         }
@@ -325,7 +331,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_TEL != value)
                 {
                     _SUPPLIER_TEL = value;
-                    _Modify_SUPPLIER_TEL = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_TEL = true;
                 }
             }
         }
@@ -349,7 +355,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_MOBILE != value)
                 {
                     _SUPPLIER_MOBILE = value;
-                    _Modify_SUPPLIER_MOBILE = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_MOBILE = true;
                 }
             }
         }
@@ -373,7 +379,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_PERSON != value)
                 {
                     _SUPPLIER_PERSON = value;
-                    _Modify_SUPPLIER_PERSON = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_PERSON = true;
                 }
             }
         }
@@ -398,7 +404,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_MAIL != value)
                 {
                     _SUPPLIER_MAIL = value;
-                    _Modify_SUPPLIER_MAIL = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_MAIL = true;
                 }
             }
         }
@@ -422,7 +428,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_TOPPERSON != value)
                 {
                     _SUPPLIER_TOPPERSON = value;
-                    _Modify_SUPPLIER_TOPPERSON = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_TOPPERSON = true;
                 }
             }
         }
@@ -447,7 +453,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_NATURE != value)
                 {
                     _SUPPLIER_NATURE = value;
-                    _Modify_SUPPLIER_NATURE = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NATURE = true;
                 }
             }
         }
@@ -472,7 +478,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAXPAYER_IDENTIFYCODE != value)
                 {
                     _TAXPAYER_IDENTIFYCODE = value;
-                    _Modify_TAXPAYER_IDENTIFYCODE = true;
+                    if (!_Deserializing) _Modify_TAXPAYER_IDENTIFYCODE = true;
                 }
             }
         }
@@ -497,7 +503,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_DRAWER != value)
                 {
                     _SUPPLIER_DRAWER = value;
-                    _Modify_SUPPLIER_DRAWER = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_DRAWER = true;
                 }
             }
         }
@@ -522,7 +528,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BANK_NAME != value)
                 {
                     _BANK_NAME = value;
-                    _Modify_BANK_NAME = true;
+                    if (!_Deserializing) _Modify_BANK_NAME = true;
                 }
             }
         }
@@ -547,7 +553,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BANK_ACCOUNT != value)
                 {
                     _BANK_ACCOUNT = value;
-                    _Modify_BANK_ACCOUNT = true;
+                    if (!_Deserializing) _Modify_BANK_ACCOUNT = true;
                 }
             }
         }
@@ -572,7 +578,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_TYPE != value)
                 {
                     _DELIVER_TYPE = value;
-                    _Modify_DELIVER_TYPE = true;
+                    if (!_Deserializing) _Modify_DELIVER_TYPE = true;
                 }
             }
         }
@@ -597,7 +603,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_DAY != value)
                 {
                     _SUPPLIER_DAY = value;
-                    _Modify_SUPPLIER_DAY = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_DAY = true;
                 }
             }
         }
@@ -622,7 +628,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -647,7 +653,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -672,7 +678,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -697,7 +703,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
