@@ -59,9 +59,9 @@ namespace SuperMap.RealEstate.Seller.Storage.References
                 
                 // Recreates the sequence so numbering restarts at 1, rising by 1 up to 9999999999
                 // with no wrap-around.
-                SellerHelper.Data_ExecuteNonQuery("CREATE SEQUENCE " +Seq_Name+
+                bool created = SellerHelper.Data_ExecuteNonQuery("CREATE SEQUENCE " +Seq_Name+
                     " INCREMENT BY 1 START WITH 1 MAXVALUE 9999999999 NOMINVALUE NOCYCLE CACHE 2 NOORDER");
-                return true;
+                return created;
             }
             catch (System.Exception e)
             {
