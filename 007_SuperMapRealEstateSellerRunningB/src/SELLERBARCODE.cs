@@ -97,7 +97,10 @@ namespace SuperMap.RealEstate.Seller.Running.Business
 			string str = "";
 			try
 			{
-				base.Update();
+				if (!base.Update())
+				{
+					return false;
+				}
 				// The list is re-read after the base update so that an edited BARCODE shows up in
 				// the product's combined value.
 				foreach (SELLERBARCODE entity in new SELLERBARCODE(base.Transaction).FillCollection("WHERE SELLERCOMMODITY_ID = " + this.SELLERCOMMODITY_ID.ToString()))
