@@ -9,6 +9,12 @@ namespace SuperMap.RealEstate.Seller.Running.Model
     [DataContractAttribute]
     public class APPROVED:IAPPROVED,IModifyAPPROVED
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
   
         private string  _APPROVED_ID_Encrypt;
         private int? _APPROVED_ID;
@@ -53,7 +59,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
             get{ return _APPROVED_ID; }
             // The cached encrypted form is dropped on every assignment, even when the value is
             // unchanged, so the next read re-encrypts from the current id.
-            set {if(_APPROVED_ID!=value){_APPROVED_ID = value; _Modify_APPROVED_ID=true; }                 _APPROVED_ID_Encrypt = null; }
+            set {if(_APPROVED_ID!=value){_APPROVED_ID = value; if (!_Deserializing) _Modify_APPROVED_ID=true; }                 _APPROVED_ID_Encrypt = null; }
         }
 		/// <summary>
 		/// Change flags are data members, so the record of which fields changed travels with the
@@ -79,7 +85,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
             // The flag is raised only when the new value differs, so assigning the same value
             // again leaves an unchanged field unmarked. Assigning null over a value counts as a
             // change.
-            set {if(_APPROVED_TYPE != value ){_APPROVED_TYPE = value; _Modify_APPROVED_TYPE=true;} }
+            set {if(_APPROVED_TYPE != value ){_APPROVED_TYPE = value; if (!_Deserializing) _Modify_APPROVED_TYPE=true;} }
         }
 		[DataMember]
         public bool Modify_APPROVED_TYPE
@@ -98,7 +104,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
             get{ return _APPROVED_INFO; }
             // String comparison here is by value, so an equal but separate string instance does
             // not mark the field as changed.
-            set {if(_APPROVED_INFO != value ){_APPROVED_INFO = value; _Modify_APPROVED_INFO=true;} }
+            set {if(_APPROVED_INFO != value ){_APPROVED_INFO = value; if (!_Deserializing) _Modify_APPROVED_INFO=true;} }
         }
 		[DataMember]
         public bool Modify_APPROVED_INFO
@@ -117,7 +123,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
             get{ return _APPROVED_DATE; }
             // Nullable comparison is used here, so null compared with any date counts as a
             // difference, and two nulls count as equal.
-            set {if(_APPROVED_DATE!=value ){_APPROVED_DATE = value; _Modify_APPROVED_DATE=true;} }
+            set {if(_APPROVED_DATE!=value ){_APPROVED_DATE = value; if (!_Deserializing) _Modify_APPROVED_DATE=true;} }
         }
 		[DataMember]
         public bool Modify_APPROVED_DATE
@@ -134,7 +140,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
         public string PASSPORT_NAME
         {
             get{ return _PASSPORT_NAME; }
-            set {if(_PASSPORT_NAME != value ){_PASSPORT_NAME = value; _Modify_PASSPORT_NAME=true;} }
+            set {if(_PASSPORT_NAME != value ){_PASSPORT_NAME = value; if (!_Deserializing) _Modify_PASSPORT_NAME=true;} }
         }
 		[DataMember]
         public bool Modify_PASSPORT_NAME
@@ -152,7 +158,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
         {
             get{ return _PASSPORT_ID; }
             // Unlike APPROVED_ID, this id has no encrypted form to invalidate.
-            set {if(_PASSPORT_ID!=value){_PASSPORT_ID = value; _Modify_PASSPORT_ID=true; }             }
+            set {if(_PASSPORT_ID!=value){_PASSPORT_ID = value; if (!_Deserializing) _Modify_PASSPORT_ID=true; }             }
         }
 		[DataMember]
         public bool Modify_PASSPORT_ID
@@ -169,7 +175,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
         public int? APPLYPROINST_ID
         {
             get{ return _APPLYPROINST_ID; }
-            set {if(_APPLYPROINST_ID!=value){_APPLYPROINST_ID = value; _Modify_APPLYPROINST_ID=true; }             }
+            set {if(_APPLYPROINST_ID!=value){_APPLYPROINST_ID = value; if (!_Deserializing) _Modify_APPLYPROINST_ID=true; }             }
         }
 		[DataMember]
         public bool Modify_APPLYPROINST_ID
@@ -186,7 +192,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
         public string APPLYPROINST_TYPE
         {
             get{ return _APPLYPROINST_TYPE; }
-            set {if(_APPLYPROINST_TYPE != value ){_APPLYPROINST_TYPE = value; _Modify_APPLYPROINST_TYPE=true;} }
+            set {if(_APPLYPROINST_TYPE != value ){_APPLYPROINST_TYPE = value; if (!_Deserializing) _Modify_APPLYPROINST_TYPE=true;} }
         }
 		[DataMember]
         public bool Modify_APPLYPROINST_TYPE
@@ -203,7 +209,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
         public string PROINST_FLAG
         {
             get{ return _PROINST_FLAG; }
-            set {if(_PROINST_FLAG != value ){_PROINST_FLAG = value; _Modify_PROINST_FLAG=true;} }
+            set {if(_PROINST_FLAG != value ){_PROINST_FLAG = value; if (!_Deserializing) _Modify_PROINST_FLAG=true;} }
         }
 		[DataMember]
         public bool Modify_PROINST_FLAG

@@ -16,6 +16,13 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 	[DataContract]
 	public class GOODSDELIVERDETAIL : global::SuperMap.RealEstate.Seller.Running.Interface.IGOODSDELIVERDETAIL, SuperMap.RealEstate.Seller.Running.Interface.IModifyGOODSDELIVERDETAIL
 	{ 
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		[NonSerialized]
+		private bool _Deserializing;
+		[OnDeserializing]
+		private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+		[OnDeserialized]
+		private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 		#region Members
 	
 	
@@ -33,7 +40,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_SALESTOREPROINST_ID != value)
 			    {
                     _SALESTOREPROINST_ID = value;
-                    _Modify_SALESTOREPROINST_ID = true;
+                    if (!_Deserializing) _Modify_SALESTOREPROINST_ID = true;
 			    }
 		    }
 	    }
@@ -117,7 +124,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                     _GOODSDELIVERDETAIL_ID = value;
                     // The flag is only ever set to true here. Assigning the original value back
                     // does not clear it.
-                    _Modify_GOODSDELIVERDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_GOODSDELIVERDETAIL_ID = true;
 			    }
 
                 //强行清空Encrypt加密字段
@@ -148,7 +155,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_GOODSDELIVER_ID != value)
 			    {
                     _GOODSDELIVER_ID = value;
-                    _Modify_GOODSDELIVER_ID = true;
+                    if (!_Deserializing) _Modify_GOODSDELIVER_ID = true;
 			    }
 		    }
 	    }
@@ -176,7 +183,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_GOODSSTOCK_ID != value)
 			    {
                     _GOODSSTOCK_ID = value;
-                    _Modify_GOODSSTOCK_ID = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_ID = true;
 			    }
 		    }
 	    }
@@ -204,7 +211,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_PURCHASE_ID != value)
 			    {
                     _PURCHASE_ID = value;
-                    _Modify_PURCHASE_ID = true;
+                    if (!_Deserializing) _Modify_PURCHASE_ID = true;
 			    }
 		    }
 	    }
@@ -235,7 +242,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_PURCHASE_CODE != value)
 			    {
                     _PURCHASE_CODE = value;
-                    _Modify_PURCHASE_CODE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_CODE = true;
 			    }
 		    }
 	    }
@@ -263,7 +270,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_SERVERPART_ID != value)
 			    {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
 			    }
 		    }
 	    }
@@ -291,7 +298,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_SERVERPARTSHOP_ID != value)
 			    {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
 			    }
 		    }
 	    }
@@ -319,7 +326,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_STATISTIC_UNIT != value)
 			    {
                     _STATISTIC_UNIT = value;
-                    _Modify_STATISTIC_UNIT = true;
+                    if (!_Deserializing) _Modify_STATISTIC_UNIT = true;
 			    }
 		    }
 	    }
@@ -349,7 +356,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_CONVERT_COUNT != value)
 			    {
                     _CONVERT_COUNT = value;
-                    _Modify_CONVERT_COUNT = true;
+                    if (!_Deserializing) _Modify_CONVERT_COUNT = true;
 			    }
 		    }
 	    }
@@ -377,7 +384,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_WARNING_COUNT != value)
 			    {
                     _WARNING_COUNT = value;
-                    _Modify_WARNING_COUNT = true;
+                    if (!_Deserializing) _Modify_WARNING_COUNT = true;
 			    }
 		    }
 	    }
@@ -405,7 +412,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_TOTAL_COUNT != value)
 			    {
                     _TOTAL_COUNT = value;
-                    _Modify_TOTAL_COUNT = true;
+                    if (!_Deserializing) _Modify_TOTAL_COUNT = true;
 			    }
 		    }
 	    }
@@ -433,7 +440,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_SELLERCOMMODITY_ID != value)
 			    {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
 			    }
 		    }
 	    }
@@ -461,7 +468,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_COMMODITY_CODE != value)
 			    {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
 			    }
 		    }
 	    }
@@ -489,7 +496,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_COMMODITY_BARCODE != value)
 			    {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
 			    }
 		    }
 	    }
@@ -517,7 +524,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_BOX_BARCODE != value)
 			    {
                     _BOX_BARCODE = value;
-                    _Modify_BOX_BARCODE = true;
+                    if (!_Deserializing) _Modify_BOX_BARCODE = true;
 			    }
 		    }
 	    }
@@ -545,7 +552,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_COMMODITY_NAME != value)
 			    {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
 			    }
 		    }
 	    }
@@ -573,7 +580,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_COMMODITY_RULE != value)
 			    {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
 			    }
 		    }
 	    }
@@ -601,7 +608,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_COMMODITY_WEIGHT != value)
 			    {
                     _COMMODITY_WEIGHT = value;
-                    _Modify_COMMODITY_WEIGHT = true;
+                    if (!_Deserializing) _Modify_COMMODITY_WEIGHT = true;
 			    }
 		    }
 	    }
@@ -629,7 +636,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_DELIVER_UNIT != value)
 			    {
                     _DELIVER_UNIT = value;
-                    _Modify_DELIVER_UNIT = true;
+                    if (!_Deserializing) _Modify_DELIVER_UNIT = true;
 			    }
 		    }
 	    }
@@ -657,7 +664,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_UNIT_COUNT != value)
 			    {
                     _UNIT_COUNT = value;
-                    _Modify_UNIT_COUNT = true;
+                    if (!_Deserializing) _Modify_UNIT_COUNT = true;
 			    }
 		    }
 	    }
@@ -685,7 +692,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_DELIVER_COUNT != value)
 			    {
                     _DELIVER_COUNT = value;
-                    _Modify_DELIVER_COUNT = true;
+                    if (!_Deserializing) _Modify_DELIVER_COUNT = true;
 			    }
 		    }
 	    }
@@ -713,7 +720,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_DELIVER_TOTALCOUNT != value)
 			    {
                     _DELIVER_TOTALCOUNT = value;
-                    _Modify_DELIVER_TOTALCOUNT = true;
+                    if (!_Deserializing) _Modify_DELIVER_TOTALCOUNT = true;
 			    }
 		    }
 	    }
@@ -743,7 +750,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_COMMODITY_BOXSELLPRICE != value)
 			    {
                     _COMMODITY_BOXSELLPRICE = value;
-                    _Modify_COMMODITY_BOXSELLPRICE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BOXSELLPRICE = true;
 			    }
 		    }
 	    }
@@ -771,7 +778,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_AVERAGE_PRICE != value)
 			    {
                     _AVERAGE_PRICE = value;
-                    _Modify_AVERAGE_PRICE = true;
+                    if (!_Deserializing) _Modify_AVERAGE_PRICE = true;
 			    }
 		    }
 	    }
@@ -799,7 +806,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_AVERAGE_SELLPRICE != value)
 			    {
                     _AVERAGE_SELLPRICE = value;
-                    _Modify_AVERAGE_SELLPRICE = true;
+                    if (!_Deserializing) _Modify_AVERAGE_SELLPRICE = true;
 			    }
 		    }
 	    }
@@ -827,7 +834,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_DELIVER_PRICE != value)
 			    {
                     _DELIVER_PRICE = value;
-                    _Modify_DELIVER_PRICE = true;
+                    if (!_Deserializing) _Modify_DELIVER_PRICE = true;
 			    }
 		    }
 	    }
@@ -855,7 +862,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_DELIVER_SELLPRICE != value)
 			    {
                     _DELIVER_SELLPRICE = value;
-                    _Modify_DELIVER_SELLPRICE = true;
+                    if (!_Deserializing) _Modify_DELIVER_SELLPRICE = true;
 			    }
 		    }
 	    }
@@ -883,7 +890,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_MOVING_AVERAGEPRICE != value)
 			    {
                     _MOVING_AVERAGEPRICE = value;
-                    _Modify_MOVING_AVERAGEPRICE = true;
+                    if (!_Deserializing) _Modify_MOVING_AVERAGEPRICE = true;
 			    }
 		    }
 	    }
@@ -911,7 +918,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_MOVING_PURCHASEPRICE != value)
 			    {
                     _MOVING_PURCHASEPRICE = value;
-                    _Modify_MOVING_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_MOVING_PURCHASEPRICE = true;
 			    }
 		    }
 	    }
@@ -939,7 +946,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_DELIVER_TAXCOST != value)
 			    {
                     _DELIVER_TAXCOST = value;
-                    _Modify_DELIVER_TAXCOST = true;
+                    if (!_Deserializing) _Modify_DELIVER_TAXCOST = true;
 			    }
 		    }
 	    }
@@ -967,7 +974,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_DELIVER_COST != value)
 			    {
                     _DELIVER_COST = value;
-                    _Modify_DELIVER_COST = true;
+                    if (!_Deserializing) _Modify_DELIVER_COST = true;
 			    }
 		    }
 	    }
@@ -997,7 +1004,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_PRODUCTION_DATE != value)
 			    {
                     _PRODUCTION_DATE = value;
-                    _Modify_PRODUCTION_DATE = true;
+                    if (!_Deserializing) _Modify_PRODUCTION_DATE = true;
 			    }
 		    }
 	    }
@@ -1025,7 +1032,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_GUARANTEE_DATE != value)
 			    {
                     _GUARANTEE_DATE = value;
-                    _Modify_GUARANTEE_DATE = true;
+                    if (!_Deserializing) _Modify_GUARANTEE_DATE = true;
 			    }
 		    }
 	    }
@@ -1053,7 +1060,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_REMINDER_DATE != value)
 			    {
                     _REMINDER_DATE = value;
-                    _Modify_REMINDER_DATE = true;
+                    if (!_Deserializing) _Modify_REMINDER_DATE = true;
 			    }
 		    }
 	    }
@@ -1083,7 +1090,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_GUARANTEE_MONTHS != value)
 			    {
                     _GUARANTEE_MONTHS = value;
-                    _Modify_GUARANTEE_MONTHS = true;
+                    if (!_Deserializing) _Modify_GUARANTEE_MONTHS = true;
 			    }
 		    }
 	    }
@@ -1111,7 +1118,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_SUPPLIER_ID != value)
 			    {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
 			    }
 		    }
 	    }
@@ -1139,7 +1146,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_SUPPLIER_NAME != value)
 			    {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
 			    }
 		    }
 	    }
@@ -1167,7 +1174,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_GOODSDELIVERDETAIL_DESC != value)
 			    {
                     _GOODSDELIVERDETAIL_DESC = value;
-                    _Modify_GOODSDELIVERDETAIL_DESC = true;
+                    if (!_Deserializing) _Modify_GOODSDELIVERDETAIL_DESC = true;
 			    }
 		    }
 	    }
@@ -1198,7 +1205,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_REASON_TYPE != value)
 			    {
                     _REASON_TYPE = value;
-                    _Modify_REASON_TYPE = true;
+                    if (!_Deserializing) _Modify_REASON_TYPE = true;
 			    }
 		    }
 	    }
@@ -1226,7 +1233,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_LAST_COUNT != value)
 			    {
                     _LAST_COUNT = value;
-                    _Modify_LAST_COUNT = true;
+                    if (!_Deserializing) _Modify_LAST_COUNT = true;
 			    }
 		    }
 	    }
@@ -1256,7 +1263,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_STORAGE_STATE != value)
 			    {
                     _STORAGE_STATE = value;
-                    _Modify_STORAGE_STATE = true;
+                    if (!_Deserializing) _Modify_STORAGE_STATE = true;
 			    }
 		    }
 	    }
@@ -1284,7 +1291,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_SELLERCOMMODITYTYPE_ID != value)
 			    {
                     _SELLERCOMMODITYTYPE_ID = value;
-                    _Modify_SELLERCOMMODITYTYPE_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITYTYPE_ID = true;
 			    }
 		    }
 	    }
@@ -1312,7 +1319,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_PURCHASE_TYPE != value)
 			    {
                     _PURCHASE_TYPE = value;
-                    _Modify_PURCHASE_TYPE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TYPE = true;
 			    }
 		    }
 	    }
@@ -1340,7 +1347,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_SERVERPART_NAME != value)
 			    {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 			    }
 		    }
 	    }
@@ -1368,7 +1375,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_SERVERPARTSHOP_NAME != value)
 			    {
                     _SERVERPARTSHOP_NAME = value;
-                    _Modify_SERVERPARTSHOP_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_NAME = true;
 			    }
 		    }
 	    }
@@ -1396,7 +1403,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_COMMODITY_UNIT != value)
 			    {
                     _COMMODITY_UNIT = value;
-                    _Modify_COMMODITY_UNIT = true;
+                    if (!_Deserializing) _Modify_COMMODITY_UNIT = true;
 			    }
 		    }
 	    }
@@ -1424,7 +1431,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_DUTY_PARAGRAPH != value)
 			    {
                     _DUTY_PARAGRAPH = value;
-                    _Modify_DUTY_PARAGRAPH = true;
+                    if (!_Deserializing) _Modify_DUTY_PARAGRAPH = true;
 			    }
 		    }
 	    }
@@ -1452,7 +1459,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_SELLDUTY_PARAGRAPH != value)
 			    {
                     _SELLDUTY_PARAGRAPH = value;
-                    _Modify_SELLDUTY_PARAGRAPH = true;
+                    if (!_Deserializing) _Modify_SELLDUTY_PARAGRAPH = true;
 			    }
 		    }
 	    }
@@ -1480,7 +1487,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_COMMODITY_STATE != value)
 			    {
                     _COMMODITY_STATE = value;
-                    _Modify_COMMODITY_STATE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_STATE = true;
 			    }
 		    }
 	    }
@@ -1508,7 +1515,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_GOODSDELIVER_TYPE != value)
 			    {
                     _GOODSDELIVER_TYPE = value;
-                    _Modify_GOODSDELIVER_TYPE = true;
+                    if (!_Deserializing) _Modify_GOODSDELIVER_TYPE = true;
 			    }
 		    }
 	    }
@@ -1536,7 +1543,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_GOODSTYPE_NAME != value)
 			    {
                     _GOODSTYPE_NAME = value;
-                    _Modify_GOODSTYPE_NAME = true;
+                    if (!_Deserializing) _Modify_GOODSTYPE_NAME = true;
 			    }
 		    }
 	    }
@@ -1564,7 +1571,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_PURCHASE_PATTERN != value)
 			    {
                     _PURCHASE_PATTERN = value;
-                    _Modify_PURCHASE_PATTERN = true;
+                    if (!_Deserializing) _Modify_PURCHASE_PATTERN = true;
 			    }
 		    }
 	    }
@@ -1592,7 +1599,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 			    if(_BACKCOMMODITY_ID != value)
 			    {
                     _BACKCOMMODITY_ID = value;
-                    _Modify_BACKCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_BACKCOMMODITY_ID = true;
 			    }
 		    }
 	    }

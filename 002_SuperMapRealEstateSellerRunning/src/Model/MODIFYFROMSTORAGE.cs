@@ -9,6 +9,12 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 	[DataContract]
 	public class MODIFYFROMSTORAGE : SuperMap.RealEstate.Seller.Running.Interface.IMODIFYFROMSTORAGE,SuperMap.RealEstate.Seller.Running.Interface.IModifyMODIFYFROMSTORAGE
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         
         #region -  Members  -
 
@@ -94,7 +100,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 					_MODIFYFROMSTORAGE_ID = value;
 					// The flag is sticky. Setting the value back to the original leaves it true
 					// until Modify_MODIFYFROMSTORAGE_ID is reset explicitly.
-					this._Modify_MODIFYFROMSTORAGE_ID = true;
+					if (!_Deserializing) this._Modify_MODIFYFROMSTORAGE_ID = true;
 				}
 				// This runs even when the value is unchanged, so the next read of the encrypted
 				// form re-encrypts from the current id.
@@ -130,7 +136,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_SELLERPROINST_ID != value)
 				{
 					_SELLERPROINST_ID = value;
-					this._Modify_SELLERPROINST_ID = true;
+					if (!_Deserializing) this._Modify_SELLERPROINST_ID = true;
 				}
             }
         }
@@ -157,7 +163,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_MODIFYFROMSTORAGE_INDEX != value)
 				{
 					_MODIFYFROMSTORAGE_INDEX = value;
-					this._Modify_MODIFYFROMSTORAGE_INDEX = true;
+					if (!_Deserializing) this._Modify_MODIFYFROMSTORAGE_INDEX = true;
 				}
             }
         }
@@ -186,7 +192,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if( _TABLE_NAME != value)
 				{
 					_TABLE_NAME = value;
-					this._Modify_TABLE_NAME = true;
+					if (!_Deserializing) this._Modify_TABLE_NAME = true;
 				}
             }
         }
@@ -213,7 +219,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if( _FIELD_NAME != value)
 				{
 					_FIELD_NAME = value;
-					this._Modify_FIELD_NAME = true;
+					if (!_Deserializing) this._Modify_FIELD_NAME = true;
 				}
             }
         }
@@ -242,7 +248,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if( _FIELD_VALUE != value)
 				{
 					_FIELD_VALUE = value;
-					this._Modify_FIELD_VALUE = true;
+					if (!_Deserializing) this._Modify_FIELD_VALUE = true;
 				}
             }
         }

@@ -9,6 +9,12 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 	[DataContract]
 	public class ROLEPRICE : SuperMap.RealEstate.Seller.Running.Interface.IROLEPRICE,SuperMap.RealEstate.Seller.Running.Interface.IModifyROLEPRICE
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         
         #region -  Members  -
         /// <summary>
@@ -35,7 +41,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_BOXENTRY_COUNT != value)
 				{
 					_BOXENTRY_COUNT = value;
-					this._Modify_BOXENTRY_COUNT = true;
+					if (!_Deserializing) this._Modify_BOXENTRY_COUNT = true;
 				}
             }
         }
@@ -160,7 +166,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_ROLEPRICE_ID != value)
 				{
 					_ROLEPRICE_ID = value;
-					this._Modify_ROLEPRICE_ID = true;
+					if (!_Deserializing) this._Modify_ROLEPRICE_ID = true;
 				}
 				this._ROLEPRICE_ID_Encrypt = null;
             }
@@ -192,7 +198,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_SELLER_ID != value)
 				{
 					_SELLER_ID = value;
-					this._Modify_SELLER_ID = true;
+					if (!_Deserializing) this._Modify_SELLER_ID = true;
 				}
             }
         }
@@ -219,7 +225,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_SUPPLIER_ID != value)
 				{
 					_SUPPLIER_ID = value;
-					this._Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) this._Modify_SUPPLIER_ID = true;
 				}
             }
         }
@@ -246,7 +252,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_SELLERCOMMODITY_ID != value)
 				{
 					_SELLERCOMMODITY_ID = value;
-					this._Modify_SELLERCOMMODITY_ID = true;
+					if (!_Deserializing) this._Modify_SELLERCOMMODITY_ID = true;
 				}
             }
         }
@@ -275,7 +281,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if( _COMMODITY_CODE != value)
 				{
 					_COMMODITY_CODE = value;
-					this._Modify_COMMODITY_CODE = true;
+					if (!_Deserializing) this._Modify_COMMODITY_CODE = true;
 				}
             }
         }
@@ -302,7 +308,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if( _BARCODE != value)
 				{
 					_BARCODE = value;
-					this._Modify_BARCODE = true;
+					if (!_Deserializing) this._Modify_BARCODE = true;
 				}
             }
         }
@@ -329,7 +335,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if( _ROLEPRICE_NAME != value)
 				{
 					_ROLEPRICE_NAME = value;
-					this._Modify_ROLEPRICE_NAME = true;
+					if (!_Deserializing) this._Modify_ROLEPRICE_NAME = true;
 				}
             }
         }
@@ -359,7 +365,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_COMMODITY_BOXSELLPRICE != value)
 				{
 					_COMMODITY_BOXSELLPRICE = value;
-					this._Modify_COMMODITY_BOXSELLPRICE = true;
+					if (!_Deserializing) this._Modify_COMMODITY_BOXSELLPRICE = true;
 				}
             }
         }
@@ -389,7 +395,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_SELLTAXPRICE != value)
 				{
 					_SELLTAXPRICE = value;
-					this._Modify_SELLTAXPRICE = true;
+					if (!_Deserializing) this._Modify_SELLTAXPRICE = true;
 				}
             }
         }
@@ -418,7 +424,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_SELLPRICE != value)
 				{
 					_SELLPRICE = value;
-					this._Modify_SELLPRICE = true;
+					if (!_Deserializing) this._Modify_SELLPRICE = true;
 				}
             }
         }
@@ -445,7 +451,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_SELLDUTY_PARAGRAPH != value)
 				{
 					_SELLDUTY_PARAGRAPH = value;
-					this._Modify_SELLDUTY_PARAGRAPH = true;
+					if (!_Deserializing) this._Modify_SELLDUTY_PARAGRAPH = true;
 				}
             }
         }
@@ -472,7 +478,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_COMMODITY_BOXCOSTPRICE != value)
 				{
 					_COMMODITY_BOXCOSTPRICE = value;
-					this._Modify_COMMODITY_BOXCOSTPRICE = true;
+					if (!_Deserializing) this._Modify_COMMODITY_BOXCOSTPRICE = true;
 				}
             }
         }
@@ -499,7 +505,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_COSTTAXPRICE != value)
 				{
 					_COSTTAXPRICE = value;
-					this._Modify_COSTTAXPRICE = true;
+					if (!_Deserializing) this._Modify_COSTTAXPRICE = true;
 				}
             }
         }
@@ -528,7 +534,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_COSTPRICE != value)
 				{
 					_COSTPRICE = value;
-					this._Modify_COSTPRICE = true;
+					if (!_Deserializing) this._Modify_COSTPRICE = true;
 				}
             }
         }
@@ -555,7 +561,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_DUTY_PARAGRAPH != value)
 				{
 					_DUTY_PARAGRAPH = value;
-					this._Modify_DUTY_PARAGRAPH = true;
+					if (!_Deserializing) this._Modify_DUTY_PARAGRAPH = true;
 				}
             }
         }
@@ -582,7 +588,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if( _ROLEPRICE_DESC != value)
 				{
 					_ROLEPRICE_DESC = value;
-					this._Modify_ROLEPRICE_DESC = true;
+					if (!_Deserializing) this._Modify_ROLEPRICE_DESC = true;
 				}
             }
         }
@@ -611,7 +617,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_WAREHOUSE_ID != value)
 				{
 					_WAREHOUSE_ID = value;
-					this._Modify_WAREHOUSE_ID = true;
+					if (!_Deserializing) this._Modify_WAREHOUSE_ID = true;
 				}
             }
         }
@@ -638,7 +644,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if( _WAREHOUSE_NAME != value)
 				{
 					_WAREHOUSE_NAME = value;
-					this._Modify_WAREHOUSE_NAME = true;
+					if (!_Deserializing) this._Modify_WAREHOUSE_NAME = true;
 				}
             }
         }

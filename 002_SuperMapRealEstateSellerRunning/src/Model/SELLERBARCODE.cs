@@ -9,6 +9,12 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 	[DataContract]
 	public class SELLERBARCODE : SuperMap.RealEstate.Seller.Running.Interface.ISELLERBARCODE,SuperMap.RealEstate.Seller.Running.Interface.IModifySELLERBARCODE
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         
         #region -  Members  -
 
@@ -81,7 +87,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_SELLERBARCODE_ID != value)
 				{
 					_SELLERBARCODE_ID = value;
-					this._Modify_SELLERBARCODE_ID = true;
+					if (!_Deserializing) this._Modify_SELLERBARCODE_ID = true;
 				}
 				// This runs unconditionally, so the next read of the encrypted form always
 				// reflects the current id.
@@ -115,7 +121,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if( _BARCODE != value)
 				{
 					_BARCODE = value;
-					this._Modify_BARCODE = true;
+					if (!_Deserializing) this._Modify_BARCODE = true;
 				}
             }
         }
@@ -142,7 +148,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_SELLERCOMMODITY_ID != value)
 				{
 					_SELLERCOMMODITY_ID = value;
-					this._Modify_SELLERCOMMODITY_ID = true;
+					if (!_Deserializing) this._Modify_SELLERCOMMODITY_ID = true;
 				}
             }
         }
@@ -169,7 +175,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 				if(_SELLER_ID != value)
 				{
 					_SELLER_ID = value;
-					this._Modify_SELLER_ID = true;
+					if (!_Deserializing) this._Modify_SELLER_ID = true;
 				}
             }
         }

@@ -12,6 +12,12 @@ namespace SuperMap.RealEstate.Seller.Running.Model
     [DataContract]
     public class SELLERCOMMODITY : ISELLERCOMMODITY, IModifySELLERCOMMODITY
     {
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		private bool _Deserializing;
+		[OnDeserializing]
+		private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+		[OnDeserialized]
+		private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 
 		/// <summary>
 		/// Cached encrypted form of the id. A null or empty value means "recompute from the id on
@@ -82,7 +88,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                     this._SELLERCOMMODITY_ID = value;
                     // Once set, the flag stays true even if the old value is later assigned back.
                     // Only the Modify_SELLERCOMMODITY_ID setter clears it.
-                    this._Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) this._Modify_SELLERCOMMODITY_ID = true;
                 }
 				// Runs even when the value is unchanged, so every assignment to the id drops the
 				// cached encrypted text. The next read of SELLERCOMMODITY_ID_Encrypt then
@@ -135,7 +141,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._SELLERBUSINESSTYPE != value)
                 {
                     this._SELLERBUSINESSTYPE = value;
-                    this._Modify_SELLERBUSINESSTYPE = true;
+                    if (!_Deserializing) this._Modify_SELLERBUSINESSTYPE = true;
                 }
             }
             get {return this._SELLERBUSINESSTYPE;}
@@ -174,7 +180,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_CODE != value)
                 {
                     this._COMMODITY_CODE = value;
-                    this._Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_CODE = true;
                 }
             }
             get {return this._COMMODITY_CODE;}
@@ -210,7 +216,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_NAME != value)
                 {
                     this._COMMODITY_NAME = value;
-                    this._Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_NAME = true;
                 }
             }
             get {return this._COMMODITY_NAME;}
@@ -246,7 +252,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_BARCODE != value)
                 {
                     this._COMMODITY_BARCODE = value;
-                    this._Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true;
                 }
             }
             get {return this._COMMODITY_BARCODE;}
@@ -282,7 +288,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_BOXCODE != value)
                 {
                     this._COMMODITY_BOXCODE = value;
-                    this._Modify_COMMODITY_BOXCODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_BOXCODE = true;
                 }
             }
             get {return this._COMMODITY_BOXCODE;}
@@ -318,7 +324,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_UNITCODE != value)
                 {
                     this._COMMODITY_UNITCODE = value;
-                    this._Modify_COMMODITY_UNITCODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_UNITCODE = true;
                 }
             }
             get {return this._COMMODITY_UNITCODE;}
@@ -354,7 +360,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_ALLNAME != value)
                 {
                     this._COMMODITY_ALLNAME = value;
-                    this._Modify_COMMODITY_ALLNAME = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_ALLNAME = true;
                 }
             }
             get {return this._COMMODITY_ALLNAME;}
@@ -390,7 +396,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_EN != value)
                 {
                     this._COMMODITY_EN = value;
-                    this._Modify_COMMODITY_EN = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_EN = true;
                 }
             }
             get {return this._COMMODITY_EN;}
@@ -426,7 +432,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_UNIT != value)
                 {
                     this._COMMODITY_UNIT = value;
-                    this._Modify_COMMODITY_UNIT = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_UNIT = true;
                 }
             }
             get {return this._COMMODITY_UNIT;}
@@ -462,7 +468,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_RULE != value)
                 {
                     this._COMMODITY_RULE = value;
-                    this._Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_RULE = true;
                 }
             }
             get {return this._COMMODITY_RULE;}
@@ -498,7 +504,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_ORI != value)
                 {
                     this._COMMODITY_ORI = value;
-                    this._Modify_COMMODITY_ORI = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_ORI = true;
                 }
             }
             get {return this._COMMODITY_ORI;}
@@ -534,7 +540,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_GRADE != value)
                 {
                     this._COMMODITY_GRADE = value;
-                    this._Modify_COMMODITY_GRADE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_GRADE = true;
                 }
             }
             get {return this._COMMODITY_GRADE;}
@@ -573,7 +579,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_BOXSELLPRICE != value)
                 {
                     this._COMMODITY_BOXSELLPRICE = value;
-                    this._Modify_COMMODITY_BOXSELLPRICE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_BOXSELLPRICE = true;
                 }
             }
             get {return this._COMMODITY_BOXSELLPRICE;}
@@ -613,7 +619,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._SELLPRICE != value)
                 {
                     this._SELLPRICE = value;
-                    this._Modify_SELLPRICE = true;
+                    if (!_Deserializing) this._Modify_SELLPRICE = true;
                 }
             }
             get {return this._SELLPRICE;}
@@ -649,7 +655,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_SELLPRICE != value)
                 {
                     this._COMMODITY_SELLPRICE = value;
-                    this._Modify_COMMODITY_SELLPRICE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_SELLPRICE = true;
                 }
             }
             get {return this._COMMODITY_SELLPRICE;}
@@ -690,7 +696,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._SELLDUTY_PARAGRAPH != value)
                 {
                     this._SELLDUTY_PARAGRAPH = value;
-                    this._Modify_SELLDUTY_PARAGRAPH = true;
+                    if (!_Deserializing) this._Modify_SELLDUTY_PARAGRAPH = true;
                 }
             }
             get {return this._SELLDUTY_PARAGRAPH;}
@@ -726,7 +732,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._PURCHASE_BOXPRICE != value)
                 {
                     this._PURCHASE_BOXPRICE = value;
-                    this._Modify_PURCHASE_BOXPRICE = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_BOXPRICE = true;
                 }
             }
             get {return this._PURCHASE_BOXPRICE;}
@@ -762,7 +768,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_CURRPRICE != value)
                 {
                     this._COMMODITY_CURRPRICE = value;
-                    this._Modify_COMMODITY_CURRPRICE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_CURRPRICE = true;
                 }
             }
             get {return this._COMMODITY_CURRPRICE;}
@@ -802,7 +808,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_PURCHASEPRICE != value)
                 {
                     this._COMMODITY_PURCHASEPRICE = value;
-                    this._Modify_COMMODITY_PURCHASEPRICE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_PURCHASEPRICE = true;
                 }
             }
             get {return this._COMMODITY_PURCHASEPRICE;}
@@ -842,7 +848,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._DUTY_PARAGRAPH != value)
                 {
                     this._DUTY_PARAGRAPH = value;
-                    this._Modify_DUTY_PARAGRAPH = true;
+                    if (!_Deserializing) this._Modify_DUTY_PARAGRAPH = true;
                 }
             }
             get {return this._DUTY_PARAGRAPH;}
@@ -880,7 +886,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._MOVING_AVERAGEPRICE != value)
                 {
                     this._MOVING_AVERAGEPRICE = value;
-                    this._Modify_MOVING_AVERAGEPRICE = true;
+                    if (!_Deserializing) this._Modify_MOVING_AVERAGEPRICE = true;
                 }
             }
             get {return this._MOVING_AVERAGEPRICE;}
@@ -916,7 +922,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._MOVING_PURCHASEPRICE != value)
                 {
                     this._MOVING_PURCHASEPRICE = value;
-                    this._Modify_MOVING_PURCHASEPRICE = true;
+                    if (!_Deserializing) this._Modify_MOVING_PURCHASEPRICE = true;
                 }
             }
             get {return this._MOVING_PURCHASEPRICE;}
@@ -956,7 +962,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_STATE != value)
                 {
                     this._COMMODITY_STATE = value;
-                    this._Modify_COMMODITY_STATE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_STATE = true;
                 }
             }
             get {return this._COMMODITY_STATE;}
@@ -996,7 +1002,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._COMMODITY_DESC != value)
                 {
                     this._COMMODITY_DESC = value;
-                    this._Modify_COMMODITY_DESC = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_DESC = true;
                 }
             }
             get {return this._COMMODITY_DESC;}
@@ -1034,7 +1040,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
-                    this._Modify_ADDTIME = true;
+                    if (!_Deserializing) this._Modify_ADDTIME = true;
                 }
             }
             get {return this._ADDTIME;}
@@ -1074,7 +1080,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._ISBULK != value)
                 {
                     this._ISBULK = value;
-                    this._Modify_ISBULK = true;
+                    if (!_Deserializing) this._Modify_ISBULK = true;
                 }
             }
             get {return this._ISBULK;}
@@ -1116,7 +1122,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._METERINGMETHOD != value)
                 {
                     this._METERINGMETHOD = value;
-                    this._Modify_METERINGMETHOD = true;
+                    if (!_Deserializing) this._Modify_METERINGMETHOD = true;
                 }
             }
             get {return this._METERINGMETHOD;}
@@ -1156,7 +1162,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._SELLER_ID != value)
                 {
                     this._SELLER_ID = value;
-                    this._Modify_SELLER_ID = true;
+                    if (!_Deserializing) this._Modify_SELLER_ID = true;
                 }
             }
             get {return this._SELLER_ID;}
@@ -1195,7 +1201,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._SELLERCOMMODITYTYPE_ID != value)
                 {
                     this._SELLERCOMMODITYTYPE_ID = value;
-                    this._Modify_SELLERCOMMODITYTYPE_ID = true;
+                    if (!_Deserializing) this._Modify_SELLERCOMMODITYTYPE_ID = true;
                 }
             }
             get {return this._SELLERCOMMODITYTYPE_ID;}
@@ -1235,7 +1241,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._BOXENTRY_COUNT != value)
                 {
                     this._BOXENTRY_COUNT = value;
-                    this._Modify_BOXENTRY_COUNT = true;
+                    if (!_Deserializing) this._Modify_BOXENTRY_COUNT = true;
                 }
             }
             get {return this._BOXENTRY_COUNT;}
@@ -1275,7 +1281,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._SUPPLIER_ID != value)
                 {
                     this._SUPPLIER_ID = value;
-                    this._Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) this._Modify_SUPPLIER_ID = true;
                 }
             }
             get {return this._SUPPLIER_ID;}
@@ -1317,7 +1323,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._DELIVER_TYPE != value)
                 {
                     this._DELIVER_TYPE = value;
-                    this._Modify_DELIVER_TYPE = true;
+                    if (!_Deserializing) this._Modify_DELIVER_TYPE = true;
                 }
             }
             get {return this._DELIVER_TYPE;}
@@ -1356,7 +1362,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (this._PURCHASE_STATE != value)
                 {
                     this._PURCHASE_STATE = value;
-                    this._Modify_PURCHASE_STATE = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_STATE = true;
                 }
             }
             get {return this._PURCHASE_STATE;}

@@ -13,6 +13,12 @@ namespace SuperMap.RealEstate.Seller.Running.Model
     [DataContract]
     public class GOODSDELIVER : IGOODSDELIVER, IModifyGOODSDELIVER
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         private string _SERVERPART_IDS;
         private bool _Modify_SERVERPART_IDS = false;
 
@@ -31,7 +37,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_SERVERPART_IDS != value)
                 {
                     _SERVERPART_IDS = value;
-                    _Modify_SERVERPART_IDS = true;
+                    if (!_Deserializing) _Modify_SERVERPART_IDS = true;
                 }
             }
         }
@@ -61,7 +67,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -91,7 +97,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_SERVERPARTSHOP_IDS != value)
                 {
                     _SERVERPARTSHOP_IDS = value;
-                    _Modify_SERVERPARTSHOP_IDS = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_IDS = true;
                 }
             }
         }
@@ -121,7 +127,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -196,7 +202,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_GOODSDELIVER_ID != value)
                 {
                     _GOODSDELIVER_ID = value;
-                    _Modify_GOODSDELIVER_ID = true;
+                    if (!_Deserializing) _Modify_GOODSDELIVER_ID = true;
                 }
 				// This runs even when the value is unchanged, so any assignment invalidates the
 				// cached encrypted id. The next read of GOODSDELIVER_ID_Encrypt then recomputes it
@@ -228,7 +234,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_GOODSDELIVER_CODE != value)
                 {
                     _GOODSDELIVER_CODE = value;
-                    _Modify_GOODSDELIVER_CODE = true;
+                    if (!_Deserializing) _Modify_GOODSDELIVER_CODE = true;
                 }
             }
         }
@@ -255,7 +261,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_PURCHASE_ID != value)
                 {
                     _PURCHASE_ID = value;
-                    _Modify_PURCHASE_ID = true;
+                    if (!_Deserializing) _Modify_PURCHASE_ID = true;
                 }
             }
         }
@@ -282,7 +288,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_SALESTOREPROINST_ID != value)
                 {
                     _SALESTOREPROINST_ID = value;
-                    _Modify_SALESTOREPROINST_ID = true;
+                    if (!_Deserializing) _Modify_SALESTOREPROINST_ID = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_GOODSDELIVER_STAFF != value)
                 {
                     _GOODSDELIVER_STAFF = value;
-                    _Modify_GOODSDELIVER_STAFF = true;
+                    if (!_Deserializing) _Modify_GOODSDELIVER_STAFF = true;
                 }
             }
         }
@@ -338,7 +344,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_GOODSDELIVER_STAFFTEL != value)
                 {
                     _GOODSDELIVER_STAFFTEL = value;
-                    _Modify_GOODSDELIVER_STAFFTEL = true;
+                    if (!_Deserializing) _Modify_GOODSDELIVER_STAFFTEL = true;
                 }
             }
         }
@@ -365,7 +371,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_PRICE_TYPE != value)
                 {
                     _PRICE_TYPE = value;
-                    _Modify_PRICE_TYPE = true;
+                    if (!_Deserializing) _Modify_PRICE_TYPE = true;
                 }
             }
         }
@@ -394,7 +400,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_DISPLAY_TAXFEE != value)
                 {
                     _DISPLAY_TAXFEE = value;
-                    _Modify_DISPLAY_TAXFEE = true;
+                    if (!_Deserializing) _Modify_DISPLAY_TAXFEE = true;
                 }
             }
         }
@@ -423,7 +429,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_DISPLAY_FEE != value)
                 {
                     _DISPLAY_FEE = value;
-                    _Modify_DISPLAY_FEE = true;
+                    if (!_Deserializing) _Modify_DISPLAY_FEE = true;
                 }
             }
         }
@@ -453,7 +459,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_ACTUAL_TAXAMOUNT != value)
                 {
                     _ACTUAL_TAXAMOUNT = value;
-                    _Modify_ACTUAL_TAXAMOUNT = true;
+                    if (!_Deserializing) _Modify_ACTUAL_TAXAMOUNT = true;
                 }
             }
         }
@@ -482,7 +488,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_ACTUAL_AMOUNT != value)
                 {
                     _ACTUAL_AMOUNT = value;
-                    _Modify_ACTUAL_AMOUNT = true;
+                    if (!_Deserializing) _Modify_ACTUAL_AMOUNT = true;
                 }
             }
         }
@@ -509,7 +515,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -538,7 +544,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -565,7 +571,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -594,7 +600,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_DELIVER_DATE != value)
                 {
                     _DELIVER_DATE = value;
-                    _Modify_DELIVER_DATE = true;
+                    if (!_Deserializing) _Modify_DELIVER_DATE = true;
                 }
             }
         }
@@ -621,7 +627,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_DELIVER_TYPE != value)
                 {
                     _DELIVER_TYPE = value;
-                    _Modify_DELIVER_TYPE = true;
+                    if (!_Deserializing) _Modify_DELIVER_TYPE = true;
                 }
             }
         }
@@ -650,7 +656,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_DELIVER_STATE != value)
                 {
                     _DELIVER_STATE = value;
-                    _Modify_DELIVER_STATE = true;
+                    if (!_Deserializing) _Modify_DELIVER_STATE = true;
                 }
             }
         }
@@ -679,7 +685,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_DELIVER_VALID != value)
                 {
                     _DELIVER_VALID = value;
-                    _Modify_DELIVER_VALID = true;
+                    if (!_Deserializing) _Modify_DELIVER_VALID = true;
                 }
             }
         }
@@ -708,7 +714,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_PROINST_ENDDATE != value)
                 {
                     _PROINST_ENDDATE = value;
-                    _Modify_PROINST_ENDDATE = true;
+                    if (!_Deserializing) _Modify_PROINST_ENDDATE = true;
                 }
             }
         }
@@ -736,7 +742,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_BILL_TYPE != value)
                 {
                     _BILL_TYPE = value;
-                    _Modify_BILL_TYPE = true;
+                    if (!_Deserializing) _Modify_BILL_TYPE = true;
                 }
             }
         }
@@ -763,7 +769,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_BILL_STATE != value)
                 {
                     _BILL_STATE = value;
-                    _Modify_BILL_STATE = true;
+                    if (!_Deserializing) _Modify_BILL_STATE = true;
                 }
             }
         }
@@ -790,7 +796,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -817,7 +823,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -844,7 +850,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_GOODSDELIVER_DESC != value)
                 {
                     _GOODSDELIVER_DESC = value;
-                    _Modify_GOODSDELIVER_DESC = true;
+                    if (!_Deserializing) _Modify_GOODSDELIVER_DESC = true;
                 }
             }
         }
@@ -873,7 +879,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -901,7 +907,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
         }
@@ -932,7 +938,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_PRINT_COUNT != value)
                 {
                     _PRINT_COUNT = value;
-                    _Modify_PRINT_COUNT = true;
+                    if (!_Deserializing) _Modify_PRINT_COUNT = true;
                 }
             }
         }
@@ -962,7 +968,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -994,7 +1000,7 @@ namespace SuperMap.RealEstate.Seller.Running.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }

@@ -13,6 +13,12 @@ namespace SuperMap.RealEstate.Seller.Running.Model
 [DataContract]
 public class SELLERPROINST: ISELLERPROINST, IModifySELLERPROINST
 {
+	// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+	private bool _Deserializing;
+	[OnDeserializing]
+	private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+	[OnDeserialized]
+	private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 	/// <summary>
 	/// Fields come in value/flag pairs. A new instance starts with every value null and every flag
 	/// false, so a fresh record reports no changes.
@@ -56,7 +62,7 @@ public class SELLERPROINST: ISELLERPROINST, IModifySELLERPROINST
 		if(_ACCEPT_CODE != value)	
 		{
 			_ACCEPT_CODE = value;
-			_Modify_ACCEPT_CODE = true;
+			if (!_Deserializing) _Modify_ACCEPT_CODE = true;
 		}
 		}
 		get{return _ACCEPT_CODE;}
@@ -90,7 +96,7 @@ public class SELLERPROINST: ISELLERPROINST, IModifySELLERPROINST
 		if(_STAFF_ID != value)	
 		{
 			_STAFF_ID = value;
-			_Modify_STAFF_ID = true;
+			if (!_Deserializing) _Modify_STAFF_ID = true;
 		}
 		}
 		get{return _STAFF_ID;}
@@ -118,7 +124,7 @@ public class SELLERPROINST: ISELLERPROINST, IModifySELLERPROINST
 		if(_STAFF_NAME != value)	
 		{
 			_STAFF_NAME = value;
-			_Modify_STAFF_NAME = true;
+			if (!_Deserializing) _Modify_STAFF_NAME = true;
 		}
 		}
 		get{return _STAFF_NAME;}
@@ -146,7 +152,7 @@ public class SELLERPROINST: ISELLERPROINST, IModifySELLERPROINST
 		if(_DEPT_ID != value)	
 		{
 			_DEPT_ID = value;
-			_Modify_DEPT_ID = true;
+			if (!_Deserializing) _Modify_DEPT_ID = true;
 		}
 		}
 		get{return _DEPT_ID;}
@@ -174,7 +180,7 @@ public class SELLERPROINST: ISELLERPROINST, IModifySELLERPROINST
 		if(_DEPT_NAME != value)	
 		{
 			_DEPT_NAME = value;
-			_Modify_DEPT_NAME = true;
+			if (!_Deserializing) _Modify_DEPT_NAME = true;
 		}
 		}
 		get{return _DEPT_NAME;}
@@ -207,7 +213,7 @@ public class SELLERPROINST: ISELLERPROINST, IModifySELLERPROINST
 		(_SELLERPROINST_CREATEDATE.HasValue && value.HasValue && _SELLERPROINST_CREATEDATE.Value != value.Value ))	
 		{
 			_SELLERPROINST_CREATEDATE = value;
-			_Modify_SELLERPROINST_CREATEDATE = true;
+			if (!_Deserializing) _Modify_SELLERPROINST_CREATEDATE = true;
 		}
 		}
 		get{return _SELLERPROINST_CREATEDATE;}
@@ -239,7 +245,7 @@ public class SELLERPROINST: ISELLERPROINST, IModifySELLERPROINST
 		(_SELLERPROINST_ENDDATE.HasValue && value.HasValue && _SELLERPROINST_ENDDATE.Value != value.Value ))	
 		{
 			_SELLERPROINST_ENDDATE = value;
-			_Modify_SELLERPROINST_ENDDATE = true;
+			if (!_Deserializing) _Modify_SELLERPROINST_ENDDATE = true;
 		}
 		}
 		get{return _SELLERPROINST_ENDDATE;}
@@ -269,7 +275,7 @@ public class SELLERPROINST: ISELLERPROINST, IModifySELLERPROINST
 		if(_SELLERPROINST_NEXTID != value)	
 		{
 			_SELLERPROINST_NEXTID = value;
-			_Modify_SELLERPROINST_NEXTID = true;
+			if (!_Deserializing) _Modify_SELLERPROINST_NEXTID = true;
 		}
 		}
 		get{return _SELLERPROINST_NEXTID;}
@@ -297,7 +303,7 @@ public class SELLERPROINST: ISELLERPROINST, IModifySELLERPROINST
 		if(_SELLERPROINST_DESC != value)	
 		{
 			_SELLERPROINST_DESC = value;
-			_Modify_SELLERPROINST_DESC = true;
+			if (!_Deserializing) _Modify_SELLERPROINST_DESC = true;
 		}
 		}
 		get{return _SELLERPROINST_DESC;}
@@ -351,7 +357,7 @@ public class SELLERPROINST: ISELLERPROINST, IModifySELLERPROINST
 		if(_SELLERPROINST_ID != value)	
 		{
 			_SELLERPROINST_ID = value;
-			_Modify_SELLERPROINST_ID = true;
+			if (!_Deserializing) _Modify_SELLERPROINST_ID = true;
 		}
 		// The cache is cleared on every assignment, even an unchanged one, so the next read of the
 		// encrypted form is rebuilt from the current id.
@@ -382,7 +388,7 @@ public class SELLERPROINST: ISELLERPROINST, IModifySELLERPROINST
 		if(_PROINST_ID != value)	
 		{
 			_PROINST_ID = value;
-			_Modify_PROINST_ID = true;
+			if (!_Deserializing) _Modify_PROINST_ID = true;
 		}
 		}
 		get{return _PROINST_ID;}

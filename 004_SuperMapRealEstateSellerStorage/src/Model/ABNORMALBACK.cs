@@ -10,13 +10,19 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class ABNORMALBACK : IABNORMALBACK,IModifyABNORMALBACK
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
 
         /// <summary>
         /// Each value property below keeps a Modify_ flag so that only changed fields are saved.
         /// The flags are also data members, and no Order is given, so the serializer takes members
-        /// alphabetically. Every Modify_ member comes after the values, so a value set while
-        /// reading marks its flag, and the sent flag then overwrites that mark.
+        /// alphabetically: a Modify_ member can come before its value, so the setters raise no
+        /// flag while reading, and each flag keeps the value that was sent.
         /// </summary>
         private string _ABNORMALBACK_ID_Encrypt = null;
         [DataMember]
@@ -61,7 +67,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ABNORMALBACK_ID != value)
                 {
                     _ABNORMALBACK_ID = value;
-                    Modify_ABNORMALBACK_ID = true;
+                    if (!_Deserializing) Modify_ABNORMALBACK_ID = true;
                 }
                 // This runs even when the value is unchanged, so assigning the current ID still
                 // clears the cached encrypted text.
@@ -97,7 +103,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ABNORMALBACK_CODE != value)
                 {
                     _ABNORMALBACK_CODE = value;
-                    Modify_ABNORMALBACK_CODE = true;
+                    if (!_Deserializing) Modify_ABNORMALBACK_CODE = true;
                 }
             }
             get { return _ABNORMALBACK_CODE; }
@@ -124,7 +130,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ABNORMALBACK_TYPE != value)
                 {
                     _ABNORMALBACK_TYPE = value;
-                    Modify_ABNORMALBACK_TYPE = true;
+                    if (!_Deserializing) Modify_ABNORMALBACK_TYPE = true;
                 }
             }
             get { return _ABNORMALBACK_TYPE; }
@@ -151,7 +157,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ABNORMALBACK_PERSON != value)
                 {
                     _ABNORMALBACK_PERSON = value;
-                    Modify_ABNORMALBACK_PERSON = true;
+                    if (!_Deserializing) Modify_ABNORMALBACK_PERSON = true;
                 }
             }
             get { return _ABNORMALBACK_PERSON; }
@@ -178,7 +184,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ABNORMALBACK_PERSONTEL != value)
                 {
                     _ABNORMALBACK_PERSONTEL = value;
-                    Modify_ABNORMALBACK_PERSONTEL = true;
+                    if (!_Deserializing) Modify_ABNORMALBACK_PERSONTEL = true;
                 }
             }
             get { return _ABNORMALBACK_PERSONTEL; }
@@ -207,7 +213,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ABNORMALBACK_DATE != value)
                 {
                     _ABNORMALBACK_DATE = value;
-                    Modify_ABNORMALBACK_DATE = true;
+                    if (!_Deserializing) Modify_ABNORMALBACK_DATE = true;
                 }
             }
             get { return _ABNORMALBACK_DATE; }
@@ -234,7 +240,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECORD_COUNT != value)
                 {
                     _RECORD_COUNT = value;
-                    Modify_RECORD_COUNT = true;
+                    if (!_Deserializing) Modify_RECORD_COUNT = true;
                 }
             }
             get { return _RECORD_COUNT; }
@@ -264,7 +270,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TOTAL_AMOUNT != value)
                 {
                     _TOTAL_AMOUNT = value;
-                    Modify_TOTAL_AMOUNT = true;
+                    if (!_Deserializing) Modify_TOTAL_AMOUNT = true;
                 }
             }
             get { return _TOTAL_AMOUNT; }
@@ -293,7 +299,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ABNORMALBACK_PRICE != value)
                 {
                     _ABNORMALBACK_PRICE = value;
-                    Modify_ABNORMALBACK_PRICE = true;
+                    if (!_Deserializing) Modify_ABNORMALBACK_PRICE = true;
                 }
             }
             get { return _ABNORMALBACK_PRICE; }
@@ -322,7 +328,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ABNORMALBACK_PURCHASEPRICE != value)
                 {
                     _ABNORMALBACK_PURCHASEPRICE = value;
-                    Modify_ABNORMALBACK_PURCHASEPRICE = true;
+                    if (!_Deserializing) Modify_ABNORMALBACK_PURCHASEPRICE = true;
                 }
             }
             get { return _ABNORMALBACK_PURCHASEPRICE; }
@@ -351,7 +357,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ABNORMALBACK_STATE != value)
                 {
                     _ABNORMALBACK_STATE = value;
-                    Modify_ABNORMALBACK_STATE = true;
+                    if (!_Deserializing) Modify_ABNORMALBACK_STATE = true;
                 }
             }
             get { return _ABNORMALBACK_STATE; }
@@ -380,7 +386,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_STATE != value)
                 {
                     _BILL_STATE = value;
-                    Modify_BILL_STATE = true;
+                    if (!_Deserializing) Modify_BILL_STATE = true;
                 }
             }
             get { return _BILL_STATE; }
@@ -409,7 +415,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PROINST_ENDDATE != value)
                 {
                     _PROINST_ENDDATE = value;
-                    Modify_PROINST_ENDDATE = true;
+                    if (!_Deserializing) Modify_PROINST_ENDDATE = true;
                 }
             }
             get { return _PROINST_ENDDATE; }
@@ -438,7 +444,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PASSPORT_GUID != value)
                 {
                     _PASSPORT_GUID = value;
-                    Modify_PASSPORT_GUID = true;
+                    if (!_Deserializing) Modify_PASSPORT_GUID = true;
                 }
             }
             get { return _PASSPORT_GUID; }
@@ -467,7 +473,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    Modify_SELLER_ID = true;
+                    if (!_Deserializing) Modify_SELLER_ID = true;
                 }
             }
             get { return _SELLER_ID; }
@@ -494,7 +500,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ABNORMALBACK_DESC != value)
                 {
                     _ABNORMALBACK_DESC = value;
-                    Modify_ABNORMALBACK_DESC = true;
+                    if (!_Deserializing) Modify_ABNORMALBACK_DESC = true;
                 }
             }
             get { return _ABNORMALBACK_DESC; }
@@ -523,7 +529,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) Modify_WAREHOUSE_ID = true;
                 }
             }
             get { return _WAREHOUSE_ID; }
@@ -552,7 +558,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) Modify_WAREHOUSE_NAME = true;
                 }
             }
             get { return _WAREHOUSE_NAME; }

@@ -11,6 +11,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class APPROVED :IAPPROVED, IModifyAPPROVED
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         /// <summary>
         /// Cached encrypted form of APPROVED_ID. Null or empty means it has to be rebuilt from the
         /// plain id the next time it is read.
@@ -63,7 +69,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_APPROVED_ID != value)
                 {
                     _APPROVED_ID = value;
-                    _Modify_APPROVED_ID = true;
+                    if (!_Deserializing) _Modify_APPROVED_ID = true;
                 }
                 // The encrypted cache is dropped on every assignment, even an unchanged one, so
                 // the next read of APPROVED_ID_Encrypt matches the current id.
@@ -99,7 +105,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_APPROVED_TYPE != value)
                 {
                     _APPROVED_TYPE = value;
-                    _Modify_APPROVED_TYPE = true;
+                    if (!_Deserializing) _Modify_APPROVED_TYPE = true;
                 }
             }
         }
@@ -125,7 +131,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_APPROVED_INFO != value)
                 {
                     _APPROVED_INFO = value;
-                    _Modify_APPROVED_INFO = true;
+                    if (!_Deserializing) _Modify_APPROVED_INFO = true;
                 }
             }
         }
@@ -151,7 +157,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_APPROVED_DATE != value)
                 {
                     _APPROVED_DATE = value;
-                    _Modify_APPROVED_DATE = true;
+                    if (!_Deserializing) _Modify_APPROVED_DATE = true;
                 }
             }
         }
@@ -175,7 +181,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PASSPORT_NAME != value)
                 {
                     _PASSPORT_NAME = value;
-                    _Modify_PASSPORT_NAME = true;
+                    if (!_Deserializing) _Modify_PASSPORT_NAME = true;
                 }
             }
         }
@@ -199,7 +205,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PASSPORT_ID != value)
                 {
                     _PASSPORT_ID = value;
-                    _Modify_PASSPORT_ID = true;
+                    if (!_Deserializing) _Modify_PASSPORT_ID = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_APPLYPROINST_ID != value)
                 {
                     _APPLYPROINST_ID = value;
-                    _Modify_APPLYPROINST_ID = true;
+                    if (!_Deserializing) _Modify_APPLYPROINST_ID = true;
                 }
             }
         }
@@ -247,7 +253,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_APPLYPROINST_TYPE != value)
                 {
                     _APPLYPROINST_TYPE = value;
-                    _Modify_APPLYPROINST_TYPE = true;
+                    if (!_Deserializing) _Modify_APPLYPROINST_TYPE = true;
                 }
             }
         }
@@ -275,7 +281,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PROINST_FLAG != value)
                 {
                     _PROINST_FLAG = value;
-                    _Modify_PROINST_FLAG = true;
+                    if (!_Deserializing) _Modify_PROINST_FLAG = true;
                 }
             }
         }

@@ -9,6 +9,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
 	public class AUTOGOODSTYPE : IAUTOGOODSTYPE, IModifyAUTOGOODSTYPE 
 	{
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		private bool _Deserializing;
+		[OnDeserializing]
+		private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+		[OnDeserialized]
+		private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         
 		/// <summary>
 		/// Cached encrypted form of _AUTOGOODSTYPE_ID. When it is null or empty, the getter
@@ -65,7 +71,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AUTOGOODSTYPE_ID != value)
                 {
                     _AUTOGOODSTYPE_ID = value;
-                    _Modify_AUTOGOODSTYPE_ID = true;
+                    if (!_Deserializing) _Modify_AUTOGOODSTYPE_ID = true;
                 }
                 // Runs even when the value is unchanged. This drops the cached ciphertext so the
                 // next read of AUTOGOODSTYPE_ID_Encrypt matches the current id.
@@ -99,7 +105,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITYTYPE_ID != value)
                 {
                     _SELLERCOMMODITYTYPE_ID = value;
-                    _Modify_SELLERCOMMODITYTYPE_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITYTYPE_ID = true;
                 }
             }
         }
@@ -123,7 +129,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_ID != value)
                 {
                     _GOODSSTOCK_ID = value;
-                    _Modify_GOODSSTOCK_ID = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_ID = true;
                 }
             }
         }
@@ -150,7 +156,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITYWARNING_ID != value)
                 {
                     _COMMODITYWARNING_ID = value;
-                    _Modify_COMMODITYWARNING_ID = true;
+                    if (!_Deserializing) _Modify_COMMODITYWARNING_ID = true;
                 }
             }
         }
@@ -174,7 +180,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
         }
@@ -202,7 +208,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -226,7 +232,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -253,7 +259,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -280,7 +286,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -307,7 +313,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
         }

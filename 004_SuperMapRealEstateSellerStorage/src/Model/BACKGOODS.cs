@@ -11,6 +11,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class BACKGOODS : IBACKGOODS, IModifyBACKGOODS
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         /// <summary>
         /// Each field pairs a nullable value with a Modify_ flag. The setter raises the flag only
         /// on a real change, and nothing in this class ever clears it.
@@ -28,7 +34,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -56,7 +62,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
         }
@@ -115,7 +121,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACKGOODS_ID != value)
                 {
                     _BACKGOODS_ID = value;
-                    _Modify_BACKGOODS_ID = true;
+                    if (!_Deserializing) _Modify_BACKGOODS_ID = true;
                 }
                 // The cache is reset unconditionally so that the encrypted key can never go out of
                 // step with the plain id.
@@ -142,7 +148,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACKGOODS_CODE != value)
                 {
                     _BACKGOODS_CODE = value;
-                    _Modify_BACKGOODS_CODE = true;
+                    if (!_Deserializing) _Modify_BACKGOODS_CODE = true;
                 }
             }
         }
@@ -167,7 +173,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACKGOODS_TYPE != value)
                 {
                     _BACKGOODS_TYPE = value;
-                    _Modify_BACKGOODS_TYPE = true;
+                    if (!_Deserializing) _Modify_BACKGOODS_TYPE = true;
                 }
             }
         }
@@ -191,7 +197,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACKGOODS_PERSON != value)
                 {
                     _BACKGOODS_PERSON = value;
-                    _Modify_BACKGOODS_PERSON = true;
+                    if (!_Deserializing) _Modify_BACKGOODS_PERSON = true;
                 }
             }
         }
@@ -215,7 +221,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACKGOODS_PERSONTEL != value)
                 {
                     _BACKGOODS_PERSONTEL = value;
-                    _Modify_BACKGOODS_PERSONTEL = true;
+                    if (!_Deserializing) _Modify_BACKGOODS_PERSONTEL = true;
                 }
             }
         }
@@ -239,7 +245,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACKGOODS_DATE != value)
                 {
                     _BACKGOODS_DATE = value;
-                    _Modify_BACKGOODS_DATE = true;
+                    if (!_Deserializing) _Modify_BACKGOODS_DATE = true;
                 }
             }
         }
@@ -263,7 +269,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECORD_COUNT != value)
                 {
                     _RECORD_COUNT = value;
-                    _Modify_RECORD_COUNT = true;
+                    if (!_Deserializing) _Modify_RECORD_COUNT = true;
                 }
             }
         }
@@ -293,7 +299,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TOTAL_AMOUNT != value)
                 {
                     _TOTAL_AMOUNT = value;
-                    _Modify_TOTAL_AMOUNT = true;
+                    if (!_Deserializing) _Modify_TOTAL_AMOUNT = true;
                 }
             }
         }
@@ -319,7 +325,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACKGOODS_PRICE != value)
                 {
                     _BACKGOODS_PRICE = value;
-                    _Modify_BACKGOODS_PRICE = true;
+                    if (!_Deserializing) _Modify_BACKGOODS_PRICE = true;
                 }
             }
         }
@@ -343,7 +349,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACKGOODS_PURCHASEPRICE != value)
                 {
                     _BACKGOODS_PURCHASEPRICE = value;
-                    _Modify_BACKGOODS_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_BACKGOODS_PURCHASEPRICE = true;
                 }
             }
         }
@@ -369,7 +375,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACKGOODS_STATE != value)
                 {
                     _BACKGOODS_STATE = value;
-                    _Modify_BACKGOODS_STATE = true;
+                    if (!_Deserializing) _Modify_BACKGOODS_STATE = true;
                 }
             }
         }
@@ -395,7 +401,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_STATE != value)
                 {
                     _BILL_STATE = value;
-                    _Modify_BILL_STATE = true;
+                    if (!_Deserializing) _Modify_BILL_STATE = true;
                 }
             }
         }
@@ -419,7 +425,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PROINST_ENDDATE != value)
                 {
                     _PROINST_ENDDATE = value;
-                    _Modify_PROINST_ENDDATE = true;
+                    if (!_Deserializing) _Modify_PROINST_ENDDATE = true;
                 }
             }
         }
@@ -445,7 +451,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PASSPORT_GUID != value)
                 {
                     _PASSPORT_GUID = value;
-                    _Modify_PASSPORT_GUID = true;
+                    if (!_Deserializing) _Modify_PASSPORT_GUID = true;
                 }
             }
         }
@@ -469,7 +475,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -493,7 +499,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACKGOODS_DESC != value)
                 {
                     _BACKGOODS_DESC = value;
-                    _Modify_BACKGOODS_DESC = true;
+                    if (!_Deserializing) _Modify_BACKGOODS_DESC = true;
                 }
             }
         }

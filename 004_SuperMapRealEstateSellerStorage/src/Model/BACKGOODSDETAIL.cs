@@ -11,6 +11,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class BACKGOODSDETAIL : SuperMap.RealEstate.Seller.Storage.Interface.IBACKGOODSDETAIL, SuperMap.RealEstate.Seller.Storage.Interface.IModifyBACKGOODSDETAIL
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         /// <summary>
         /// Cached encrypted form of the record id. A null or empty cache means the id changed or
         /// was never encoded, and the getter rebuilds it on the next read.
@@ -72,7 +78,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                     // The flag is only ever raised here, never lowered. Setting a value back to
                     // what was loaded still leaves the flag true. Only the Modify_ setter clears
                     // it.
-                    this._Modify_BACKGOODSDETAIL_ID = true;
+                    if (!_Deserializing) this._Modify_BACKGOODSDETAIL_ID = true;
                 }
                 // The cache is cleared even when the value is unchanged. The next read of
                 // BACKGOODSDETAIL_ID_Encrypt always encodes the current id again, so the two never
@@ -120,7 +126,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._BACKGOODS_ID = value;
-                    this._Modify_BACKGOODS_ID = true;
+                    if (!_Deserializing) this._Modify_BACKGOODS_ID = true;
                 }
             }
         }
@@ -152,7 +158,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._GOODSSTOCK_ID = value;
-                    this._Modify_GOODSSTOCK_ID = true;
+                    if (!_Deserializing) this._Modify_GOODSSTOCK_ID = true;
                 }
             }
         }
@@ -187,7 +193,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                     // and COMMODITY_BARCODE. Each has its own flag, and none is updated when
                     // another changes.
                     this._SELLERCOMMODITY_ID = value;
-                    this._Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) this._Modify_SELLERCOMMODITY_ID = true;
                 }
             }
         }
@@ -221,7 +227,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._BACKGOODSDETAIL_TYPE = value;
-                    this._Modify_BACKGOODSDETAIL_TYPE = true;
+                    if (!_Deserializing) this._Modify_BACKGOODSDETAIL_TYPE = true;
                 }
             }
         }
@@ -254,7 +260,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_CODE != value)
                 {
                     this._DELIVER_CODE = value;
-                    this._Modify_DELIVER_CODE = true;
+                    if (!_Deserializing) this._Modify_DELIVER_CODE = true;
                 }
             }
         }
@@ -284,7 +290,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_CODE != value)
                 {
                     this._RECEIVE_CODE = value;
-                    this._Modify_RECEIVE_CODE = true;
+                    if (!_Deserializing) this._Modify_RECEIVE_CODE = true;
                 }
             }
         }
@@ -314,7 +320,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     this._COMMODITY_NAME = value;
-                    this._Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -344,7 +350,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     this._COMMODITY_CODE = value;
-                    this._Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -374,7 +380,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     this._COMMODITY_BARCODE = value;
-                    this._Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -404,7 +410,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     this._COMMODITY_RULE = value;
-                    this._Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -434,7 +440,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACK_UNIT != value)
                 {
                     this._BACK_UNIT = value;
-                    this._Modify_BACK_UNIT = true;
+                    if (!_Deserializing) this._Modify_BACK_UNIT = true;
                 }
             }
         }
@@ -468,7 +474,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._UNIT_COUNT = value;
-                    this._Modify_UNIT_COUNT = true;
+                    if (!_Deserializing) this._Modify_UNIT_COUNT = true;
                 }
             }
         }
@@ -502,7 +508,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._BACK_COUNT = value;
-                    this._Modify_BACK_COUNT = true;
+                    if (!_Deserializing) this._Modify_BACK_COUNT = true;
                 }
             }
         }
@@ -534,7 +540,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._BACK_TOTALCOUNT = value;
-                    this._Modify_BACK_TOTALCOUNT = true;
+                    if (!_Deserializing) this._Modify_BACK_TOTALCOUNT = true;
                 }
             }
         }
@@ -566,7 +572,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._SUPPLIER_ID = value;
-                    this._Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) this._Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -598,7 +604,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     this._SUPPLIER_NAME = value;
-                    this._Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) this._Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -633,7 +639,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._AVERAGE_PRICE = value;
-                    this._Modify_AVERAGE_PRICE = true;
+                    if (!_Deserializing) this._Modify_AVERAGE_PRICE = true;
                 }
             }
         }
@@ -665,7 +671,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._AVERAGE_PURCHASEPRICE = value;
-                    this._Modify_AVERAGE_PURCHASEPRICE = true;
+                    if (!_Deserializing) this._Modify_AVERAGE_PURCHASEPRICE = true;
                 }
             }
         }
@@ -697,7 +703,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._BACK_PRICE = value;
-                    this._Modify_BACK_PRICE = true;
+                    if (!_Deserializing) this._Modify_BACK_PRICE = true;
                 }
             }
         }
@@ -729,7 +735,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._BACK_PURCHASEPRICE = value;
-                    this._Modify_BACK_PURCHASEPRICE = true;
+                    if (!_Deserializing) this._Modify_BACK_PURCHASEPRICE = true;
                 }
             }
         }
@@ -763,7 +769,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._INVOICE_TAXAMOUNT = value;
-                    this._Modify_INVOICE_TAXAMOUNT = true;
+                    if (!_Deserializing) this._Modify_INVOICE_TAXAMOUNT = true;
                 }
             }
         }
@@ -795,7 +801,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._INVOICE_AMOUNT = value;
-                    this._Modify_INVOICE_AMOUNT = true;
+                    if (!_Deserializing) this._Modify_INVOICE_AMOUNT = true;
                 }
             }
         }
@@ -827,7 +833,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._TAXTAIL_DIFFERENCE = value;
-                    this._Modify_TAXTAIL_DIFFERENCE = true;
+                    if (!_Deserializing) this._Modify_TAXTAIL_DIFFERENCE = true;
                 }
             }
         }
@@ -859,7 +865,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._TAIL_DIFFERENCE = value;
-                    this._Modify_TAIL_DIFFERENCE = true;
+                    if (!_Deserializing) this._Modify_TAIL_DIFFERENCE = true;
                 }
             }
         }
@@ -891,7 +897,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._MATERIALFLOW = value;
-                    this._Modify_MATERIALFLOW = true;
+                    if (!_Deserializing) this._Modify_MATERIALFLOW = true;
                 }
             }
         }
@@ -925,7 +931,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._BILL_STATE = value;
-                    this._Modify_BILL_STATE = true;
+                    if (!_Deserializing) this._Modify_BILL_STATE = true;
                 }
             }
         }
@@ -957,7 +963,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if ((a.GetValueOrDefault() != b.GetValueOrDefault()) || (a.HasValue != b.HasValue))
                 {
                     this._SELLER_ID = value;
-                    this._Modify_SELLER_ID = true;
+                    if (!_Deserializing) this._Modify_SELLER_ID = true;
                 }
             }
         }
@@ -989,7 +995,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACKGOODSDETAIL_DESC != value)
                 {
                     this._BACKGOODSDETAIL_DESC = value;
-                    this._Modify_BACKGOODSDETAIL_DESC = true;
+                    if (!_Deserializing) this._Modify_BACKGOODSDETAIL_DESC = true;
                 }
             }
         }

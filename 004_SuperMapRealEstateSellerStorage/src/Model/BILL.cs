@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class BILL : IBILL, IModifyBILL
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private int? _WAREHOUSE_ID = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -53,7 +59,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
         }
@@ -82,7 +88,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_ID != value)
                 {
                     _BILL_ID = value;
-                    _Modify_BILL_ID = true;
+                    if (!_Deserializing) _Modify_BILL_ID = true;
                 }
                 _BILL_ID_Encrypt = null;
             }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_NO != value)
                 {
                     _BILL_NO = value;
-                    _Modify_BILL_NO = true;
+                    if (!_Deserializing) _Modify_BILL_NO = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERIAL_NO != value)
                 {
                     _SERIAL_NO = value;
-                    _Modify_SERIAL_NO = true;
+                    if (!_Deserializing) _Modify_SERIAL_NO = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_TAXAMOUNT != value)
                 {
                     _BILL_TAXAMOUNT = value;
-                    _Modify_BILL_TAXAMOUNT = true;
+                    if (!_Deserializing) _Modify_BILL_TAXAMOUNT = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_AMOUNT != value)
                 {
                     _BILL_AMOUNT = value;
-                    _Modify_BILL_AMOUNT = true;
+                    if (!_Deserializing) _Modify_BILL_AMOUNT = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DUTY_PARAGRAPH != value)
                 {
                     _DUTY_PARAGRAPH = value;
-                    _Modify_DUTY_PARAGRAPH = true;
+                    if (!_Deserializing) _Modify_DUTY_PARAGRAPH = true;
                 }
             }
         }
@@ -281,7 +287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_INVOICE_TAXAMOUNT != value)
                 {
                     _INVOICE_TAXAMOUNT = value;
-                    _Modify_INVOICE_TAXAMOUNT = true;
+                    if (!_Deserializing) _Modify_INVOICE_TAXAMOUNT = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_INVOICE_AMOUNT != value)
                 {
                     _INVOICE_AMOUNT = value;
-                    _Modify_INVOICE_AMOUNT = true;
+                    if (!_Deserializing) _Modify_INVOICE_AMOUNT = true;
                 }
             }
         }
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAXTAIL_DIFFERENCE != value)
                 {
                     _TAXTAIL_DIFFERENCE = value;
-                    _Modify_TAXTAIL_DIFFERENCE = true;
+                    if (!_Deserializing) _Modify_TAXTAIL_DIFFERENCE = true;
                 }
             }
         }
@@ -368,7 +374,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAIL_DIFFERENCE != value)
                 {
                     _TAIL_DIFFERENCE = value;
-                    _Modify_TAIL_DIFFERENCE = true;
+                    if (!_Deserializing) _Modify_TAIL_DIFFERENCE = true;
                 }
             }
         }
@@ -397,7 +403,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAX_PRICE != value)
                 {
                     _TAX_PRICE = value;
-                    _Modify_TAX_PRICE = true;
+                    if (!_Deserializing) _Modify_TAX_PRICE = true;
                 }
             }
         }
@@ -426,7 +432,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_PERSON != value)
                 {
                     _BILL_PERSON = value;
-                    _Modify_BILL_PERSON = true;
+                    if (!_Deserializing) _Modify_BILL_PERSON = true;
                 }
             }
         }
@@ -455,7 +461,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_DATE != value)
                 {
                     _BILL_DATE = value;
-                    _Modify_BILL_DATE = true;
+                    if (!_Deserializing) _Modify_BILL_DATE = true;
                 }
             }
         }
@@ -484,7 +490,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -513,7 +519,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -542,7 +548,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ACCOUNTED_TYPE != value)
                 {
                     _ACCOUNTED_TYPE = value;
-                    _Modify_ACCOUNTED_TYPE = true;
+                    if (!_Deserializing) _Modify_ACCOUNTED_TYPE = true;
                 }
             }
         }
@@ -571,7 +577,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ACCOUNTED_DATE != value)
                 {
                     _ACCOUNTED_DATE = value;
-                    _Modify_ACCOUNTED_DATE = true;
+                    if (!_Deserializing) _Modify_ACCOUNTED_DATE = true;
                 }
             }
         }
@@ -600,7 +606,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -629,7 +635,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -658,7 +664,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -687,7 +693,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_STATE != value)
                 {
                     _BILL_STATE = value;
-                    _Modify_BILL_STATE = true;
+                    if (!_Deserializing) _Modify_BILL_STATE = true;
                 }
             }
         }
@@ -716,7 +722,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -745,7 +751,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_DESC != value)
                 {
                     _BILL_DESC = value;
-                    _Modify_BILL_DESC = true;
+                    if (!_Deserializing) _Modify_BILL_DESC = true;
                 }
             }
         }
@@ -774,7 +780,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BANK_NAME != value)
                 {
                     _BANK_NAME = value;
-                    _Modify_BANK_NAME = true;
+                    if (!_Deserializing) _Modify_BANK_NAME = true;
                 }
             }
         }
@@ -803,7 +809,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BANK_ACCOUNT != value)
                 {
                     _BANK_ACCOUNT = value;
-                    _Modify_BANK_ACCOUNT = true;
+                    if (!_Deserializing) _Modify_BANK_ACCOUNT = true;
                 }
             }
         }
@@ -832,7 +838,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAXPAYER_IDENTIFYCODE != value)
                 {
                     _TAXPAYER_IDENTIFYCODE = value;
-                    _Modify_TAXPAYER_IDENTIFYCODE = true;
+                    if (!_Deserializing) _Modify_TAXPAYER_IDENTIFYCODE = true;
                 }
             }
         }
@@ -861,7 +867,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_INTERBANK_NO != value)
                 {
                     _INTERBANK_NO = value;
-                    _Modify_INTERBANK_NO = true;
+                    if (!_Deserializing) _Modify_INTERBANK_NO = true;
                 }
             }
         }
@@ -890,7 +896,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SETTLEMENT_PERIOD != value)
                 {
                     _SETTLEMENT_PERIOD = value;
-                    _Modify_SETTLEMENT_PERIOD = true;
+                    if (!_Deserializing) _Modify_SETTLEMENT_PERIOD = true;
                 }
             }
         }
@@ -919,7 +925,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DISCOUNT_RATE != value)
                 {
                     _DISCOUNT_RATE = value;
-                    _Modify_DISCOUNT_RATE = true;
+                    if (!_Deserializing) _Modify_DISCOUNT_RATE = true;
                 }
             }
         }
@@ -948,7 +954,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_ACTUALAMOUNT != value)
                 {
                     _BILL_ACTUALAMOUNT = value;
-                    _Modify_BILL_ACTUALAMOUNT = true;
+                    if (!_Deserializing) _Modify_BILL_ACTUALAMOUNT = true;
                 }
             }
         }

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class BRANDS : IBRANDS, IModifyBRANDS
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private int? _BRANDS_ID = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BRANDS_ID != value)
                 {
                     _BRANDS_ID = value;
-                    _Modify_BRANDS_ID = true;
+                    if (!_Deserializing) _Modify_BRANDS_ID = true;
                 }
                 _BRANDS_ID_Encrypt = null;
             }
@@ -78,7 +84,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ID != value)
                 {
                     _ID = value;
-                    _Modify_ID = true;
+                    if (!_Deserializing) _Modify_ID = true;
                 }
             }
         }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_NAME != value)
                 {
                     _NAME = value;
-                    _Modify_NAME = true;
+                    if (!_Deserializing) _Modify_NAME = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DISPLAYSEQUENCE != value)
                 {
                     _DISPLAYSEQUENCE = value;
-                    _Modify_DISPLAYSEQUENCE = true;
+                    if (!_Deserializing) _Modify_DISPLAYSEQUENCE = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LOGO != value)
                 {
                     _LOGO = value;
-                    _Modify_LOGO = true;
+                    if (!_Deserializing) _Modify_LOGO = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_REWRITENAME != value)
                 {
                     _REWRITENAME = value;
-                    _Modify_REWRITENAME = true;
+                    if (!_Deserializing) _Modify_REWRITENAME = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DESCRIPTION != value)
                 {
                     _DESCRIPTION = value;
-                    _Modify_DESCRIPTION = true;
+                    if (!_Deserializing) _Modify_DESCRIPTION = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_META_TITLE != value)
                 {
                     _META_TITLE = value;
-                    _Modify_META_TITLE = true;
+                    if (!_Deserializing) _Modify_META_TITLE = true;
                 }
             }
         }
@@ -281,7 +287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_META_DESCRIPTION != value)
                 {
                     _META_DESCRIPTION = value;
-                    _Modify_META_DESCRIPTION = true;
+                    if (!_Deserializing) _Modify_META_DESCRIPTION = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_META_KEYWORDS != value)
                 {
                     _META_KEYWORDS = value;
-                    _Modify_META_KEYWORDS = true;
+                    if (!_Deserializing) _Modify_META_KEYWORDS = true;
                 }
             }
         }
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ISRECOMMEND != value)
                 {
                     _ISRECOMMEND = value;
-                    _Modify_ISRECOMMEND = true;
+                    if (!_Deserializing) _Modify_ISRECOMMEND = true;
                 }
             }
         }

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class CATEGORIES : ICATEGORIES, IModifyCATEGORIES
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private int? _CATEGORIES_ID = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CATEGORIES_ID != value)
                 {
                     _CATEGORIES_ID = value;
-                    _Modify_CATEGORIES_ID = true;
+                    if (!_Deserializing) _Modify_CATEGORIES_ID = true;
                 }
                 _CATEGORIES_ID_Encrypt = null;
             }
@@ -78,7 +84,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ID != value)
                 {
                     _ID = value;
-                    _Modify_ID = true;
+                    if (!_Deserializing) _Modify_ID = true;
                 }
             }
         }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_NAME != value)
                 {
                     _NAME = value;
-                    _Modify_NAME = true;
+                    if (!_Deserializing) _Modify_NAME = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ICON != value)
                 {
                     _ICON = value;
-                    _Modify_ICON = true;
+                    if (!_Deserializing) _Modify_ICON = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DISPLAYSEQUENCE != value)
                 {
                     _DISPLAYSEQUENCE = value;
-                    _Modify_DISPLAYSEQUENCE = true;
+                    if (!_Deserializing) _Modify_DISPLAYSEQUENCE = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PARENTCATEGORYID != value)
                 {
                     _PARENTCATEGORYID = value;
-                    _Modify_PARENTCATEGORYID = true;
+                    if (!_Deserializing) _Modify_PARENTCATEGORYID = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DEPTH != value)
                 {
                     _DEPTH = value;
-                    _Modify_DEPTH = true;
+                    if (!_Deserializing) _Modify_DEPTH = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PATH != value)
                 {
                     _PATH = value;
-                    _Modify_PATH = true;
+                    if (!_Deserializing) _Modify_PATH = true;
                 }
             }
         }
@@ -281,7 +287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_REWRITENAME != value)
                 {
                     _REWRITENAME = value;
-                    _Modify_REWRITENAME = true;
+                    if (!_Deserializing) _Modify_REWRITENAME = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_HASCHILDREN != value)
                 {
                     _HASCHILDREN = value;
-                    _Modify_HASCHILDREN = true;
+                    if (!_Deserializing) _Modify_HASCHILDREN = true;
                 }
             }
         }
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPEID != value)
                 {
                     _TYPEID = value;
-                    _Modify_TYPEID = true;
+                    if (!_Deserializing) _Modify_TYPEID = true;
                 }
             }
         }
@@ -368,7 +374,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMISRATE != value)
                 {
                     _COMMISRATE = value;
-                    _Modify_COMMISRATE = true;
+                    if (!_Deserializing) _Modify_COMMISRATE = true;
                 }
             }
         }
@@ -397,7 +403,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_META_TITLE != value)
                 {
                     _META_TITLE = value;
-                    _Modify_META_TITLE = true;
+                    if (!_Deserializing) _Modify_META_TITLE = true;
                 }
             }
         }
@@ -426,7 +432,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_META_DESCRIPTION != value)
                 {
                     _META_DESCRIPTION = value;
-                    _Modify_META_DESCRIPTION = true;
+                    if (!_Deserializing) _Modify_META_DESCRIPTION = true;
                 }
             }
         }
@@ -455,7 +461,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_META_KEYWORDS != value)
                 {
                     _META_KEYWORDS = value;
-                    _Modify_META_KEYWORDS = true;
+                    if (!_Deserializing) _Modify_META_KEYWORDS = true;
                 }
             }
         }

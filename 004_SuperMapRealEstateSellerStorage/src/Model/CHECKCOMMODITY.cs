@@ -15,6 +15,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     public class CHECKCOMMODITY : SuperMap.RealEstate.Seller.Storage.Interface.ICHECKCOMMODITY,
         SuperMap.RealEstate.Seller.Storage.Interface.IModifyCHECKCOMMODITY
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         /// <summary>
         /// Each column has a value property and a Modify_ flag, so a partial update can write only
         /// the columns whose flag is true. The flags are data members too, so they travel with the
@@ -32,7 +38,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -58,7 +64,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
         }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CHECKCOMMODITY_ID != value)
                 {
                     _CHECKCOMMODITY_ID = value;
-                    _Modify_CHECKCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_CHECKCOMMODITY_ID = true;
                 }
                 // The cache is cleared on every assignment, even when the value is unchanged. The
                 // next read of CHECKCOMMODITY_ID_Encrypt then re-encrypts from the current key, so
@@ -133,7 +139,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CHECKPERSON != value)
                 {
                     _CHECKPERSON = value;
-                    _Modify_CHECKPERSON = true;
+                    if (!_Deserializing) _Modify_CHECKPERSON = true;
                 }
             }
         }
@@ -155,7 +161,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CHECKDATE != value)
                 {
                     _CHECKDATE = value;
-                    _Modify_CHECKDATE = true;
+                    if (!_Deserializing) _Modify_CHECKDATE = true;
                 }
             }
         }
@@ -177,7 +183,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CHECK_STATE != value)
                 {
                     _CHECK_STATE = value;
-                    _Modify_CHECK_STATE = true;
+                    if (!_Deserializing) _Modify_CHECK_STATE = true;
                 }
             }
         }
@@ -199,7 +205,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CHECK_PASSPORT != value)
                 {
                     _CHECK_PASSPORT = value;
-                    _Modify_CHECK_PASSPORT = true;
+                    if (!_Deserializing) _Modify_CHECK_PASSPORT = true;
                 }
             }
         }
@@ -221,7 +227,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CHECK_PASSPORT_GUID != value)
                 {
                     _CHECK_PASSPORT_GUID = value;
-                    _Modify_CHECK_PASSPORT_GUID = true;
+                    if (!_Deserializing) _Modify_CHECK_PASSPORT_GUID = true;
                 }
             }
         }
@@ -243,7 +249,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CHECK_TYPE != value)
                 {
                     _CHECK_TYPE = value;
-                    _Modify_CHECK_TYPE = true;
+                    if (!_Deserializing) _Modify_CHECK_TYPE = true;
                 }
             }
         }
@@ -265,7 +271,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -291,7 +297,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if ( _CHECKCOMMODITY_DESC != value)
 				{
 					_CHECKCOMMODITY_DESC = value;
-					_Modify_CHECKCOMMODITY_DESC = true;
+					if (!_Deserializing) _Modify_CHECKCOMMODITY_DESC = true;
 				}
 			}
 		}

@@ -9,6 +9,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [System.Runtime.Serialization.DataContractAttribute()]
     public class CHECKCOMMODITYDETAIL : ICHECKCOMMODITYDETAIL, IModifyCHECKCOMMODITYDETAIL
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingModel(System.Runtime.Serialization.StreamingContext context) { _Deserializing = true; }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedModel(System.Runtime.Serialization.StreamingContext context) { _Deserializing = false; }
         #region Model
         /// <summary>
         /// Cache of the encrypted form of CHECKCOMMODITYDETAIL_ID. Null or empty means it must be
@@ -60,7 +66,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                         // The flag is only ever raised here, never lowered. Assigning the original
                         // value back after a change still leaves the field marked as modified
                         // until Modify_CHECKCOMMODITYDETAIL_ID is reset to false.
-                        _Modify_CHECKCOMMODITYDETAIL_ID = true;
+                        if (!_Deserializing) _Modify_CHECKCOMMODITYDETAIL_ID = true;
                 }
                 // The cached encrypted key is dropped on every assignment, even when the value did
                 // not change, so the next read of CHECKCOMMODITYDETAIL_ID_Encrypt encrypts the
@@ -97,7 +103,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CHECKCOMMODITY_ID != value)
                 {
                     _CHECKCOMMODITY_ID = value;
-                        _Modify_CHECKCOMMODITY_ID = true;
+                        if (!_Deserializing) _Modify_CHECKCOMMODITY_ID = true;
                 }
              }
         }
@@ -125,7 +131,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_ID != value)
                 {
                     _GOODSSTOCK_ID = value;
-                        _Modify_GOODSSTOCK_ID = true;
+                        if (!_Deserializing) _Modify_GOODSSTOCK_ID = true;
                 }
              }
         }
@@ -152,7 +158,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OVERPLUSCOUNT != value)
                 {
                     _OVERPLUSCOUNT = value;
-                        _Modify_OVERPLUSCOUNT = true;
+                        if (!_Deserializing) _Modify_OVERPLUSCOUNT = true;
                 }
              }
         }
@@ -180,7 +186,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CUROVERPLUSCOUNT != value)
                 {
                     _CUROVERPLUSCOUNT = value;
-                        _Modify_CUROVERPLUSCOUNT = true;
+                        if (!_Deserializing) _Modify_CUROVERPLUSCOUNT = true;
                 }
              }
         }
@@ -207,7 +213,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CHECKDATE != value)
                 {
                     _CHECKDATE = value;
-                        _Modify_CHECKDATE = true;
+                        if (!_Deserializing) _Modify_CHECKDATE = true;
                 }
              }
         }
@@ -235,7 +241,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                        _Modify_SELLERCOMMODITY_ID = true;
+                        if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
              }
         }
@@ -266,7 +272,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                        _Modify_COMMODITY_CODE = true;
+                        if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
              }
         }
@@ -294,7 +300,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                        _Modify_COMMODITY_BARCODE = true;
+                        if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
              }
         }
@@ -322,7 +328,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                        _Modify_COMMODITY_NAME = true;
+                        if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
              }
         }
@@ -355,7 +361,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_TAXPRICE != value)
                 {
                     _PURCHASE_TAXPRICE = value;
-                        _Modify_PURCHASE_TAXPRICE = true;
+                        if (!_Deserializing) _Modify_PURCHASE_TAXPRICE = true;
                 }
              }
         }
@@ -383,7 +389,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_PRICE != value)
                 {
                     _PURCHASE_PRICE = value;
-                        _Modify_PURCHASE_PRICE = true;
+                        if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
                 }
              }
         }
@@ -411,7 +417,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OVERPLUS_AMOUNT != value)
                 {
                     _OVERPLUS_AMOUNT = value;
-                        _Modify_OVERPLUS_AMOUNT = true;
+                        if (!_Deserializing) _Modify_OVERPLUS_AMOUNT = true;
                 }
              }
         }
@@ -435,7 +441,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OVERPLUS_PRICE != value)
                 {
                     _OVERPLUS_PRICE = value;
-                        _Modify_OVERPLUS_PRICE = true;
+                        if (!_Deserializing) _Modify_OVERPLUS_PRICE = true;
                 }
              }
         }
@@ -467,7 +473,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CHECK_TOTALCOUNT != value)
                 {
                     _CHECK_TOTALCOUNT = value;
-                        _Modify_CHECK_TOTALCOUNT = true;
+                        if (!_Deserializing) _Modify_CHECK_TOTALCOUNT = true;
                 }
              }
         }
@@ -498,7 +504,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_START_DATE != value)
                 {
                     _START_DATE = value;
-                        _Modify_START_DATE = true;
+                        if (!_Deserializing) _Modify_START_DATE = true;
                 }
              }
         }
@@ -526,7 +532,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_END_DATE != value)
                 {
                     _END_DATE = value;
-                        _Modify_END_DATE = true;
+                        if (!_Deserializing) _Modify_END_DATE = true;
                 }
              }
         }
@@ -550,7 +556,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                        _Modify_SELLER_ID = true;
+                        if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
              }
         }
@@ -578,7 +584,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CHECKCOMMODITYDETAIL_DESC != value)
                 {
                     _CHECKCOMMODITYDETAIL_DESC = value;
-                        _Modify_CHECKCOMMODITYDETAIL_DESC = true;
+                        if (!_Deserializing) _Modify_CHECKCOMMODITYDETAIL_DESC = true;
                 }
              }
         }

@@ -9,6 +9,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [System.Runtime.Serialization.DataContractAttribute()]
     public class COMMODITYCOST : ICOMMODITYCOST, IModifyCOMMODITYCOST
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingModel(System.Runtime.Serialization.StreamingContext context) { _Deserializing = true; }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedModel(System.Runtime.Serialization.StreamingContext context) { _Deserializing = false; }
         #region Model
         /// <summary>
         /// Cache of the encrypted form of COMMODITYCOST_ID. Null or empty means it will be rebuilt
@@ -47,7 +53,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITYCOST_ID != value)
                 {
                     _COMMODITYCOST_ID = value;
-                        _Modify_COMMODITYCOST_ID = true;
+                        if (!_Deserializing) _Modify_COMMODITYCOST_ID = true;
                 }
                 // The encrypted cache is cleared on every assignment, including assignments of an
                 // equal value, so it can never fall out of step with the plain key.
@@ -80,7 +86,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                        _Modify_SELLERCOMMODITY_ID = true;
+                        if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
              }
         }
@@ -108,7 +114,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                        _Modify_WAREHOUSE_ID = true;
+                        if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
              }
         }
@@ -140,7 +146,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASETAXPRICE != value)
                 {
                     _PURCHASETAXPRICE = value;
-                        _Modify_PURCHASETAXPRICE = true;
+                        if (!_Deserializing) _Modify_PURCHASETAXPRICE = true;
                 }
              }
         }
@@ -168,7 +174,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASEPRICE != value)
                 {
                     _PURCHASEPRICE = value;
-                        _Modify_PURCHASEPRICE = true;
+                        if (!_Deserializing) _Modify_PURCHASEPRICE = true;
                 }
              }
         }
@@ -198,7 +204,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAX_RATE != value)
                 {
                     _TAX_RATE = value;
-                        _Modify_TAX_RATE = true;
+                        if (!_Deserializing) _Modify_TAX_RATE = true;
                 }
              }
         }
@@ -226,7 +232,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITYCOST_DESC != value)
                 {
                     _COMMODITYCOST_DESC = value;
-                        _Modify_COMMODITYCOST_DESC = true;
+                        if (!_Deserializing) _Modify_COMMODITYCOST_DESC = true;
                 }
              }
         }

@@ -9,6 +9,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
 	public class COMMODITYSUPPLIER : ICOMMODITYSUPPLIER, IModifyCOMMODITYSUPPLIER 
 	{
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		private bool _Deserializing;
+		[OnDeserializing]
+		private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+		[OnDeserialized]
+		private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         
 		/// <summary>
 		/// Cached encrypted form of _COMMODITYSUPPLIER_ID. It is rebuilt from the id while it is
@@ -61,7 +67,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITYSUPPLIER_ID != value)
                 {
                     _COMMODITYSUPPLIER_ID = value;
-                    _Modify_COMMODITYSUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_COMMODITYSUPPLIER_ID = true;
                 }
                 // Always clears the cache, even for an equal value, so the encrypted form never
                 // lags behind the id.
@@ -96,7 +102,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERSUPPLIER_ID != value)
                 {
                     _SELLERSUPPLIER_ID = value;
-                    _Modify_SELLERSUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SELLERSUPPLIER_ID = true;
                 }
             }
         }
@@ -123,7 +129,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
         }
@@ -150,7 +156,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }

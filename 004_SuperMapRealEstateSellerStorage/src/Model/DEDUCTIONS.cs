@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class DEDUCTIONS : IDEDUCTIONS, IModifyDEDUCTIONS
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private int? _DEDUCTIONS_ID = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DEDUCTIONS_ID != value)
                 {
                     _DEDUCTIONS_ID = value;
-                    _Modify_DEDUCTIONS_ID = true;
+                    if (!_Deserializing) _Modify_DEDUCTIONS_ID = true;
                 }
                 _DEDUCTIONS_ID_Encrypt = null;
             }
@@ -78,7 +84,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_ID != value)
                 {
                     _PURCHASE_ID = value;
-                    _Modify_PURCHASE_ID = true;
+                    if (!_Deserializing) _Modify_PURCHASE_ID = true;
                 }
             }
         }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_CODE != value)
                 {
                     _PURCHASE_CODE = value;
-                    _Modify_PURCHASE_CODE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_CODE = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_UNIT != value)
                 {
                     _PURCHASE_UNIT = value;
-                    _Modify_PURCHASE_UNIT = true;
+                    if (!_Deserializing) _Modify_PURCHASE_UNIT = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_UNITCOUNT != value)
                 {
                     _UNITCOUNT = value;
-                    _Modify_UNITCOUNT = true;
+                    if (!_Deserializing) _Modify_UNITCOUNT = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DEDUCTIONS_COUNT != value)
                 {
                     _DEDUCTIONS_COUNT = value;
-                    _Modify_DEDUCTIONS_COUNT = true;
+                    if (!_Deserializing) _Modify_DEDUCTIONS_COUNT = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TOTAL_COUNT != value)
                 {
                     _TOTAL_COUNT = value;
-                    _Modify_TOTAL_COUNT = true;
+                    if (!_Deserializing) _Modify_TOTAL_COUNT = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
         }
@@ -281,7 +287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -368,7 +374,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BOXCODE != value)
                 {
                     _COMMODITY_BOXCODE = value;
-                    _Modify_COMMODITY_BOXCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BOXCODE = true;
                 }
             }
         }
@@ -397,7 +403,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -426,7 +432,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_WEIGHT != value)
                 {
                     _COMMODITY_WEIGHT = value;
-                    _Modify_COMMODITY_WEIGHT = true;
+                    if (!_Deserializing) _Modify_COMMODITY_WEIGHT = true;
                 }
             }
         }
@@ -455,7 +461,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -484,7 +490,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -513,7 +519,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_ID != value)
                 {
                     _GOODSSTOCK_ID = value;
-                    _Modify_GOODSSTOCK_ID = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_ID = true;
                 }
             }
         }
@@ -542,7 +548,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DEDUCTIONS_DESC != value)
                 {
                     _DEDUCTIONS_DESC = value;
-                    _Modify_DEDUCTIONS_DESC = true;
+                    if (!_Deserializing) _Modify_DEDUCTIONS_DESC = true;
                 }
             }
         }

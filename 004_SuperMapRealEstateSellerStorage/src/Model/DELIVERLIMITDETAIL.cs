@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class DELIVERLIMITDETAIL : IDELIVERLIMITDETAIL, IModifyDELIVERLIMITDETAIL
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private int? _DELIVERLIMITDETAIL_ID = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVERLIMITDETAIL_ID != value)
                 {
                     _DELIVERLIMITDETAIL_ID = value;
-                    _Modify_DELIVERLIMITDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_DELIVERLIMITDETAIL_ID = true;
                 }
                 _DELIVERLIMITDETAIL_ID_Encrypt = null;
             }
@@ -78,7 +84,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVERLIMIT_ID != value)
                 {
                     _DELIVERLIMIT_ID = value;
-                    _Modify_DELIVERLIMIT_ID = true;
+                    if (!_Deserializing) _Modify_DELIVERLIMIT_ID = true;
                 }
             }
         }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LIMIT_COUNT != value)
                 {
                     _LIMIT_COUNT = value;
-                    _Modify_LIMIT_COUNT = true;
+                    if (!_Deserializing) _Modify_LIMIT_COUNT = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LIMIT_UNIT != value)
                 {
                     _LIMIT_UNIT = value;
-                    _Modify_LIMIT_UNIT = true;
+                    if (!_Deserializing) _Modify_LIMIT_UNIT = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_UNIT_COUNT != value)
                 {
                     _UNIT_COUNT = value;
-                    _Modify_UNIT_COUNT = true;
+                    if (!_Deserializing) _Modify_UNIT_COUNT = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LIMIT_TOTALCOUNT != value)
                 {
                     _LIMIT_TOTALCOUNT = value;
-                    _Modify_LIMIT_TOTALCOUNT = true;
+                    if (!_Deserializing) _Modify_LIMIT_TOTALCOUNT = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -281,7 +287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVERLIMITDETAIL_DESC != value)
                 {
                     _DELIVERLIMITDETAIL_DESC = value;
-                    _Modify_DELIVERLIMITDETAIL_DESC = true;
+                    if (!_Deserializing) _Modify_DELIVERLIMITDETAIL_DESC = true;
                 }
             }
         }

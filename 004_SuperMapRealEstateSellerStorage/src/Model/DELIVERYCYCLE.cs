@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class DELIVERYCYCLE : IDELIVERYCYCLE, IModifyDELIVERYCYCLE
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private int? _DELIVERYCYCLE_ID = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVERYCYCLE_ID != value)
                 {
                     _DELIVERYCYCLE_ID = value;
-                    _Modify_DELIVERYCYCLE_ID = true;
+                    if (!_Deserializing) _Modify_DELIVERYCYCLE_ID = true;
                 }
                 _DELIVERYCYCLE_ID_Encrypt = null;
             }
@@ -78,7 +84,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
         }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_UNIT != value)
                 {
                     _COMMODITY_UNIT = value;
-                    _Modify_COMMODITY_UNIT = true;
+                    if (!_Deserializing) _Modify_COMMODITY_UNIT = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVERYCYCLE_TYPE != value)
                 {
                     _DELIVERYCYCLE_TYPE = value;
-                    _Modify_DELIVERYCYCLE_TYPE = true;
+                    if (!_Deserializing) _Modify_DELIVERYCYCLE_TYPE = true;
                 }
             }
         }
@@ -281,7 +287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SALESVOLUME != value)
                 {
                     _SALESVOLUME = value;
-                    _Modify_SALESVOLUME = true;
+                    if (!_Deserializing) _Modify_SALESVOLUME = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
         }
@@ -368,7 +374,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TOTALNUM != value)
                 {
                     _TOTALNUM = value;
-                    _Modify_TOTALNUM = true;
+                    if (!_Deserializing) _Modify_TOTALNUM = true;
                 }
             }
         }
@@ -397,7 +403,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DAILYSALES != value)
                 {
                     _DAILYSALES = value;
-                    _Modify_DAILYSALES = true;
+                    if (!_Deserializing) _Modify_DAILYSALES = true;
                 }
             }
         }
@@ -426,7 +432,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STARTDATE != value)
                 {
                     _STARTDATE = value;
-                    _Modify_STARTDATE = true;
+                    if (!_Deserializing) _Modify_STARTDATE = true;
                 }
             }
         }
@@ -455,7 +461,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ENDDATE != value)
                 {
                     _ENDDATE = value;
-                    _Modify_ENDDATE = true;
+                    if (!_Deserializing) _Modify_ENDDATE = true;
                 }
             }
         }

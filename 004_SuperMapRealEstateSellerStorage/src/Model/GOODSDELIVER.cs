@@ -12,6 +12,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class GOODSDELIVER : IGOODSDELIVER, IModifyGOODSDELIVER
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         private int? _GOODSDELIVER_ID;
         /// <summary>
         /// Cached encrypted form of _GOODSDELIVER_ID. It is cleared whenever the id is assigned, so
@@ -59,7 +65,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSDELIVER_ID != value)
                 {
                     _GOODSDELIVER_ID = value; 
-                    _Modify_GOODSDELIVER_ID = true; 
+                    if (!_Deserializing) _Modify_GOODSDELIVER_ID = true; 
                 }
                 // The cache is cleared even when the value is unchanged. The next read of
                 // GOODSDELIVER_ID_Encrypt recomputes it from the id.
@@ -87,7 +93,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSDELIVER_CODE != value )
                 {
                     _GOODSDELIVER_CODE = value; 
-                    _Modify_GOODSDELIVER_CODE = true; 
+                    if (!_Deserializing) _Modify_GOODSDELIVER_CODE = true; 
                 }
             }
         }
@@ -110,7 +116,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_ID != value )
                 {
                     _PURCHASE_ID = value; 
-                    _Modify_PURCHASE_ID = true; 
+                    if (!_Deserializing) _Modify_PURCHASE_ID = true; 
                 }
             }
         }
@@ -133,7 +139,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSDELIVER_STAFF != value )
                 {
                     _GOODSDELIVER_STAFF = value; 
-                    _Modify_GOODSDELIVER_STAFF = true; 
+                    if (!_Deserializing) _Modify_GOODSDELIVER_STAFF = true; 
                 }
             }
         }
@@ -156,7 +162,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSDELIVER_STAFFTEL != value )
                 {
                     _GOODSDELIVER_STAFFTEL = value; 
-                    _Modify_GOODSDELIVER_STAFFTEL = true; 
+                    if (!_Deserializing) _Modify_GOODSDELIVER_STAFFTEL = true; 
                 }
             }
         }
@@ -181,7 +187,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value; 
-                    _Modify_SUPPLIER_ID = true; 
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true; 
                 }
             }
         }
@@ -203,7 +209,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_NAME != value )
                 {
                     _SUPPLIER_NAME = value; 
-                    _Modify_SUPPLIER_NAME = true; 
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true; 
                 }
             }
         }
@@ -226,7 +232,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value; 
-                    _Modify_SERVERPARTSHOP_ID = true; 
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true; 
                 }
             }
         }
@@ -250,7 +256,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_DATE != value )
                 {
                     _DELIVER_DATE = value; 
-                    _Modify_DELIVER_DATE = true; 
+                    if (!_Deserializing) _Modify_DELIVER_DATE = true; 
                 }
             }
         }
@@ -275,7 +281,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_STATE != value)
                 {
                     _DELIVER_STATE = value; 
-                    _Modify_DELIVER_STATE = true; 
+                    if (!_Deserializing) _Modify_DELIVER_STATE = true; 
                 }
             }
         }
@@ -297,7 +303,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_VALID != value)
                 {
                     _DELIVER_VALID = value; 
-                    _Modify_DELIVER_VALID = true; 
+                    if (!_Deserializing) _Modify_DELIVER_VALID = true; 
                 }
             }
         }
@@ -319,7 +325,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value; 
-                    _Modify_STAFF_ID = true; 
+                    if (!_Deserializing) _Modify_STAFF_ID = true; 
                 }
             }
         }
@@ -341,7 +347,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value; 
-                    _Modify_SELLER_ID = true; 
+                    if (!_Deserializing) _Modify_SELLER_ID = true; 
                 }
             }
         }
@@ -365,7 +371,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSDELIVER_DESC != value )
                 {
                     _GOODSDELIVER_DESC = value; 
-                    _Modify_GOODSDELIVER_DESC = true; 
+                    if (!_Deserializing) _Modify_GOODSDELIVER_DESC = true; 
                 }
             }
         }
@@ -388,7 +394,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPART_IDS != value)
                 {
                     _SERVERPART_IDS = value; 
-                    _Modify_SERVERPART_IDS = true; 
+                    if (!_Deserializing) _Modify_SERVERPART_IDS = true; 
                 }
             }
         }
@@ -410,7 +416,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value; 
-                    _Modify_SERVERPART_NAME = true; 
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true; 
                 }
             }
         }
@@ -432,7 +438,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPARTSHOP_IDS != value)
                 {
                     _SERVERPARTSHOP_IDS = value; 
-                    _Modify_SERVERPARTSHOP_IDS = true; 
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_IDS = true; 
                 }
             }
         }
@@ -454,7 +460,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value; 
-                    _Modify_SHOPNAME = true; 
+                    if (!_Deserializing) _Modify_SHOPNAME = true; 
                 }
             }
         }
@@ -476,7 +482,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SALESTOREPROINST_ID != value)
                 {
                     _SALESTOREPROINST_ID = value; 
-                    _Modify_SALESTOREPROINST_ID = true; 
+                    if (!_Deserializing) _Modify_SALESTOREPROINST_ID = true; 
                 }
             }
         }
@@ -498,7 +504,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PRICE_TYPE != value)
                 {
                     _PRICE_TYPE = value; 
-                    _Modify_PRICE_TYPE = true; 
+                    if (!_Deserializing) _Modify_PRICE_TYPE = true; 
                 }
             }
         }
@@ -520,7 +526,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DISPLAY_TAXFEE != value)
                 {
                     _DISPLAY_TAXFEE = value; 
-                    _Modify_DISPLAY_TAXFEE = true; 
+                    if (!_Deserializing) _Modify_DISPLAY_TAXFEE = true; 
                 }
             }
         }
@@ -542,7 +548,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DISPLAY_FEE != value)
                 {
                     _DISPLAY_FEE = value; 
-                    _Modify_DISPLAY_FEE = true; 
+                    if (!_Deserializing) _Modify_DISPLAY_FEE = true; 
                 }
             }
         }
@@ -564,7 +570,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ACTUAL_TAXAMOUNT != value)
                 {
                     _ACTUAL_TAXAMOUNT = value; 
-                    _Modify_ACTUAL_TAXAMOUNT = true; 
+                    if (!_Deserializing) _Modify_ACTUAL_TAXAMOUNT = true; 
                 }
             }
         }
@@ -586,7 +592,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ACTUAL_AMOUNT != value)
                 {
                     _ACTUAL_AMOUNT = value; 
-                    _Modify_ACTUAL_AMOUNT = true; 
+                    if (!_Deserializing) _Modify_ACTUAL_AMOUNT = true; 
                 }
             }
         }
@@ -608,7 +614,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_TYPE != value)
                 {
                     _DELIVER_TYPE = value; 
-                    _Modify_DELIVER_TYPE = true; 
+                    if (!_Deserializing) _Modify_DELIVER_TYPE = true; 
                 }
             }
         }
@@ -630,7 +636,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PROINST_ENDDATE != value)
                 {
                     _PROINST_ENDDATE = value; 
-                    _Modify_PROINST_ENDDATE = true; 
+                    if (!_Deserializing) _Modify_PROINST_ENDDATE = true; 
                 }
             }
         }
@@ -652,7 +658,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_TYPE != value)
                 {
                     _BILL_TYPE = value; 
-                    _Modify_BILL_TYPE = true; 
+                    if (!_Deserializing) _Modify_BILL_TYPE = true; 
                 }
             }
         }
@@ -674,7 +680,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_STATE != value)
                 {
                     _BILL_STATE = value; 
-                    _Modify_BILL_STATE = true; 
+                    if (!_Deserializing) _Modify_BILL_STATE = true; 
                 }
             }
         }
@@ -696,7 +702,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value; 
-                    _Modify_WAREHOUSE_ID = true; 
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true; 
                 }
             }
         }
@@ -718,7 +724,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value; 
-                    _Modify_WAREHOUSE_NAME = true; 
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true; 
                 }
             }
         }
@@ -740,7 +746,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PRINT_COUNT != value)
                 {
                     _PRINT_COUNT = value; 
-                    _Modify_PRINT_COUNT = true; 
+                    if (!_Deserializing) _Modify_PRINT_COUNT = true; 
                 }
             }
         }
@@ -762,7 +768,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value; 
-                    _Modify_STAFF_NAME = true; 
+                    if (!_Deserializing) _Modify_STAFF_NAME = true; 
                 }
             }
         }
@@ -784,7 +790,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value; 
-                    _Modify_OPERATE_DATE = true; 
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true; 
                 }
             }
         }

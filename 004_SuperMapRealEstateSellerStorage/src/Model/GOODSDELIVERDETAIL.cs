@@ -13,6 +13,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 	[DataContract]
 	public class GOODSDELIVERDETAIL : IGOODSDELIVERDETAIL,IModifyGOODSDELIVERDETAIL
 	{
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		private bool _Deserializing;
+		[OnDeserializing]
+		private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+		[OnDeserialized]
+		private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 	
 		private DateTime? _GUARANTEE_DATE = null; 
 		/// <summary>
@@ -29,7 +35,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_GUARANTEE_DATE != value)
 				{
 					_GUARANTEE_DATE = value;
-					_Modify_GUARANTEE_DATE = true;
+					if (!_Deserializing) _Modify_GUARANTEE_DATE = true;
 				} }
 		}
 
@@ -60,7 +66,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_REMINDER_DATE != value)
 				{
 					_REMINDER_DATE = value;
-					_Modify_REMINDER_DATE = true;
+					if (!_Deserializing) _Modify_REMINDER_DATE = true;
 				} }
 		}
 
@@ -91,7 +97,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_SUPPLIER_ID != value)
 				{
 					_SUPPLIER_ID = value;
-					_Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) _Modify_SUPPLIER_ID = true;
 				} }
 		}
 
@@ -123,7 +129,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_SUPPLIER_NAME != value)
 				{
 					_SUPPLIER_NAME = value;
-					_Modify_SUPPLIER_NAME = true;
+					if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
 				} }
 		}
 
@@ -153,7 +159,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_GOODSDELIVERDETAIL_DESC != value)
 				{
 					_GOODSDELIVERDETAIL_DESC = value;
-					_Modify_GOODSDELIVERDETAIL_DESC = true;
+					if (!_Deserializing) _Modify_GOODSDELIVERDETAIL_DESC = true;
 				} }
 		}
 
@@ -202,7 +208,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_DELIVER_PRICE != value)
 				{
 					_DELIVER_PRICE = value;
-					_Modify_DELIVER_PRICE = true;
+					if (!_Deserializing) _Modify_DELIVER_PRICE = true;
 				}
 			}
 		}
@@ -221,7 +227,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_PRODUCTION_DATE != value)
 				{
 					_PRODUCTION_DATE = value;
-					_Modify_PRODUCTION_DATE = true;
+					if (!_Deserializing) _Modify_PRODUCTION_DATE = true;
 				} }
 		}
 
@@ -292,7 +298,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_GOODSDELIVERDETAIL_ID != value)
 				{
 					_GOODSDELIVERDETAIL_ID = value;
-					_Modify_GOODSDELIVERDETAIL_ID = true;
+					if (!_Deserializing) _Modify_GOODSDELIVERDETAIL_ID = true;
 				} 
                  // Deserialization may set this and GOODSDELIVERDETAIL_ID_Encrypt in either order.
                  // Whichever runs last decides what the two hold, and both have to describe the
@@ -328,7 +334,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_GOODSDELIVER_ID != value)
 				{
 					_GOODSDELIVER_ID = value;
-					_Modify_GOODSDELIVER_ID = true;
+					if (!_Deserializing) _Modify_GOODSDELIVER_ID = true;
 				} }
 		}
 
@@ -359,7 +365,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_GOODSSTOCK_ID != value)
 				{
 					_GOODSSTOCK_ID = value;
-					_Modify_GOODSSTOCK_ID = true;
+					if (!_Deserializing) _Modify_GOODSSTOCK_ID = true;
 				} }
 		}
 
@@ -390,7 +396,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_PURCHASE_ID != value)
 				{
 					_PURCHASE_ID = value;
-					_Modify_PURCHASE_ID = true;
+					if (!_Deserializing) _Modify_PURCHASE_ID = true;
 				} }
 		}
 
@@ -420,7 +426,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_PURCHASE_CODE != value)
 				{
 					_PURCHASE_CODE = value;
-					_Modify_PURCHASE_CODE = true;
+					if (!_Deserializing) _Modify_PURCHASE_CODE = true;
 				} }
 		}
 
@@ -451,7 +457,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_SERVERPART_ID != value)
 				{
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				} }
 		}
 
@@ -482,7 +488,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_SERVERPARTSHOP_ID != value)
 				{
 					_SERVERPARTSHOP_ID = value;
-					_Modify_SERVERPARTSHOP_ID = true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
 				} }
 		}
 
@@ -512,7 +518,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_STATISTIC_UNIT != value)
 				{
 					_STATISTIC_UNIT = value;
-					_Modify_STATISTIC_UNIT = true;
+					if (!_Deserializing) _Modify_STATISTIC_UNIT = true;
 				} }
 		}
 
@@ -544,7 +550,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_CONVERT_COUNT != value)
 				{
 					_CONVERT_COUNT = value;
-					_Modify_CONVERT_COUNT = true;
+					if (!_Deserializing) _Modify_CONVERT_COUNT = true;
 				}
 			}
 		}
@@ -572,7 +578,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_WARNING_COUNT != value)
 				{
 					_WARNING_COUNT = value;
-					_Modify_WARNING_COUNT = true;
+					if (!_Deserializing) _Modify_WARNING_COUNT = true;
 				}
 			}
 		}
@@ -599,7 +605,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_TOTAL_COUNT != value)
 				{
 					_TOTAL_COUNT = value;
-					_Modify_TOTAL_COUNT = true;
+					if (!_Deserializing) _Modify_TOTAL_COUNT = true;
 				}
 			}
 		}
@@ -627,7 +633,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_SELLERCOMMODITY_ID != value)
 				{
 					_SELLERCOMMODITY_ID = value;
-					_Modify_SELLERCOMMODITY_ID = true;
+					if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
 				} }
 		}
 
@@ -657,7 +663,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_COMMODITY_CODE != value)
 				{
 					_COMMODITY_CODE = value;
-					_Modify_COMMODITY_CODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_CODE = true;
 				} }
 		}
 
@@ -687,7 +693,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_COMMODITY_BARCODE != value)
 				{
 					_COMMODITY_BARCODE = value;
-					_Modify_COMMODITY_BARCODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
 				} }
 		}
 
@@ -717,7 +723,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_BOX_BARCODE != value)
 				{
 					_BOX_BARCODE = value;
-					_Modify_BOX_BARCODE = true;
+					if (!_Deserializing) _Modify_BOX_BARCODE = true;
 				} }
 		}
 
@@ -747,7 +753,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_COMMODITY_NAME != value)
 				{
 					_COMMODITY_NAME = value;
-					_Modify_COMMODITY_NAME = true;
+					if (!_Deserializing) _Modify_COMMODITY_NAME = true;
 				} }
 		}
 
@@ -777,7 +783,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_COMMODITY_RULE != value)
 				{
 					_COMMODITY_RULE = value;
-					_Modify_COMMODITY_RULE = true;
+					if (!_Deserializing) _Modify_COMMODITY_RULE = true;
 				} }
 		}
 
@@ -807,7 +813,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_COMMODITY_WEIGHT != value)
 				{
 					_COMMODITY_WEIGHT = value;
-					_Modify_COMMODITY_WEIGHT = true;
+					if (!_Deserializing) _Modify_COMMODITY_WEIGHT = true;
 				} }
 		}
 
@@ -837,7 +843,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_DELIVER_UNIT != value)
 				{
 					_DELIVER_UNIT = value;
-					_Modify_DELIVER_UNIT = true;
+					if (!_Deserializing) _Modify_DELIVER_UNIT = true;
 				} }
 		}
 
@@ -867,7 +873,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_UNIT_COUNT != value)
 				{
 					_UNIT_COUNT = value;
-					_Modify_UNIT_COUNT = true;
+					if (!_Deserializing) _Modify_UNIT_COUNT = true;
 				}
 			}
 		}
@@ -894,7 +900,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_DELIVER_COUNT != value)
 				{
 					_DELIVER_COUNT = value;
-					_Modify_DELIVER_COUNT = true;
+					if (!_Deserializing) _Modify_DELIVER_COUNT = true;
 				}
 			}
 		}
@@ -921,7 +927,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_DELIVER_TOTALCOUNT != value)
 				{
 					_DELIVER_TOTALCOUNT = value;
-					_Modify_DELIVER_TOTALCOUNT = true;
+					if (!_Deserializing) _Modify_DELIVER_TOTALCOUNT = true;
 				}
 			}
 		}
@@ -963,7 +969,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_AVERAGE_PRICE != value)
 				{
 					_AVERAGE_PRICE = value;
-					_Modify_AVERAGE_PRICE = true;
+					if (!_Deserializing) _Modify_AVERAGE_PRICE = true;
 				}
 			}
 		}
@@ -984,7 +990,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_PURCHASE_PATTERN != value)
 				{
 					_PURCHASE_PATTERN = value;
-					_Modify_PURCHASE_PATTERN = true;
+					if (!_Deserializing) _Modify_PURCHASE_PATTERN = true;
 				} }
 		}
 
@@ -1015,7 +1021,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_BACKCOMMODITY_ID != value)
 				{
 					_BACKCOMMODITY_ID = value;
-					_Modify_BACKCOMMODITY_ID = true;
+					if (!_Deserializing) _Modify_BACKCOMMODITY_ID = true;
 				} }
 		}
 
@@ -1046,7 +1052,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_SALESTOREPROINST_ID != value)
 				{
 					_SALESTOREPROINST_ID = value;
-					_Modify_SALESTOREPROINST_ID = true;
+					if (!_Deserializing) _Modify_SALESTOREPROINST_ID = true;
 				} }
 		}
 
@@ -1077,7 +1083,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_COMMODITY_BOXSELLPRICE != value)
 				{
 					_COMMODITY_BOXSELLPRICE = value;
-					_Modify_COMMODITY_BOXSELLPRICE = true;
+					if (!_Deserializing) _Modify_COMMODITY_BOXSELLPRICE = true;
 				} }
 		}
 
@@ -1108,7 +1114,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_AVERAGE_SELLPRICE != value)
 				{
 					_AVERAGE_SELLPRICE = value;
-					_Modify_AVERAGE_SELLPRICE = true;
+					if (!_Deserializing) _Modify_AVERAGE_SELLPRICE = true;
 				} }
 		}
 
@@ -1139,7 +1145,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_DELIVER_SELLPRICE != value)
 				{
 					_DELIVER_SELLPRICE = value;
-					_Modify_DELIVER_SELLPRICE = true;
+					if (!_Deserializing) _Modify_DELIVER_SELLPRICE = true;
 				} }
 		}
 
@@ -1170,7 +1176,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_MOVING_AVERAGEPRICE != value)
 				{
 					_MOVING_AVERAGEPRICE = value;
-					_Modify_MOVING_AVERAGEPRICE = true;
+					if (!_Deserializing) _Modify_MOVING_AVERAGEPRICE = true;
 				} }
 		}
 
@@ -1201,7 +1207,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_MOVING_PURCHASEPRICE != value)
 				{
 					_MOVING_PURCHASEPRICE = value;
-					_Modify_MOVING_PURCHASEPRICE = true;
+					if (!_Deserializing) _Modify_MOVING_PURCHASEPRICE = true;
 				} }
 		}
 
@@ -1232,7 +1238,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_DELIVER_TAXCOST != value)
 				{
 					_DELIVER_TAXCOST = value;
-					_Modify_DELIVER_TAXCOST = true;
+					if (!_Deserializing) _Modify_DELIVER_TAXCOST = true;
 				} }
 		}
 
@@ -1263,7 +1269,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_DELIVER_COST != value)
 				{
 					_DELIVER_COST = value;
-					_Modify_DELIVER_COST = true;
+					if (!_Deserializing) _Modify_DELIVER_COST = true;
 				} }
 		}
 
@@ -1294,7 +1300,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_GUARANTEE_MONTHS != value)
 				{
 					_GUARANTEE_MONTHS = value;
-					_Modify_GUARANTEE_MONTHS = true;
+					if (!_Deserializing) _Modify_GUARANTEE_MONTHS = true;
 				} }
 		}
 
@@ -1325,7 +1331,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_REASON_TYPE != value)
 				{
 					_REASON_TYPE = value;
-					_Modify_REASON_TYPE = true;
+					if (!_Deserializing) _Modify_REASON_TYPE = true;
 				} }
 		}
 
@@ -1356,7 +1362,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_LAST_COUNT != value)
 				{
 					_LAST_COUNT = value;
-					_Modify_LAST_COUNT = true;
+					if (!_Deserializing) _Modify_LAST_COUNT = true;
 				} }
 		}
 
@@ -1387,7 +1393,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_STORAGE_STATE != value)
 				{
 					_STORAGE_STATE = value;
-					_Modify_STORAGE_STATE = true;
+					if (!_Deserializing) _Modify_STORAGE_STATE = true;
 				} }
 		}
 
@@ -1418,7 +1424,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_SELLERCOMMODITYTYPE_ID != value)
 				{
 					_SELLERCOMMODITYTYPE_ID = value;
-					_Modify_SELLERCOMMODITYTYPE_ID = true;
+					if (!_Deserializing) _Modify_SELLERCOMMODITYTYPE_ID = true;
 				} }
 		}
 
@@ -1449,7 +1455,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_PURCHASE_TYPE != value)
 				{
 					_PURCHASE_TYPE = value;
-					_Modify_PURCHASE_TYPE = true;
+					if (!_Deserializing) _Modify_PURCHASE_TYPE = true;
 				} }
 		}
 
@@ -1480,7 +1486,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_SERVERPART_NAME != value)
 				{
 					_SERVERPART_NAME = value;
-					_Modify_SERVERPART_NAME = true;
+					if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 				} }
 		}
 
@@ -1511,7 +1517,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_SERVERPARTSHOP_NAME != value)
 				{
 					_SERVERPARTSHOP_NAME = value;
-					_Modify_SERVERPARTSHOP_NAME = true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_NAME = true;
 				} }
 		}
 
@@ -1542,7 +1548,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_COMMODITY_UNIT != value)
 				{
 					_COMMODITY_UNIT = value;
-					_Modify_COMMODITY_UNIT = true;
+					if (!_Deserializing) _Modify_COMMODITY_UNIT = true;
 				} }
 		}
 
@@ -1573,7 +1579,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_DUTY_PARAGRAPH != value)
 				{
 					_DUTY_PARAGRAPH = value;
-					_Modify_DUTY_PARAGRAPH = true;
+					if (!_Deserializing) _Modify_DUTY_PARAGRAPH = true;
 				} }
 		}
 
@@ -1604,7 +1610,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_SELLDUTY_PARAGRAPH != value)
 				{
 					_SELLDUTY_PARAGRAPH = value;
-					_Modify_SELLDUTY_PARAGRAPH = true;
+					if (!_Deserializing) _Modify_SELLDUTY_PARAGRAPH = true;
 				} }
 		}
 
@@ -1635,7 +1641,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_COMMODITY_STATE != value)
 				{
 					_COMMODITY_STATE = value;
-					_Modify_COMMODITY_STATE = true;
+					if (!_Deserializing) _Modify_COMMODITY_STATE = true;
 				} }
 		}
 
@@ -1666,7 +1672,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_GOODSDELIVER_TYPE != value)
 				{
 					_GOODSDELIVER_TYPE = value;
-					_Modify_GOODSDELIVER_TYPE = true;
+					if (!_Deserializing) _Modify_GOODSDELIVER_TYPE = true;
 				} }
 		}
 
@@ -1697,7 +1703,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (_GOODSTYPE_NAME != value)
 				{
 					_GOODSTYPE_NAME = value;
-					_Modify_GOODSTYPE_NAME = true;
+					if (!_Deserializing) _Modify_GOODSTYPE_NAME = true;
 				} }
 		}
 

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class GOODSDISPLAY : IGOODSDISPLAY, IModifyGOODSDISPLAY
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private int? _GOODSDISPLAY_ID = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSDISPLAY_ID != value)
                 {
                     _GOODSDISPLAY_ID = value;
-                    _Modify_GOODSDISPLAY_ID = true;
+                    if (!_Deserializing) _Modify_GOODSDISPLAY_ID = true;
                 }
                 _GOODSDISPLAY_ID_Encrypt = null;
             }
@@ -78,7 +84,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SETTLEMENT_TYPE != value)
                 {
                     _SETTLEMENT_TYPE = value;
-                    _Modify_SETTLEMENT_TYPE = true;
+                    if (!_Deserializing) _Modify_SETTLEMENT_TYPE = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SETTLEMENT_COUNTS != value)
                 {
                     _SETTLEMENT_COUNTS = value;
-                    _Modify_SETTLEMENT_COUNTS = true;
+                    if (!_Deserializing) _Modify_SETTLEMENT_COUNTS = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DISPLAY_TAXFEE != value)
                 {
                     _DISPLAY_TAXFEE = value;
-                    _Modify_DISPLAY_TAXFEE = true;
+                    if (!_Deserializing) _Modify_DISPLAY_TAXFEE = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DISPLAY_FEE != value)
                 {
                     _DISPLAY_FEE = value;
-                    _Modify_DISPLAY_FEE = true;
+                    if (!_Deserializing) _Modify_DISPLAY_FEE = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -281,7 +287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSDISPLAY_STATE != value)
                 {
                     _GOODSDISPLAY_STATE = value;
-                    _Modify_GOODSDISPLAY_STATE = true;
+                    if (!_Deserializing) _Modify_GOODSDISPLAY_STATE = true;
                 }
             }
         }
@@ -368,7 +374,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSDISPLAY_DESC != value)
                 {
                     _GOODSDISPLAY_DESC = value;
-                    _Modify_GOODSDISPLAY_DESC = true;
+                    if (!_Deserializing) _Modify_GOODSDISPLAY_DESC = true;
                 }
             }
         }

@@ -12,6 +12,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class GOODSSTOCK : IGOODSSTOCK, IModifyGOODSSTOCK
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         private string _GOODSSTOCK_DESC;
 
         /// <summary>
@@ -29,7 +35,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_DESC != value)
                 {
                     _GOODSSTOCK_DESC = value;
-                    _Modify_GOODSSTOCK_DESC = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_DESC = true;
                 }
             }
         }
@@ -108,7 +114,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_ID != value)
                 {
                     _GOODSSTOCK_ID = value;
-                    _Modify_GOODSSTOCK_ID = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_ID = true;
                 }
 
                 // The cache is dropped on every assignment, even when the value is equal. After
@@ -144,7 +150,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_CODE != value)
                 {
                     _GOODSSTOCK_CODE = value;
-                    _Modify_GOODSSTOCK_CODE = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_CODE = true;
                 }
             }
         }
@@ -178,7 +184,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_ID != value)
                 {
                     _RECEIVE_ID = value;
-                    _Modify_RECEIVE_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVE_ID = true;
                 }
             }
         }
@@ -213,7 +219,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
         }
@@ -244,7 +250,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -275,7 +281,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -306,7 +312,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BOXCODE != value)
                 {
                     _COMMODITY_BOXCODE = value;
-                    _Modify_COMMODITY_BOXCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BOXCODE = true;
                 }
             }
         }
@@ -337,7 +343,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -368,7 +374,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -399,7 +405,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_WEIGHT != value)
                 {
                     _COMMODITY_WEIGHT = value;
-                    _Modify_COMMODITY_WEIGHT = true;
+                    if (!_Deserializing) _Modify_COMMODITY_WEIGHT = true;
                 }
             }
         }
@@ -430,7 +436,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_UNIT != value)
                 {
                     _STORAGE_UNIT = value;
-                    _Modify_STORAGE_UNIT = true;
+                    if (!_Deserializing) _Modify_STORAGE_UNIT = true;
                 }
             }
         }
@@ -465,7 +471,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_UNIT_COUNT != value)
                 {
                     _UNIT_COUNT = value;
-                    _Modify_UNIT_COUNT = true;
+                    if (!_Deserializing) _Modify_UNIT_COUNT = true;
                 }
             }
         }
@@ -500,7 +506,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_COUNT != value)
                 {
                     _STORAGE_COUNT = value;
-                    _Modify_STORAGE_COUNT = true;
+                    if (!_Deserializing) _Modify_STORAGE_COUNT = true;
                 }
             }
         }
@@ -535,7 +541,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TOTAL_COUNT != value)
                 {
                     _TOTAL_COUNT = value;
-                    _Modify_TOTAL_COUNT = true;
+                    if (!_Deserializing) _Modify_TOTAL_COUNT = true;
                 }
             }
         }
@@ -569,7 +575,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AVERAGE_PRICE != value)
                 {
                     _AVERAGE_PRICE = value;
-                    _Modify_AVERAGE_PRICE = true;
+                    if (!_Deserializing) _Modify_AVERAGE_PRICE = true;
                 }
             }
         }
@@ -600,7 +606,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_PRICE != value)
                 {
                     _STORAGE_PRICE = value;
-                    _Modify_STORAGE_PRICE = true;
+                    if (!_Deserializing) _Modify_STORAGE_PRICE = true;
                 }
             }
         }
@@ -635,7 +641,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SURPLUS_STOCK != value)
                 {
                     _SURPLUS_STOCK = value;
-                    _Modify_SURPLUS_STOCK = true;
+                    if (!_Deserializing) _Modify_SURPLUS_STOCK = true;
                 }
             }
         }
@@ -666,7 +672,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFER_COUNT != value)
                 {
                     _TRANSFER_COUNT = value;
-                    _Modify_TRANSFER_COUNT = true;
+                    if (!_Deserializing) _Modify_TRANSFER_COUNT = true;
                 }
             }
         }
@@ -697,7 +703,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACK_COUNT != value)
                 {
                     _BACK_COUNT = value;
-                    _Modify_BACK_COUNT = true;
+                    if (!_Deserializing) _Modify_BACK_COUNT = true;
                 }
             }
         }
@@ -728,7 +734,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OTHER_COUNT != value)
                 {
                     _OTHER_COUNT = value;
-                    _Modify_OTHER_COUNT = true;
+                    if (!_Deserializing) _Modify_OTHER_COUNT = true;
                 }
             }
         }
@@ -763,7 +769,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_DATE != value)
                 {
                     _STORAGE_DATE = value;
-                    _Modify_STORAGE_DATE = true;
+                    if (!_Deserializing) _Modify_STORAGE_DATE = true;
                 }
             }
         }
@@ -794,7 +800,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PRODUCTION_DATE != value)
                 {
                     _PRODUCTION_DATE = value;
-                    _Modify_PRODUCTION_DATE = true;
+                    if (!_Deserializing) _Modify_PRODUCTION_DATE = true;
                 }
             }
         }
@@ -825,7 +831,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GUARANTEE_DATE != value)
                 {
                     _GUARANTEE_DATE = value;
-                    _Modify_GUARANTEE_DATE = true;
+                    if (!_Deserializing) _Modify_GUARANTEE_DATE = true;
                 }
             }
         }
@@ -860,7 +866,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_REMINDER_DATE != value)
                 {
                     _REMINDER_DATE = value;
-                    _Modify_REMINDER_DATE = true;
+                    if (!_Deserializing) _Modify_REMINDER_DATE = true;
                 }
             }
         }
@@ -895,7 +901,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -926,7 +932,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -961,7 +967,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -992,7 +998,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVEDETAIL_ID != value)
                 {
                     _RECEIVEDETAIL_ID = value;
-                    _Modify_RECEIVEDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVEDETAIL_ID = true;
                 }
             }
         }
@@ -1023,7 +1029,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_BOXPRICE != value)
                 {
                     _PURCHASE_BOXPRICE = value;
-                    _Modify_PURCHASE_BOXPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_BOXPRICE = true;
                 }
             }
         }
@@ -1054,7 +1060,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AVERAGE_PURCHASEPRICE != value)
                 {
                     _AVERAGE_PURCHASEPRICE = value;
-                    _Modify_AVERAGE_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_AVERAGE_PURCHASEPRICE = true;
                 }
             }
         }
@@ -1085,7 +1091,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_PURCHASEPRICE != value)
                 {
                     _STORAGE_PURCHASEPRICE = value;
-                    _Modify_STORAGE_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_STORAGE_PURCHASEPRICE = true;
                 }
             }
         }
@@ -1116,7 +1122,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_MOVING_AVERAGEPRICE != value)
                 {
                     _MOVING_AVERAGEPRICE = value;
-                    _Modify_MOVING_AVERAGEPRICE = true;
+                    if (!_Deserializing) _Modify_MOVING_AVERAGEPRICE = true;
                 }
             }
         }
@@ -1147,7 +1153,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_MOVING_PURCHASEPRICE != value)
                 {
                     _MOVING_PURCHASEPRICE = value;
-                    _Modify_MOVING_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_MOVING_PURCHASEPRICE = true;
                 }
             }
         }
@@ -1178,7 +1184,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SURPLUS_TAXPRICE != value)
                 {
                     _SURPLUS_TAXPRICE = value;
-                    _Modify_SURPLUS_TAXPRICE = true;
+                    if (!_Deserializing) _Modify_SURPLUS_TAXPRICE = true;
                 }
             }
         }
@@ -1209,7 +1215,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SURPLUS_PRICE != value)
                 {
                     _SURPLUS_PRICE = value;
-                    _Modify_SURPLUS_PRICE = true;
+                    if (!_Deserializing) _Modify_SURPLUS_PRICE = true;
                 }
             }
         }
@@ -1240,7 +1246,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_FROZEN_STOCK != value)
                 {
                     _FROZEN_STOCK = value;
-                    _Modify_FROZEN_STOCK = true;
+                    if (!_Deserializing) _Modify_FROZEN_STOCK = true;
                 }
             }
         }
@@ -1271,7 +1277,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GUARANTEE_MONTHS != value)
                 {
                     _GUARANTEE_MONTHS = value;
-                    _Modify_GUARANTEE_MONTHS = true;
+                    if (!_Deserializing) _Modify_GUARANTEE_MONTHS = true;
                 }
             }
         }
@@ -1302,7 +1308,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_STATE != value)
                 {
                     _GOODSSTOCK_STATE = value;
-                    _Modify_GOODSSTOCK_STATE = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_STATE = true;
                 }
             }
         }
@@ -1333,7 +1339,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -1364,7 +1370,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
         }

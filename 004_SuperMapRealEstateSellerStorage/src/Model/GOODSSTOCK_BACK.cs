@@ -9,6 +9,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class GOODSSTOCK_BACK : IGOODSSTOCK_BACK,IModifyGOODSSTOCK_BACK
 	{
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		private bool _Deserializing;
+		[OnDeserializing]
+		private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+		[OnDeserialized]
+		private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 		#region private members
 		/// <summary>
 		/// Every column follows one pattern. A nullable backing field starts at null, and a paired
@@ -35,7 +41,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                     _REASON_TYPE = value;
                     // Nothing in this class clears the flag back to false. Only the public Modify_
                     // setter can reset it, for example after a save.
-                    _Modify_REASON_TYPE = true;
+                    if (!_Deserializing) _Modify_REASON_TYPE = true;
                 }
             }
         }
@@ -90,7 +96,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 // leaves the flag as it was.
                 if (_GOODSSTOCK_BACK_ID != value)
                 {
-                    _GOODSSTOCK_BACK_ID = value; _Modify_GOODSSTOCK_BACK_ID = true;
+                    _GOODSSTOCK_BACK_ID = value; if (!_Deserializing) _Modify_GOODSSTOCK_BACK_ID = true;
                 }
                 // The cache is cleared on every assignment, even an unchanged one. This keeps the
                 // encrypted text from going stale against the id.
@@ -116,7 +122,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_ID != value)
                 {
                     _GOODSSTOCK_ID = value;
-                    _Modify_GOODSSTOCK_ID = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_ID = true;
                 }
             }
         }
@@ -142,7 +148,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_CODE != value)
                 {
                     _GOODSSTOCK_CODE = value;
-                    _Modify_GOODSSTOCK_CODE = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_CODE = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_ID != value)
                 {
                     _RECEIVE_ID = value;
-                    _Modify_RECEIVE_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVE_ID = true;
                 }
             }
         }
@@ -188,7 +194,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
         }
@@ -211,7 +217,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -234,7 +240,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -257,7 +263,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BOXCODE != value)
                 {
                     _COMMODITY_BOXCODE = value;
-                    _Modify_COMMODITY_BOXCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BOXCODE = true;
                 }
             }
         }
@@ -280,7 +286,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -303,7 +309,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -326,7 +332,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_WEIGHT != value)
                 {
                     _COMMODITY_WEIGHT = value;
-                    _Modify_COMMODITY_WEIGHT = true;
+                    if (!_Deserializing) _Modify_COMMODITY_WEIGHT = true;
                 }
             }
         }
@@ -349,7 +355,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_UNIT != value)
                 {
                     _STORAGE_UNIT = value;
-                    _Modify_STORAGE_UNIT = true;
+                    if (!_Deserializing) _Modify_STORAGE_UNIT = true;
                 }
             }
         }
@@ -375,7 +381,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_UNIT_COUNT != value)
                 {
                     _UNIT_COUNT = value;
-                    _Modify_UNIT_COUNT = true;
+                    if (!_Deserializing) _Modify_UNIT_COUNT = true;
                 }
             }
         }
@@ -398,7 +404,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_COUNT != value)
                 {
                     _STORAGE_COUNT = value;
-                    _Modify_STORAGE_COUNT = true;
+                    if (!_Deserializing) _Modify_STORAGE_COUNT = true;
                 }
             }
         }
@@ -421,7 +427,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TOTAL_COUNT != value)
                 {
                     _TOTAL_COUNT = value;
-                    _Modify_TOTAL_COUNT = true;
+                    if (!_Deserializing) _Modify_TOTAL_COUNT = true;
                 }
             }
         }
@@ -444,7 +450,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_BOXPRICE != value)
                 {
                     _PURCHASE_BOXPRICE = value;
-                    _Modify_PURCHASE_BOXPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_BOXPRICE = true;
                 }
             }
         }
@@ -467,7 +473,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AVERAGE_PRICE != value)
                 {
                     _AVERAGE_PRICE = value;
-                    _Modify_AVERAGE_PRICE = true;
+                    if (!_Deserializing) _Modify_AVERAGE_PRICE = true;
                 }
             }
         }
@@ -490,7 +496,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AVERAGE_PURCHASEPRICE != value)
                 {
                     _AVERAGE_PURCHASEPRICE = value;
-                    _Modify_AVERAGE_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_AVERAGE_PURCHASEPRICE = true;
                 }
             }
         }
@@ -513,7 +519,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_PRICE != value)
                 {
                     _STORAGE_PRICE = value;
-                    _Modify_STORAGE_PRICE = true;
+                    if (!_Deserializing) _Modify_STORAGE_PRICE = true;
                 }
             }
         }
@@ -536,7 +542,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_PURCHASEPRICE != value)
                 {
                     _STORAGE_PURCHASEPRICE = value;
-                    _Modify_STORAGE_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_STORAGE_PURCHASEPRICE = true;
                 }
             }
         }
@@ -559,7 +565,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SURPLUS_STOCK != value)
                 {
                     _SURPLUS_STOCK = value;
-                    _Modify_SURPLUS_STOCK = true;
+                    if (!_Deserializing) _Modify_SURPLUS_STOCK = true;
                 }
             }
         }
@@ -582,7 +588,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_MOVING_AVERAGEPRICE != value)
                 {
                     _MOVING_AVERAGEPRICE = value;
-                    _Modify_MOVING_AVERAGEPRICE = true;
+                    if (!_Deserializing) _Modify_MOVING_AVERAGEPRICE = true;
                 }
             }
         }
@@ -605,7 +611,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_MOVING_PURCHASEPRICE != value)
                 {
                     _MOVING_PURCHASEPRICE = value;
-                    _Modify_MOVING_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_MOVING_PURCHASEPRICE = true;
                 }
             }
         }
@@ -628,7 +634,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SURPLUS_TAXPRICE != value)
                 {
                     _SURPLUS_TAXPRICE = value;
-                    _Modify_SURPLUS_TAXPRICE = true;
+                    if (!_Deserializing) _Modify_SURPLUS_TAXPRICE = true;
                 }
             }
         }
@@ -651,7 +657,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SURPLUS_PRICE != value)
                 {
                     _SURPLUS_PRICE = value;
-                    _Modify_SURPLUS_PRICE = true;
+                    if (!_Deserializing) _Modify_SURPLUS_PRICE = true;
                 }
             }
         }
@@ -674,7 +680,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFER_COUNT != value)
                 {
                     _TRANSFER_COUNT = value;
-                    _Modify_TRANSFER_COUNT = true;
+                    if (!_Deserializing) _Modify_TRANSFER_COUNT = true;
                 }
             }
         }
@@ -697,7 +703,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACK_COUNT != value)
                 {
                     _BACK_COUNT = value;
-                    _Modify_BACK_COUNT = true;
+                    if (!_Deserializing) _Modify_BACK_COUNT = true;
                 }
             }
         }
@@ -720,7 +726,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OTHER_COUNT != value)
                 {
                     _OTHER_COUNT = value;
-                    _Modify_OTHER_COUNT = true;
+                    if (!_Deserializing) _Modify_OTHER_COUNT = true;
                 }
             }
         }
@@ -743,7 +749,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_FROZEN_STOCK != value)
                 {
                     _FROZEN_STOCK = value;
-                    _Modify_FROZEN_STOCK = true;
+                    if (!_Deserializing) _Modify_FROZEN_STOCK = true;
                 }
             }
         }
@@ -768,7 +774,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_DATE != value)
                 {
                     _STORAGE_DATE = value;
-                    _Modify_STORAGE_DATE = true;
+                    if (!_Deserializing) _Modify_STORAGE_DATE = true;
                 }
             }
         }
@@ -791,7 +797,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PRODUCTION_DATE != value)
                 {
                     _PRODUCTION_DATE = value;
-                    _Modify_PRODUCTION_DATE = true;
+                    if (!_Deserializing) _Modify_PRODUCTION_DATE = true;
                 }
             }
         }
@@ -814,7 +820,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GUARANTEE_DATE != value)
                 {
                     _GUARANTEE_DATE = value;
-                    _Modify_GUARANTEE_DATE = true;
+                    if (!_Deserializing) _Modify_GUARANTEE_DATE = true;
                 }
             }
         }
@@ -837,7 +843,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_REMINDER_DATE != value)
                 {
                     _REMINDER_DATE = value;
-                    _Modify_REMINDER_DATE = true;
+                    if (!_Deserializing) _Modify_REMINDER_DATE = true;
                 }
             }
         }
@@ -863,7 +869,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GUARANTEE_MONTHS != value)
                 {
                     _GUARANTEE_MONTHS = value;
-                    _Modify_GUARANTEE_MONTHS = true;
+                    if (!_Deserializing) _Modify_GUARANTEE_MONTHS = true;
                 }
             }
         }
@@ -888,7 +894,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -911,7 +917,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -934,7 +940,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -959,7 +965,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_STATE != value)
                 {
                     _GOODSSTOCK_STATE = value;
-                    _Modify_GOODSSTOCK_STATE = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_STATE = true;
                 }
             }
         }
@@ -982,7 +988,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_DESC != value)
                 {
                     _GOODSSTOCK_DESC = value;
-                    _Modify_GOODSSTOCK_DESC = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_DESC = true;
                 }
             }
         }
@@ -1008,7 +1014,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -1031,7 +1037,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
         }

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class GOODSTOTALSTOCK : IGOODSTOTALSTOCK, IModifyGOODSTOTALSTOCK
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private int? _GOODSTOTALSTOCK_ID = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSTOTALSTOCK_ID != value)
                 {
                     _GOODSTOTALSTOCK_ID = value;
-                    _Modify_GOODSTOTALSTOCK_ID = true;
+                    if (!_Deserializing) _Modify_GOODSTOTALSTOCK_ID = true;
                 }
                 _GOODSTOTALSTOCK_ID_Encrypt = null;
             }
@@ -78,7 +84,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
         }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BOXCODE != value)
                 {
                     _COMMODITY_BOXCODE = value;
-                    _Modify_COMMODITY_BOXCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BOXCODE = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TOTAL_COUNT != value)
                 {
                     _TOTAL_COUNT = value;
-                    _Modify_TOTAL_COUNT = true;
+                    if (!_Deserializing) _Modify_TOTAL_COUNT = true;
                 }
             }
         }
@@ -281,7 +287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_PRICE != value)
                 {
                     _STORAGE_PRICE = value;
-                    _Modify_STORAGE_PRICE = true;
+                    if (!_Deserializing) _Modify_STORAGE_PRICE = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_PURCHASEPRICE != value)
                 {
                     _STORAGE_PURCHASEPRICE = value;
-                    _Modify_STORAGE_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_STORAGE_PURCHASEPRICE = true;
                 }
             }
         }
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SURPLUS_STOCK != value)
                 {
                     _SURPLUS_STOCK = value;
-                    _Modify_SURPLUS_STOCK = true;
+                    if (!_Deserializing) _Modify_SURPLUS_STOCK = true;
                 }
             }
         }
@@ -368,7 +374,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_MOVING_AVERAGEPRICE != value)
                 {
                     _MOVING_AVERAGEPRICE = value;
-                    _Modify_MOVING_AVERAGEPRICE = true;
+                    if (!_Deserializing) _Modify_MOVING_AVERAGEPRICE = true;
                 }
             }
         }
@@ -397,7 +403,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_MOVING_PURCHASEPRICE != value)
                 {
                     _MOVING_PURCHASEPRICE = value;
-                    _Modify_MOVING_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_MOVING_PURCHASEPRICE = true;
                 }
             }
         }
@@ -426,7 +432,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SURPLUS_TAXPRICE != value)
                 {
                     _SURPLUS_TAXPRICE = value;
-                    _Modify_SURPLUS_TAXPRICE = true;
+                    if (!_Deserializing) _Modify_SURPLUS_TAXPRICE = true;
                 }
             }
         }
@@ -455,7 +461,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SURPLUS_PRICE != value)
                 {
                     _SURPLUS_PRICE = value;
-                    _Modify_SURPLUS_PRICE = true;
+                    if (!_Deserializing) _Modify_SURPLUS_PRICE = true;
                 }
             }
         }
@@ -484,7 +490,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFER_COUNT != value)
                 {
                     _TRANSFER_COUNT = value;
-                    _Modify_TRANSFER_COUNT = true;
+                    if (!_Deserializing) _Modify_TRANSFER_COUNT = true;
                 }
             }
         }
@@ -513,7 +519,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACK_COUNT != value)
                 {
                     _BACK_COUNT = value;
-                    _Modify_BACK_COUNT = true;
+                    if (!_Deserializing) _Modify_BACK_COUNT = true;
                 }
             }
         }
@@ -542,7 +548,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OTHER_COUNT != value)
                 {
                     _OTHER_COUNT = value;
-                    _Modify_OTHER_COUNT = true;
+                    if (!_Deserializing) _Modify_OTHER_COUNT = true;
                 }
             }
         }
@@ -571,7 +577,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_FROZEN_STOCK != value)
                 {
                     _FROZEN_STOCK = value;
-                    _Modify_FROZEN_STOCK = true;
+                    if (!_Deserializing) _Modify_FROZEN_STOCK = true;
                 }
             }
         }
@@ -600,7 +606,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_DATE != value)
                 {
                     _STORAGE_DATE = value;
-                    _Modify_STORAGE_DATE = true;
+                    if (!_Deserializing) _Modify_STORAGE_DATE = true;
                 }
             }
         }
@@ -629,7 +635,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -658,7 +664,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -687,7 +693,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -716,7 +722,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_STATE != value)
                 {
                     _GOODSSTOCK_STATE = value;
-                    _Modify_GOODSSTOCK_STATE = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_STATE = true;
                 }
             }
         }
@@ -745,7 +751,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -774,7 +780,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
         }
@@ -803,7 +809,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_DESC != value)
                 {
                     _GOODSSTOCK_DESC = value;
-                    _Modify_GOODSSTOCK_DESC = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_DESC = true;
                 }
             }
         }

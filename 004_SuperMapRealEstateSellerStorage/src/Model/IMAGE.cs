@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class IMAGE : IIMAGE, IModifyIMAGE
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private int? _IMAGE_ID = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_IMAGE_ID != value)
                 {
                     _IMAGE_ID = value;
-                    _Modify_IMAGE_ID = true;
+                    if (!_Deserializing) _Modify_IMAGE_ID = true;
                 }
                 _IMAGE_ID_Encrypt = null;
             }
@@ -78,7 +84,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_IMAGE_PATH != value)
                 {
                     _IMAGE_PATH = value;
-                    _Modify_IMAGE_PATH = true;
+                    if (!_Deserializing) _Modify_IMAGE_PATH = true;
                 }
             }
         }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_IMAGE_TYPE != value)
                 {
                     _IMAGE_TYPE = value;
-                    _Modify_IMAGE_TYPE = true;
+                    if (!_Deserializing) _Modify_IMAGE_TYPE = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_IMAGE_INDEX != value)
                 {
                     _IMAGE_INDEX = value;
-                    _Modify_IMAGE_INDEX = true;
+                    if (!_Deserializing) _Modify_IMAGE_INDEX = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TABLE_ID != value)
                 {
                     _TABLE_ID = value;
-                    _Modify_TABLE_ID = true;
+                    if (!_Deserializing) _Modify_TABLE_ID = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TABLE_NAME != value)
                 {
                     _TABLE_NAME = value;
-                    _Modify_TABLE_NAME = true;
+                    if (!_Deserializing) _Modify_TABLE_NAME = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_IMAGE_CONTENT != value)
                 {
                     _IMAGE_CONTENT = value;
-                    _Modify_IMAGE_CONTENT = true;
+                    if (!_Deserializing) _Modify_IMAGE_CONTENT = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_IMAGE_DESC != value)
                 {
                     _IMAGE_DESC = value;
-                    _Modify_IMAGE_DESC = true;
+                    if (!_Deserializing) _Modify_IMAGE_DESC = true;
                 }
             }
         }
@@ -281,7 +287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_IMAGE_URL != value)
                 {
                     _IMAGE_URL = value;
-                    _Modify_IMAGE_URL = true;
+                    if (!_Deserializing) _Modify_IMAGE_URL = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_IMAGE_TITLE != value)
                 {
                     _IMAGE_TITLE = value;
-                    _Modify_IMAGE_TITLE = true;
+                    if (!_Deserializing) _Modify_IMAGE_TITLE = true;
                 }
             }
         }
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_IMAGE_DATE != value)
                 {
                     _IMAGE_DATE = value;
-                    _Modify_IMAGE_DATE = true;
+                    if (!_Deserializing) _Modify_IMAGE_DATE = true;
                 }
             }
         }
@@ -368,7 +374,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ISVALID != value)
                 {
                     _ISVALID = value;
-                    _Modify_ISVALID = true;
+                    if (!_Deserializing) _Modify_ISVALID = true;
                 }
             }
         }

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class INSALES_STATISTIC : IINSALES_STATISTIC, IModifyINSALES_STATISTIC
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private int? _WAREHOUSE_ID;
         private bool _Modify_WAREHOUSE_ID;
@@ -25,7 +31,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -53,7 +59,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
         }
@@ -104,7 +110,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_INSALES_STATISTIC_ID != value)
                 {
                     _INSALES_STATISTIC_ID = value;
-                    _Modify_INSALES_STATISTIC_ID = true;
+                    if (!_Deserializing) _Modify_INSALES_STATISTIC_ID = true;
                 }
                 _INSALES_STATISTIC_ID_Encrypt = null;
             }
@@ -133,7 +139,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CHECKCOMMODITY_ID != value)
                 {
                     _CHECKCOMMODITY_ID = value;
-                    _Modify_CHECKCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_CHECKCOMMODITY_ID = true;
                 }
             }
         }
@@ -161,7 +167,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
         }
@@ -189,7 +195,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITYTYPE_ID != value)
                 {
                     _SELLERCOMMODITYTYPE_ID = value;
-                    _Modify_SELLERCOMMODITYTYPE_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITYTYPE_ID = true;
                 }
             }
         }
@@ -217,7 +223,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_NAME != value)
                 {
                     _TYPE_NAME = value;
-                    _Modify_TYPE_NAME = true;
+                    if (!_Deserializing) _Modify_TYPE_NAME = true;
                 }
             }
         }
@@ -245,7 +251,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERBUSINESSTYPE != value)
                 {
                     _SELLERBUSINESSTYPE = value;
-                    _Modify_SELLERBUSINESSTYPE = true;
+                    if (!_Deserializing) _Modify_SELLERBUSINESSTYPE = true;
                 }
             }
         }
@@ -273,7 +279,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -301,7 +307,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -329,7 +335,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -357,7 +363,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_UNIT != value)
                 {
                     _COMMODITY_UNIT = value;
-                    _Modify_COMMODITY_UNIT = true;
+                    if (!_Deserializing) _Modify_COMMODITY_UNIT = true;
                 }
             }
         }
@@ -385,7 +391,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -413,7 +419,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_RETAILPRICE != value)
                 {
                     _COMMODITY_RETAILPRICE = value;
-                    _Modify_COMMODITY_RETAILPRICE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RETAILPRICE = true;
                 }
             }
         }
@@ -441,7 +447,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_PURCHASEPRICE != value)
                 {
                     _COMMODITY_PURCHASEPRICE = value;
-                    _Modify_COMMODITY_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_PURCHASEPRICE = true;
                 }
             }
         }
@@ -469,7 +475,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_MOVING_AVERAGEPRICE != value)
                 {
                     _MOVING_AVERAGEPRICE = value;
-                    _Modify_MOVING_AVERAGEPRICE = true;
+                    if (!_Deserializing) _Modify_MOVING_AVERAGEPRICE = true;
                 }
             }
         }
@@ -497,7 +503,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_MOVING_PURCHASEPRICE != value)
                 {
                     _MOVING_PURCHASEPRICE = value;
-                    _Modify_MOVING_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_MOVING_PURCHASEPRICE = true;
                 }
             }
         }
@@ -525,7 +531,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_COUNT != value)
                 {
                     _PURCHASE_COUNT = value;
-                    _Modify_PURCHASE_COUNT = true;
+                    if (!_Deserializing) _Modify_PURCHASE_COUNT = true;
                 }
             }
         }
@@ -553,7 +559,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_TAXPRICE != value)
                 {
                     _PURCHASE_TAXPRICE = value;
-                    _Modify_PURCHASE_TAXPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TAXPRICE = true;
                 }
             }
         }
@@ -581,7 +587,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_TOTALTAXPRICE != value)
                 {
                     _PURCHASE_TOTALTAXPRICE = value;
-                    _Modify_PURCHASE_TOTALTAXPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TOTALTAXPRICE = true;
                 }
             }
         }
@@ -609,7 +615,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_PRICE != value)
                 {
                     _PURCHASE_PRICE = value;
-                    _Modify_PURCHASE_PRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
                 }
             }
         }
@@ -637,7 +643,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_TOTALPRICE != value)
                 {
                     _PURCHASE_TOTALPRICE = value;
-                    _Modify_PURCHASE_TOTALPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TOTALPRICE = true;
                 }
             }
         }
@@ -665,7 +671,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_COUNT != value)
                 {
                     _DELIVER_COUNT = value;
-                    _Modify_DELIVER_COUNT = true;
+                    if (!_Deserializing) _Modify_DELIVER_COUNT = true;
                 }
             }
         }
@@ -693,7 +699,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_UNITTAXPRICE != value)
                 {
                     _DELIVER_UNITTAXPRICE = value;
-                    _Modify_DELIVER_UNITTAXPRICE = true;
+                    if (!_Deserializing) _Modify_DELIVER_UNITTAXPRICE = true;
                 }
             }
         }
@@ -721,7 +727,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_TOTALTAXPRICE != value)
                 {
                     _DELIVER_TOTALTAXPRICE = value;
-                    _Modify_DELIVER_TOTALTAXPRICE = true;
+                    if (!_Deserializing) _Modify_DELIVER_TOTALTAXPRICE = true;
                 }
             }
         }
@@ -749,7 +755,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_UNITPRICE != value)
                 {
                     _DELIVER_UNITPRICE = value;
-                    _Modify_DELIVER_UNITPRICE = true;
+                    if (!_Deserializing) _Modify_DELIVER_UNITPRICE = true;
                 }
             }
         }
@@ -777,7 +783,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_TOTALPRICE != value)
                 {
                     _DELIVER_TOTALPRICE = value;
-                    _Modify_DELIVER_TOTALPRICE = true;
+                    if (!_Deserializing) _Modify_DELIVER_TOTALPRICE = true;
                 }
             }
         }
@@ -805,7 +811,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_TAXCOST != value)
                 {
                     _DELIVER_TAXCOST = value;
-                    _Modify_DELIVER_TAXCOST = true;
+                    if (!_Deserializing) _Modify_DELIVER_TAXCOST = true;
                 }
             }
         }
@@ -833,7 +839,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_COST != value)
                 {
                     _DELIVER_COST = value;
-                    _Modify_DELIVER_COST = true;
+                    if (!_Deserializing) _Modify_DELIVER_COST = true;
                 }
             }
         }
@@ -861,7 +867,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFER_COUNT != value)
                 {
                     _TRANSFER_COUNT = value;
-                    _Modify_TRANSFER_COUNT = true;
+                    if (!_Deserializing) _Modify_TRANSFER_COUNT = true;
                 }
             }
         }
@@ -889,7 +895,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_COUNT != value)
                 {
                     _RECEIVE_COUNT = value;
-                    _Modify_RECEIVE_COUNT = true;
+                    if (!_Deserializing) _Modify_RECEIVE_COUNT = true;
                 }
             }
         }
@@ -917,7 +923,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_TAXAMOUNT != value)
                 {
                     _RECEIVE_TAXAMOUNT = value;
-                    _Modify_RECEIVE_TAXAMOUNT = true;
+                    if (!_Deserializing) _Modify_RECEIVE_TAXAMOUNT = true;
                 }
             }
         }
@@ -945,7 +951,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_AMOUNT != value)
                 {
                     _RECEIVE_AMOUNT = value;
-                    _Modify_RECEIVE_AMOUNT = true;
+                    if (!_Deserializing) _Modify_RECEIVE_AMOUNT = true;
                 }
             }
         }
@@ -973,7 +979,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACK_COUNT != value)
                 {
                     _BACK_COUNT = value;
-                    _Modify_BACK_COUNT = true;
+                    if (!_Deserializing) _Modify_BACK_COUNT = true;
                 }
             }
         }
@@ -1001,7 +1007,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACK_TAXAMOUNT != value)
                 {
                     _BACK_TAXAMOUNT = value;
-                    _Modify_BACK_TAXAMOUNT = true;
+                    if (!_Deserializing) _Modify_BACK_TAXAMOUNT = true;
                 }
             }
         }
@@ -1029,7 +1035,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BACK_AMOUNT != value)
                 {
                     _BACK_AMOUNT = value;
-                    _Modify_BACK_AMOUNT = true;
+                    if (!_Deserializing) _Modify_BACK_AMOUNT = true;
                 }
             }
         }
@@ -1057,7 +1063,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LAST_OVERPLUSCOUNT != value)
                 {
                     _LAST_OVERPLUSCOUNT = value;
-                    _Modify_LAST_OVERPLUSCOUNT = true;
+                    if (!_Deserializing) _Modify_LAST_OVERPLUSCOUNT = true;
                 }
             }
         }
@@ -1085,7 +1091,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LAST_OVERPLUSTAXAMOUNT != value)
                 {
                     _LAST_OVERPLUSTAXAMOUNT = value;
-                    _Modify_LAST_OVERPLUSTAXAMOUNT = true;
+                    if (!_Deserializing) _Modify_LAST_OVERPLUSTAXAMOUNT = true;
                 }
             }
         }
@@ -1113,7 +1119,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LAST_OVERPLUSAMOUNT != value)
                 {
                     _LAST_OVERPLUSAMOUNT = value;
-                    _Modify_LAST_OVERPLUSAMOUNT = true;
+                    if (!_Deserializing) _Modify_LAST_OVERPLUSAMOUNT = true;
                 }
             }
         }
@@ -1141,7 +1147,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OVERPLUSCOUNT != value)
                 {
                     _OVERPLUSCOUNT = value;
-                    _Modify_OVERPLUSCOUNT = true;
+                    if (!_Deserializing) _Modify_OVERPLUSCOUNT = true;
                 }
             }
         }
@@ -1169,7 +1175,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OVERPLUS_TAXAMOUNT != value)
                 {
                     _OVERPLUS_TAXAMOUNT = value;
-                    _Modify_OVERPLUS_TAXAMOUNT = true;
+                    if (!_Deserializing) _Modify_OVERPLUS_TAXAMOUNT = true;
                 }
             }
         }
@@ -1197,7 +1203,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OVERPLUS_AMOUNT != value)
                 {
                     _OVERPLUS_AMOUNT = value;
-                    _Modify_OVERPLUS_AMOUNT = true;
+                    if (!_Deserializing) _Modify_OVERPLUS_AMOUNT = true;
                 }
             }
         }
@@ -1225,7 +1231,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LOSSPROFIT_COUNT != value)
                 {
                     _LOSSPROFIT_COUNT = value;
-                    _Modify_LOSSPROFIT_COUNT = true;
+                    if (!_Deserializing) _Modify_LOSSPROFIT_COUNT = true;
                 }
             }
         }
@@ -1253,7 +1259,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LOSSPROFIT_TAXAMOUNT != value)
                 {
                     _LOSSPROFIT_TAXAMOUNT = value;
-                    _Modify_LOSSPROFIT_TAXAMOUNT = true;
+                    if (!_Deserializing) _Modify_LOSSPROFIT_TAXAMOUNT = true;
                 }
             }
         }
@@ -1281,7 +1287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LOSSPROFIT_AMOUNT != value)
                 {
                     _LOSSPROFIT_AMOUNT = value;
-                    _Modify_LOSSPROFIT_AMOUNT = true;
+                    if (!_Deserializing) _Modify_LOSSPROFIT_AMOUNT = true;
                 }
             }
         }
@@ -1309,7 +1315,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LOSSPROFIT_CHECKCOUNT != value)
                 {
                     _LOSSPROFIT_CHECKCOUNT = value;
-                    _Modify_LOSSPROFIT_CHECKCOUNT = true;
+                    if (!_Deserializing) _Modify_LOSSPROFIT_CHECKCOUNT = true;
                 }
             }
         }
@@ -1337,7 +1343,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LOSSPROFIT_TAXCHECKAMOUNT != value)
                 {
                     _LOSSPROFIT_TAXCHECKAMOUNT = value;
-                    _Modify_LOSSPROFIT_TAXCHECKAMOUNT = true;
+                    if (!_Deserializing) _Modify_LOSSPROFIT_TAXCHECKAMOUNT = true;
                 }
             }
         }
@@ -1365,7 +1371,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LOSSPROFIT_CHECKAMOUNT != value)
                 {
                     _LOSSPROFIT_CHECKAMOUNT = value;
-                    _Modify_LOSSPROFIT_CHECKAMOUNT = true;
+                    if (!_Deserializing) _Modify_LOSSPROFIT_CHECKAMOUNT = true;
                 }
             }
         }
@@ -1393,7 +1399,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GROSS_TAXPROFIT != value)
                 {
                     _GROSS_TAXPROFIT = value;
-                    _Modify_GROSS_TAXPROFIT = true;
+                    if (!_Deserializing) _Modify_GROSS_TAXPROFIT = true;
                 }
             }
         }
@@ -1421,7 +1427,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GROSS_PROFIT != value)
                 {
                     _GROSS_PROFIT = value;
-                    _Modify_GROSS_PROFIT = true;
+                    if (!_Deserializing) _Modify_GROSS_PROFIT = true;
                 }
             }
         }
@@ -1449,7 +1455,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CHECKDATE != value)
                 {
                     _CHECKDATE = value;
-                    _Modify_CHECKDATE = true;
+                    if (!_Deserializing) _Modify_CHECKDATE = true;
                 }
             }
         }
@@ -1477,7 +1483,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -1505,7 +1511,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_INSALES_STATISTIC_DESC != value)
                 {
                     _INSALES_STATISTIC_DESC = value;
-                    _Modify_INSALES_STATISTIC_DESC = true;
+                    if (!_Deserializing) _Modify_INSALES_STATISTIC_DESC = true;
                 }
             }
         }

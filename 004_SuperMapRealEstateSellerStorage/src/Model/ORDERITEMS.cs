@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class ORDERITEMS : IORDERITEMS, IModifyORDERITEMS
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private double? _COUPONDISCOUNT = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COUPONDISCOUNT != value)
                 {
                     _COUPONDISCOUNT = value;
-                    _Modify_COUPONDISCOUNT = true;
+                    if (!_Deserializing) _Modify_COUPONDISCOUNT = true;
                 }
             }
         }
@@ -53,7 +59,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ORDERITEMS_ID != value)
                 {
                     _ORDERITEMS_ID = value;
-                    _Modify_ORDERITEMS_ID = true;
+                    if (!_Deserializing) _Modify_ORDERITEMS_ID = true;
                 }
                 _ORDERITEMS_ID_Encrypt = null;
             }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ID != value)
                 {
                     _ID = value;
-                    _Modify_ID = true;
+                    if (!_Deserializing) _Modify_ID = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ORDERID != value)
                 {
                     _ORDERID = value;
-                    _Modify_ORDERID = true;
+                    if (!_Deserializing) _Modify_ORDERID = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SHOPID != value)
                 {
                     _SHOPID = value;
-                    _Modify_SHOPID = true;
+                    if (!_Deserializing) _Modify_SHOPID = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PRODUCTID != value)
                 {
                     _PRODUCTID = value;
-                    _Modify_PRODUCTID = true;
+                    if (!_Deserializing) _Modify_PRODUCTID = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SKUID != value)
                 {
                     _SKUID = value;
-                    _Modify_SKUID = true;
+                    if (!_Deserializing) _Modify_SKUID = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SKU != value)
                 {
                     _SKU = value;
-                    _Modify_SKU = true;
+                    if (!_Deserializing) _Modify_SKU = true;
                 }
             }
         }
@@ -281,7 +287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_QUANTITY != value)
                 {
                     _QUANTITY = value;
-                    _Modify_QUANTITY = true;
+                    if (!_Deserializing) _Modify_QUANTITY = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RETURNQUANTITY != value)
                 {
                     _RETURNQUANTITY = value;
-                    _Modify_RETURNQUANTITY = true;
+                    if (!_Deserializing) _Modify_RETURNQUANTITY = true;
                 }
             }
         }
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COSTPRICE != value)
                 {
                     _COSTPRICE = value;
-                    _Modify_COSTPRICE = true;
+                    if (!_Deserializing) _Modify_COSTPRICE = true;
                 }
             }
         }
@@ -368,7 +374,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SALEPRICE != value)
                 {
                     _SALEPRICE = value;
-                    _Modify_SALEPRICE = true;
+                    if (!_Deserializing) _Modify_SALEPRICE = true;
                 }
             }
         }
@@ -397,7 +403,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DISCOUNTAMOUNT != value)
                 {
                     _DISCOUNTAMOUNT = value;
-                    _Modify_DISCOUNTAMOUNT = true;
+                    if (!_Deserializing) _Modify_DISCOUNTAMOUNT = true;
                 }
             }
         }
@@ -426,7 +432,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_REALTOTALPRICE != value)
                 {
                     _REALTOTALPRICE = value;
-                    _Modify_REALTOTALPRICE = true;
+                    if (!_Deserializing) _Modify_REALTOTALPRICE = true;
                 }
             }
         }
@@ -455,7 +461,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_REFUNDPRICE != value)
                 {
                     _REFUNDPRICE = value;
-                    _Modify_REFUNDPRICE = true;
+                    if (!_Deserializing) _Modify_REFUNDPRICE = true;
                 }
             }
         }
@@ -484,7 +490,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PRODUCTNAME != value)
                 {
                     _PRODUCTNAME = value;
-                    _Modify_PRODUCTNAME = true;
+                    if (!_Deserializing) _Modify_PRODUCTNAME = true;
                 }
             }
         }
@@ -513,7 +519,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COLOR != value)
                 {
                     _COLOR = value;
-                    _Modify_COLOR = true;
+                    if (!_Deserializing) _Modify_COLOR = true;
                 }
             }
         }
@@ -542,7 +548,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SKUSIZE != value)
                 {
                     _SKUSIZE = value;
-                    _Modify_SKUSIZE = true;
+                    if (!_Deserializing) _Modify_SKUSIZE = true;
                 }
             }
         }
@@ -571,7 +577,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_VERSION != value)
                 {
                     _VERSION = value;
-                    _Modify_VERSION = true;
+                    if (!_Deserializing) _Modify_VERSION = true;
                 }
             }
         }
@@ -600,7 +606,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_THUMBNAILSURL != value)
                 {
                     _THUMBNAILSURL = value;
-                    _Modify_THUMBNAILSURL = true;
+                    if (!_Deserializing) _Modify_THUMBNAILSURL = true;
                 }
             }
         }
@@ -629,7 +635,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMISRATE != value)
                 {
                     _COMMISRATE = value;
-                    _Modify_COMMISRATE = true;
+                    if (!_Deserializing) _Modify_COMMISRATE = true;
                 }
             }
         }
@@ -658,7 +664,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ENABLEDREFUNDAMOUNT != value)
                 {
                     _ENABLEDREFUNDAMOUNT = value;
-                    _Modify_ENABLEDREFUNDAMOUNT = true;
+                    if (!_Deserializing) _Modify_ENABLEDREFUNDAMOUNT = true;
                 }
             }
         }
@@ -687,7 +693,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ISLIMITBUY != value)
                 {
                     _ISLIMITBUY = value;
-                    _Modify_ISLIMITBUY = true;
+                    if (!_Deserializing) _Modify_ISLIMITBUY = true;
                 }
             }
         }
@@ -716,7 +722,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DISTRIBUTIONRATE != value)
                 {
                     _DISTRIBUTIONRATE = value;
-                    _Modify_DISTRIBUTIONRATE = true;
+                    if (!_Deserializing) _Modify_DISTRIBUTIONRATE = true;
                 }
             }
         }
@@ -745,7 +751,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ENABLEDREFUNDINTEGRAL != value)
                 {
                     _ENABLEDREFUNDINTEGRAL = value;
-                    _Modify_ENABLEDREFUNDINTEGRAL = true;
+                    if (!_Deserializing) _Modify_ENABLEDREFUNDINTEGRAL = true;
                 }
             }
         }

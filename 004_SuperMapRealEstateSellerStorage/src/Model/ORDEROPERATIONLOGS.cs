@@ -9,6 +9,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 	[System.Runtime.Serialization.DataContract()]
 	public class ORDEROPERATIONLOGS:IORDEROPERATIONLOGS, IModifyORDEROPERATIONLOGS
 	{
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		private bool _Deserializing;
+		[System.Runtime.Serialization.OnDeserializing]
+		private void OnDeserializingModel(System.Runtime.Serialization.StreamingContext context) { _Deserializing = true; }
+		[System.Runtime.Serialization.OnDeserialized]
+		private void OnDeserializedModel(System.Runtime.Serialization.StreamingContext context) { _Deserializing = false; }
 		/// <summary>
 		/// Every value starts as null and every change flag starts as false.
 		/// </summary>
@@ -51,7 +57,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 			   if (_ORDEROPERATIONLOGS_ID != value)
 					{
 						_ORDEROPERATIONLOGS_ID = value;
-						_Modify_ORDEROPERATIONLOGS_ID=true;
+						if (!_Deserializing) _Modify_ORDEROPERATIONLOGS_ID=true;
 				  }
 				  // Clearing the cache on every set, even when the value is unchanged, makes the
 				  // next read of ORDEROPERATIONLOGS_ID_Encrypt re-encrypt the current key.
@@ -75,7 +81,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 			   if (_ID != value)
 					{
 						_ID = value;
-						_Modify_ID=true;
+						if (!_Deserializing) _Modify_ID=true;
 				  }
 			}
 			get{ return _ID;}
@@ -97,7 +103,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 			   if (_ORDERID != value)
 					{
 						_ORDERID = value;
-						_Modify_ORDERID=true;
+						if (!_Deserializing) _Modify_ORDERID=true;
 				  }
 			}
 			get{ return _ORDERID;}
@@ -121,7 +127,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 			   if (_OPERATOR != value)
 					{
 						_OPERATOR = value;
-						_Modify_OPERATOR=true;
+						if (!_Deserializing) _Modify_OPERATOR=true;
 				  }
 			}
 			get{ return _OPERATOR;}
@@ -143,7 +149,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 			   if (_OPERATEDATE != value)
 					{
 						_OPERATEDATE = value;
-						_Modify_OPERATEDATE=true;
+						if (!_Deserializing) _Modify_OPERATEDATE=true;
 				  }
 			}
 			get{ return _OPERATEDATE;}
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 			   if (_OPERATECONTENT != value)
 					{
 						_OPERATECONTENT = value;
-						_Modify_OPERATECONTENT=true;
+						if (!_Deserializing) _Modify_OPERATECONTENT=true;
 				  }
 			}
 			get{ return _OPERATECONTENT;}

@@ -12,6 +12,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
 	public class ORDERS : IORDERS, IModifyORDERS
     {
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		private bool _Deserializing;
+		[OnDeserializing]
+		private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+		[OnDeserialized]
+		private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 		
 			
 		/// <summary>
@@ -33,7 +39,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _SHAREUSERID != value)
 				{
 			 		 _SHAREUSERID = value;
-			 		 _Modify_SHAREUSERID=true;
+			 		 if (!_Deserializing) _Modify_SHAREUSERID=true;
 				}
 			} 
 		}
@@ -71,7 +77,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _ORDERREMARKS != value)
 				{
 			 		 _ORDERREMARKS = value;
-			 		 _Modify_ORDERREMARKS=true;
+			 		 if (!_Deserializing) _Modify_ORDERREMARKS=true;
 				}
 			} 
 		}
@@ -104,7 +110,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _LASTMODIFYTIME != value)
 				{
 			 		 _LASTMODIFYTIME = value;
-			 		 _Modify_LASTMODIFYTIME=true;
+			 		 if (!_Deserializing) _Modify_LASTMODIFYTIME=true;
 				}
 			} 
 		}
@@ -133,7 +139,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _INVOICECONTEXT != value)
 				{
 			 		 _INVOICECONTEXT = value;
-			 		 _Modify_INVOICECONTEXT=true;
+			 		 if (!_Deserializing) _Modify_INVOICECONTEXT=true;
 				}
 			} 
 		}
@@ -166,7 +172,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _ORDERTYPE != value)
 				{
 			 		 _ORDERTYPE = value;
-			 		 _Modify_ORDERTYPE=true;
+			 		 if (!_Deserializing) _Modify_ORDERTYPE=true;
 				}
 			} 
 		}
@@ -234,7 +240,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _ORDERS_ID != value)
 				{
 			 		 _ORDERS_ID = value;
-			 		 _Modify_ORDERS_ID=true;
+			 		 if (!_Deserializing) _Modify_ORDERS_ID=true;
 				}
 				// Runs even when the id did not change, so setting the same id still forces the
 				// next ORDERS_ID_Encrypt read to encrypt again. During deserialization with
@@ -271,7 +277,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _ID != value)
 				{
 			 		 _ID = value;
-			 		 _Modify_ID=true;
+			 		 if (!_Deserializing) _Modify_ID=true;
 				}
 			} 
 		}
@@ -304,7 +310,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _ORDERSTATUS != value)
 				{
 			 		 _ORDERSTATUS = value;
-			 		 _Modify_ORDERSTATUS=true;
+			 		 if (!_Deserializing) _Modify_ORDERSTATUS=true;
 				}
 			} 
 		}
@@ -333,7 +339,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _ORDERDATE != value)
 				{
 			 		 _ORDERDATE = value;
-			 		 _Modify_ORDERDATE=true;
+			 		 if (!_Deserializing) _Modify_ORDERDATE=true;
 				}
 			} 
 		}
@@ -362,7 +368,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _CLOSEREASON != value)
 				{
 			 		 _CLOSEREASON = value;
-			 		 _Modify_CLOSEREASON=true;
+			 		 if (!_Deserializing) _Modify_CLOSEREASON=true;
 				}
 			} 
 		}
@@ -394,7 +400,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _SHOPID != value)
 				{
 			 		 _SHOPID = value;
-			 		 _Modify_SHOPID=true;
+			 		 if (!_Deserializing) _Modify_SHOPID=true;
 				}
 			} 
 		}
@@ -423,7 +429,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _SHOPNAME != value)
 				{
 			 		 _SHOPNAME = value;
-			 		 _Modify_SHOPNAME=true;
+			 		 if (!_Deserializing) _Modify_SHOPNAME=true;
 				}
 			} 
 		}
@@ -452,7 +458,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _SELLERPHONE != value)
 				{
 			 		 _SELLERPHONE = value;
-			 		 _Modify_SELLERPHONE=true;
+			 		 if (!_Deserializing) _Modify_SELLERPHONE=true;
 				}
 			} 
 		}
@@ -481,7 +487,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _SELLERADDRESS != value)
 				{
 			 		 _SELLERADDRESS = value;
-			 		 _Modify_SELLERADDRESS=true;
+			 		 if (!_Deserializing) _Modify_SELLERADDRESS=true;
 				}
 			} 
 		}
@@ -510,7 +516,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _SELLERREMARK != value)
 				{
 			 		 _SELLERREMARK = value;
-			 		 _Modify_SELLERREMARK=true;
+			 		 if (!_Deserializing) _Modify_SELLERREMARK=true;
 				}
 			} 
 		}
@@ -543,7 +549,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _USERID != value)
 				{
 			 		 _USERID = value;
-			 		 _Modify_USERID=true;
+			 		 if (!_Deserializing) _Modify_USERID=true;
 				}
 			} 
 		}
@@ -572,7 +578,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _USERNAME != value)
 				{
 			 		 _USERNAME = value;
-			 		 _Modify_USERNAME=true;
+			 		 if (!_Deserializing) _Modify_USERNAME=true;
 				}
 			} 
 		}
@@ -601,7 +607,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _USERREMARK != value)
 				{
 			 		 _USERREMARK = value;
-			 		 _Modify_USERREMARK=true;
+			 		 if (!_Deserializing) _Modify_USERREMARK=true;
 				}
 			} 
 		}
@@ -630,7 +636,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _SHIPTO != value)
 				{
 			 		 _SHIPTO = value;
-			 		 _Modify_SHIPTO=true;
+			 		 if (!_Deserializing) _Modify_SHIPTO=true;
 				}
 			} 
 		}
@@ -659,7 +665,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _CELLPHONE != value)
 				{
 			 		 _CELLPHONE = value;
-			 		 _Modify_CELLPHONE=true;
+			 		 if (!_Deserializing) _Modify_CELLPHONE=true;
 				}
 			} 
 		}
@@ -688,7 +694,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _TOPREGIONID != value)
 				{
 			 		 _TOPREGIONID = value;
-			 		 _Modify_TOPREGIONID=true;
+			 		 if (!_Deserializing) _Modify_TOPREGIONID=true;
 				}
 			} 
 		}
@@ -717,7 +723,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _REGIONID != value)
 				{
 			 		 _REGIONID = value;
-			 		 _Modify_REGIONID=true;
+			 		 if (!_Deserializing) _Modify_REGIONID=true;
 				}
 			} 
 		}
@@ -746,7 +752,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _REGIONFULLNAME != value)
 				{
 			 		 _REGIONFULLNAME = value;
-			 		 _Modify_REGIONFULLNAME=true;
+			 		 if (!_Deserializing) _Modify_REGIONFULLNAME=true;
 				}
 			} 
 		}
@@ -775,7 +781,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _ADDRESS != value)
 				{
 			 		 _ADDRESS = value;
-			 		 _Modify_ADDRESS=true;
+			 		 if (!_Deserializing) _Modify_ADDRESS=true;
 				}
 			} 
 		}
@@ -804,7 +810,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _EXPRESSCOMPANYNAME != value)
 				{
 			 		 _EXPRESSCOMPANYNAME = value;
-			 		 _Modify_EXPRESSCOMPANYNAME=true;
+			 		 if (!_Deserializing) _Modify_EXPRESSCOMPANYNAME=true;
 				}
 			} 
 		}
@@ -838,7 +844,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _FREIGHT != value)
 				{
 			 		 _FREIGHT = value;
-			 		 _Modify_FREIGHT=true;
+			 		 if (!_Deserializing) _Modify_FREIGHT=true;
 				}
 			} 
 		}
@@ -867,7 +873,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _SHIPORDERNUMBER != value)
 				{
 			 		 _SHIPORDERNUMBER = value;
-			 		 _Modify_SHIPORDERNUMBER=true;
+			 		 if (!_Deserializing) _Modify_SHIPORDERNUMBER=true;
 				}
 			} 
 		}
@@ -896,7 +902,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _SHIPPINGDATE != value)
 				{
 			 		 _SHIPPINGDATE = value;
-			 		 _Modify_SHIPPINGDATE=true;
+			 		 if (!_Deserializing) _Modify_SHIPPINGDATE=true;
 				}
 			} 
 		}
@@ -929,7 +935,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _ISPRINTED != value)
 				{
 			 		 _ISPRINTED = value;
-			 		 _Modify_ISPRINTED=true;
+			 		 if (!_Deserializing) _Modify_ISPRINTED=true;
 				}
 			} 
 		}
@@ -958,7 +964,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _PAYMENTTYPENAME != value)
 				{
 			 		 _PAYMENTTYPENAME = value;
-			 		 _Modify_PAYMENTTYPENAME=true;
+			 		 if (!_Deserializing) _Modify_PAYMENTTYPENAME=true;
 				}
 			} 
 		}
@@ -987,7 +993,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _PAYMENTTYPEGATEWAY != value)
 				{
 			 		 _PAYMENTTYPEGATEWAY = value;
-			 		 _Modify_PAYMENTTYPEGATEWAY=true;
+			 		 if (!_Deserializing) _Modify_PAYMENTTYPEGATEWAY=true;
 				}
 			} 
 		}
@@ -1016,7 +1022,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _PAYMENTTYPE != value)
 				{
 			 		 _PAYMENTTYPE = value;
-			 		 _Modify_PAYMENTTYPE=true;
+			 		 if (!_Deserializing) _Modify_PAYMENTTYPE=true;
 				}
 			} 
 		}
@@ -1045,7 +1051,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _GATEWAYORDERID != value)
 				{
 			 		 _GATEWAYORDERID = value;
-			 		 _Modify_GATEWAYORDERID=true;
+			 		 if (!_Deserializing) _Modify_GATEWAYORDERID=true;
 				}
 			} 
 		}
@@ -1074,7 +1080,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _PAYREMARK != value)
 				{
 			 		 _PAYREMARK = value;
-			 		 _Modify_PAYREMARK=true;
+			 		 if (!_Deserializing) _Modify_PAYREMARK=true;
 				}
 			} 
 		}
@@ -1103,7 +1109,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _PAYDATE != value)
 				{
 			 		 _PAYDATE = value;
-			 		 _Modify_PAYDATE=true;
+			 		 if (!_Deserializing) _Modify_PAYDATE=true;
 				}
 			} 
 		}
@@ -1135,7 +1141,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _INVOICETYPE != value)
 				{
 			 		 _INVOICETYPE = value;
-			 		 _Modify_INVOICETYPE=true;
+			 		 if (!_Deserializing) _Modify_INVOICETYPE=true;
 				}
 			} 
 		}
@@ -1164,7 +1170,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _INVOICETITLE != value)
 				{
 			 		 _INVOICETITLE = value;
-			 		 _Modify_INVOICETITLE=true;
+			 		 if (!_Deserializing) _Modify_INVOICETITLE=true;
 				}
 			} 
 		}
@@ -1197,7 +1203,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _TAX != value)
 				{
 			 		 _TAX = value;
-			 		 _Modify_TAX=true;
+			 		 if (!_Deserializing) _Modify_TAX=true;
 				}
 			} 
 		}
@@ -1226,7 +1232,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _FINISHDATE != value)
 				{
 			 		 _FINISHDATE = value;
-			 		 _Modify_FINISHDATE=true;
+			 		 if (!_Deserializing) _Modify_FINISHDATE=true;
 				}
 			} 
 		}
@@ -1260,7 +1266,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _PRODUCTTOTALAMOUNT != value)
 				{
 			 		 _PRODUCTTOTALAMOUNT = value;
-			 		 _Modify_PRODUCTTOTALAMOUNT=true;
+			 		 if (!_Deserializing) _Modify_PRODUCTTOTALAMOUNT=true;
 				}
 			} 
 		}
@@ -1289,7 +1295,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _REFUNDTOTALAMOUNT != value)
 				{
 			 		 _REFUNDTOTALAMOUNT = value;
-			 		 _Modify_REFUNDTOTALAMOUNT=true;
+			 		 if (!_Deserializing) _Modify_REFUNDTOTALAMOUNT=true;
 				}
 			} 
 		}
@@ -1322,7 +1328,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _COMMISTOTALAMOUNT != value)
 				{
 			 		 _COMMISTOTALAMOUNT = value;
-			 		 _Modify_COMMISTOTALAMOUNT=true;
+			 		 if (!_Deserializing) _Modify_COMMISTOTALAMOUNT=true;
 				}
 			} 
 		}
@@ -1351,7 +1357,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _REFUNDCOMMISAMOUNT != value)
 				{
 			 		 _REFUNDCOMMISAMOUNT = value;
-			 		 _Modify_REFUNDCOMMISAMOUNT=true;
+			 		 if (!_Deserializing) _Modify_REFUNDCOMMISAMOUNT=true;
 				}
 			} 
 		}
@@ -1380,7 +1386,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _ACTIVETYPE != value)
 				{
 			 		 _ACTIVETYPE = value;
-			 		 _Modify_ACTIVETYPE=true;
+			 		 if (!_Deserializing) _Modify_ACTIVETYPE=true;
 				}
 			} 
 		}
@@ -1409,7 +1415,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _PLATFORM != value)
 				{
 			 		 _PLATFORM = value;
-			 		 _Modify_PLATFORM=true;
+			 		 if (!_Deserializing) _Modify_PLATFORM=true;
 				}
 			} 
 		}
@@ -1442,7 +1448,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _DISCOUNTAMOUNT != value)
 				{
 			 		 _DISCOUNTAMOUNT = value;
-			 		 _Modify_DISCOUNTAMOUNT=true;
+			 		 if (!_Deserializing) _Modify_DISCOUNTAMOUNT=true;
 				}
 			} 
 		}
@@ -1471,7 +1477,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if( _INTEGRALDISCOUNT != value)
 				{
 			 		 _INTEGRALDISCOUNT = value;
-			 		 _Modify_INTEGRALDISCOUNT=true;
+			 		 if (!_Deserializing) _Modify_INTEGRALDISCOUNT=true;
 				}
 			} 
 		}

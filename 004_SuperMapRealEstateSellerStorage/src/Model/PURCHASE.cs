@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 	[DataContract]
 	public class PURCHASE : IPURCHASE, IModifyPURCHASE
     {
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		private bool _Deserializing;
+		[OnDeserializing]
+		private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+		[OnDeserialized]
+		private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 		/// <summary>
 		/// Cache of the encrypted form of PURCHASE_ID. Null or empty means it must be rebuilt from
 		/// the plain ID on the next read.
@@ -67,7 +73,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 					_PURCHASE_ID = value;
 					// The flag only ever turns on here. It is cleared only by writing
 					// Modify_PURCHASE_ID.
-					_Modify_PURCHASE_ID = true;
+					if (!_Deserializing) _Modify_PURCHASE_ID = true;
 				}
 				// This runs even when the value is unchanged. The encrypted key is dropped on
 				// every assignment so the next read re-derives it from the current ID. Without
@@ -105,7 +111,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_CODE!=value)
 				{
 					_PURCHASE_CODE = value;
-					_Modify_PURCHASE_CODE = true;
+					if (!_Deserializing) _Modify_PURCHASE_CODE = true;
 				}
             }
         }
@@ -134,7 +140,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_PERSON!=value)
 				{
 					_PURCHASE_PERSON = value;
-					_Modify_PURCHASE_PERSON = true;
+					if (!_Deserializing) _Modify_PURCHASE_PERSON = true;
 				}
             }
         }
@@ -163,7 +169,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_PERSONTEL!=value)
 				{
 					_PURCHASE_PERSONTEL = value;
-					_Modify_PURCHASE_PERSONTEL = true;
+					if (!_Deserializing) _Modify_PURCHASE_PERSONTEL = true;
 				}
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_DATE!=value)
 				{
 					_PURCHASE_DATE = value;
-					_Modify_PURCHASE_DATE = true;
+					if (!_Deserializing) _Modify_PURCHASE_DATE = true;
 				}
             }
         }
@@ -226,7 +232,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_AMOUNT!=value)
 				{
 					_PURCHASE_AMOUNT = value;
-					_Modify_PURCHASE_AMOUNT = true;
+					if (!_Deserializing) _Modify_PURCHASE_AMOUNT = true;
 				}
             }
         }
@@ -255,7 +261,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_TYPE!=value)
 				{
 					_PURCHASE_TYPE = value;
-					_Modify_PURCHASE_TYPE = true;
+					if (!_Deserializing) _Modify_PURCHASE_TYPE = true;
 				}
             }
         }
@@ -284,7 +290,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_STATE!=value)
 				{
 					_PURCHASE_STATE = value;
-					_Modify_PURCHASE_STATE = true;
+					if (!_Deserializing) _Modify_PURCHASE_STATE = true;
 				}
             }
         }
@@ -313,7 +319,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_DELIVER_TYPE!=value)
 				{
 					_DELIVER_TYPE = value;
-					_Modify_DELIVER_TYPE = true;
+					if (!_Deserializing) _Modify_DELIVER_TYPE = true;
 				}
             }
         }
@@ -346,7 +352,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PROINST_ENDDATE!=value)
 				{
 					_PROINST_ENDDATE = value;
-					_Modify_PROINST_ENDDATE = true;
+					if (!_Deserializing) _Modify_PROINST_ENDDATE = true;
 				}
             }
         }
@@ -375,7 +381,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PASSPORT_GUID!=value)
 				{
 					_PASSPORT_GUID = value;
-					_Modify_PASSPORT_GUID = true;
+					if (!_Deserializing) _Modify_PASSPORT_GUID = true;
 				}
             }
         }
@@ -404,7 +410,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_SUPPLIER_ID!=value)
 				{
 					_SUPPLIER_ID = value;
-					_Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) _Modify_SUPPLIER_ID = true;
 				}
             }
         }
@@ -433,7 +439,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_SUPPLIER_NAME!=value)
 				{
 					_SUPPLIER_NAME = value;
-					_Modify_SUPPLIER_NAME = true;
+					if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
 				}
             }
         }
@@ -462,7 +468,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_SELLER_ID!=value)
 				{
 					_SELLER_ID = value;
-					_Modify_SELLER_ID = true;
+					if (!_Deserializing) _Modify_SELLER_ID = true;
 				}
             }
         }
@@ -491,7 +497,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_DESC!=value)
 				{
 					_PURCHASE_DESC = value;
-					_Modify_PURCHASE_DESC = true;
+					if (!_Deserializing) _Modify_PURCHASE_DESC = true;
 				}
             }
         }
@@ -520,7 +526,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_WAREHOUSE_ID!=value)
 				{
 					_WAREHOUSE_ID = value;
-					_Modify_WAREHOUSE_ID = true;
+					if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
 				}
             }
         }
@@ -549,7 +555,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_WAREHOUSE_NAME!=value)
 				{
 					_WAREHOUSE_NAME = value;
-					_Modify_WAREHOUSE_NAME = true;
+					if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
 				}
             }
         }

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 	[DataContract]
 	public class PURCHASEBILL : IPURCHASEBILL, IModifyPURCHASEBILL
     {
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		private bool _Deserializing;
+		[OnDeserializing]
+		private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+		[OnDeserialized]
+		private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 		/// <summary>
 		/// Cache of the encrypted form of PURCHASEBILL_ID. Null or empty means it is derived again
 		/// on the next read.
@@ -61,7 +67,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASEBILL_ID!=value)
 				{
 					_PURCHASEBILL_ID = value;
-					_Modify_PURCHASEBILL_ID = true;
+					if (!_Deserializing) _Modify_PURCHASEBILL_ID = true;
 				}
 				// The cache is cleared on every assignment, even an unchanged one, so the
 				// encrypted key never lags behind the ID.
@@ -101,7 +107,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_ID!=value)
 				{
 					_PURCHASE_ID = value;
-					_Modify_PURCHASE_ID = true;
+					if (!_Deserializing) _Modify_PURCHASE_ID = true;
 				}
             }
         }
@@ -130,7 +136,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_CODE!=value)
 				{
 					_PURCHASE_CODE = value;
-					_Modify_PURCHASE_CODE = true;
+					if (!_Deserializing) _Modify_PURCHASE_CODE = true;
 				}
             }
         }
@@ -159,7 +165,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_TYPE!=value)
 				{
 					_PURCHASE_TYPE = value;
-					_Modify_PURCHASE_TYPE = true;
+					if (!_Deserializing) _Modify_PURCHASE_TYPE = true;
 				}
             }
         }
@@ -188,7 +194,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_STATE!=value)
 				{
 					_PURCHASE_STATE = value;
-					_Modify_PURCHASE_STATE = true;
+					if (!_Deserializing) _Modify_PURCHASE_STATE = true;
 				}
             }
         }
@@ -217,7 +223,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_PERSON!=value)
 				{
 					_PURCHASE_PERSON = value;
-					_Modify_PURCHASE_PERSON = true;
+					if (!_Deserializing) _Modify_PURCHASE_PERSON = true;
 				}
             }
         }
@@ -246,7 +252,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_PERSONTEL!=value)
 				{
 					_PURCHASE_PERSONTEL = value;
-					_Modify_PURCHASE_PERSONTEL = true;
+					if (!_Deserializing) _Modify_PURCHASE_PERSONTEL = true;
 				}
             }
         }
@@ -277,7 +283,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_DATE!=value)
 				{
 					_PURCHASE_DATE = value;
-					_Modify_PURCHASE_DATE = true;
+					if (!_Deserializing) _Modify_PURCHASE_DATE = true;
 				}
             }
         }
@@ -306,7 +312,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_SUPPLIER_ID!=value)
 				{
 					_SUPPLIER_ID = value;
-					_Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) _Modify_SUPPLIER_ID = true;
 				}
             }
         }
@@ -335,7 +341,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_SUPPLIER_CODE!=value)
 				{
 					_SUPPLIER_CODE = value;
-					_Modify_SUPPLIER_CODE = true;
+					if (!_Deserializing) _Modify_SUPPLIER_CODE = true;
 				}
             }
         }
@@ -366,7 +372,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_SUPPLIER_NAME!=value)
 				{
 					_SUPPLIER_NAME = value;
-					_Modify_SUPPLIER_NAME = true;
+					if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
 				}
             }
         }
@@ -395,7 +401,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_SUPPLIER_PERSON!=value)
 				{
 					_SUPPLIER_PERSON = value;
-					_Modify_SUPPLIER_PERSON = true;
+					if (!_Deserializing) _Modify_SUPPLIER_PERSON = true;
 				}
             }
         }
@@ -424,7 +430,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_SUPPLIER_TEL!=value)
 				{
 					_SUPPLIER_TEL = value;
-					_Modify_SUPPLIER_TEL = true;
+					if (!_Deserializing) _Modify_SUPPLIER_TEL = true;
 				}
             }
         }
@@ -459,7 +465,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_RECORD_COUNT!=value)
 				{
 					_RECORD_COUNT = value;
-					_Modify_RECORD_COUNT = true;
+					if (!_Deserializing) _Modify_RECORD_COUNT = true;
 				}
             }
         }
@@ -495,7 +501,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_TOTAL_AMOUNT!=value)
 				{
 					_TOTAL_AMOUNT = value;
-					_Modify_TOTAL_AMOUNT = true;
+					if (!_Deserializing) _Modify_TOTAL_AMOUNT = true;
 				}
             }
         }
@@ -526,7 +532,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_TOTALPRICE!=value)
 				{
 					_PURCHASE_TOTALPRICE = value;
-					_Modify_PURCHASE_TOTALPRICE = true;
+					if (!_Deserializing) _Modify_PURCHASE_TOTALPRICE = true;
 				}
             }
         }
@@ -556,7 +562,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASE_PRICE!=value)
 				{
 					_PURCHASE_PRICE = value;
-					_Modify_PURCHASE_PRICE = true;
+					if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
 				}
             }
         }
@@ -587,7 +593,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_SELLER_ID!=value)
 				{
 					_SELLER_ID = value;
-					_Modify_SELLER_ID = true;
+					if (!_Deserializing) _Modify_SELLER_ID = true;
 				}
             }
         }
@@ -618,7 +624,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(_PURCHASEBILL_DESC!=value)
 				{
 					_PURCHASEBILL_DESC = value;
-					_Modify_PURCHASEBILL_DESC = true;
+					if (!_Deserializing) _Modify_PURCHASEBILL_DESC = true;
 				}
             }
         }

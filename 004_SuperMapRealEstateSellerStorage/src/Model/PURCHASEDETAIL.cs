@@ -15,6 +15,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class PURCHASEDETAIL : IPURCHASEDETAIL, IModifyPURCHASEDETAIL
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         # region 变化量
 
         /// <summary>
@@ -132,7 +138,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._PURCHASEDETAIL_ID != value)
                 {
                     this._PURCHASEDETAIL_ID = value;
-                    this._Modify_PURCHASEDETAIL_ID = true;
+                    if (!_Deserializing) this._Modify_PURCHASEDETAIL_ID = true;
                 }
 
                 // The cache is dropped even when the ID did not change. A stale encrypted value
@@ -180,7 +186,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._PURCHASE_ID != value)
                 {
                     this._PURCHASE_ID = value;
-                    this._Modify_PURCHASE_ID = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_ID = true;
                 }
             }
         }
@@ -217,7 +223,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._SELLERCOMMODITY_ID != value)
                 {
                     this._SELLERCOMMODITY_ID = value;
-                    this._Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) this._Modify_SELLERCOMMODITY_ID = true;
                 }
             }
         }
@@ -257,7 +263,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(this._COMMODITY_NAME != value)
                 {
                     this._COMMODITY_NAME = value;
-                    this._Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -296,7 +302,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(this._COMMODITY_CODE != value)
                 {
                     this._COMMODITY_CODE = value;
-                    this._Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -335,7 +341,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(this._COMMODITY_BARCODE != value)
                 {
                     this._COMMODITY_BARCODE = value;
-                    this._Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -373,7 +379,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(this._COMMODITY_BOXCODE != value)
                 {
                     this._COMMODITY_BOXCODE = value;
-                    this._Modify_COMMODITY_BOXCODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_BOXCODE = true;
                 }
             }
         }
@@ -411,7 +417,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(this._COMMODITY_RULE != value)
                 {
                     this._COMMODITY_RULE = value;
-                    this._Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -450,7 +456,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(this._COMMODITY_WEIGHT != value)
                 {
                     this._COMMODITY_WEIGHT = value;
-                    this._Modify_COMMODITY_WEIGHT = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_WEIGHT = true;
                 }
             }
         }
@@ -488,7 +494,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(this._PURCHASE_UNIT != value)
                 {
                     this._PURCHASE_UNIT = value;
-                    this._Modify_PURCHASE_UNIT = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_UNIT = true;
                 }
             }
         }
@@ -527,7 +533,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._UNIT_COUNT != value)
                 {
                     this._UNIT_COUNT = value;
-                    this._Modify_UNIT_COUNT = true;
+                    if (!_Deserializing) this._Modify_UNIT_COUNT = true;
                 }
             }
         }
@@ -566,7 +572,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._PURCHASE_COUNT != value)
                 {
                     this._PURCHASE_COUNT = value;
-                    this._Modify_PURCHASE_COUNT = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_COUNT = true;
                 }
             }
         }
@@ -605,7 +611,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._TOTAL_COUNT != value)
                 {
                     this._TOTAL_COUNT = value;
-                    this._Modify_TOTAL_COUNT = true;
+                    if (!_Deserializing) this._Modify_TOTAL_COUNT = true;
                 }
             }
         }
@@ -644,7 +650,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._DUTY_PARAGRAPH != value)
                 {
                     this._DUTY_PARAGRAPH = value;
-                    this._Modify_DUTY_PARAGRAPH = true;
+                    if (!_Deserializing) this._Modify_DUTY_PARAGRAPH = true;
                 }
             }
         }
@@ -683,7 +689,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._PURCHASE_BOXPRICE != value)
                 {
                     this._PURCHASE_BOXPRICE = value;
-                    this._Modify_PURCHASE_BOXPRICE = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_BOXPRICE = true;
                 }
             }
         }
@@ -722,7 +728,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._PURCHASE_TAXPRICE != value)
                 {
                     this._PURCHASE_TAXPRICE = value;
-                    this._Modify_PURCHASE_TAXPRICE = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_TAXPRICE = true;
                 }
             }
         }
@@ -761,7 +767,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._PURCHASE_PRICE != value)
                 {
                     this._PURCHASE_PRICE = value;
-                    this._Modify_PURCHASE_PRICE = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_PRICE = true;
                 }
             }
         }
@@ -800,7 +806,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._TOTAL_TAXPRICE != value)
                 {
                     this._TOTAL_TAXPRICE = value;
-                    this._Modify_TOTAL_TAXPRICE = true;
+                    if (!_Deserializing) this._Modify_TOTAL_TAXPRICE = true;
                 }
             }
         }
@@ -839,7 +845,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._TOTAL_PRICE != value)
                 {
                     this._TOTAL_PRICE = value;
-                    this._Modify_TOTAL_PRICE = true;
+                    if (!_Deserializing) this._Modify_TOTAL_PRICE = true;
                 }
             }
         }
@@ -878,7 +884,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._SELLER_ID != value)
                 {
                     this._SELLER_ID = value;
-                    this._Modify_SELLER_ID = true;
+                    if (!_Deserializing) this._Modify_SELLER_ID = true;
                 }
             }
         }
@@ -917,7 +923,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._PURCHASEDETAIL_STATE != value)
                 {
                     this._PURCHASEDETAIL_STATE = value;
-                    this._Modify_PURCHASEDETAIL_STATE = true;
+                    if (!_Deserializing) this._Modify_PURCHASEDETAIL_STATE = true;
                 }
             }
         }
@@ -956,7 +962,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._LAST_COUNT != value)
                 {
                     this._LAST_COUNT = value;
-                    this._Modify_LAST_COUNT = true;
+                    if (!_Deserializing) this._Modify_LAST_COUNT = true;
                 }
             }
         }
@@ -994,7 +1000,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(this._PURCHASEDETAIL_DESC != value)
                 {
                     this._PURCHASEDETAIL_DESC = value;
-                    this._Modify_PURCHASEDETAIL_DESC = true;
+                    if (!_Deserializing) this._Modify_PURCHASEDETAIL_DESC = true;
                 }
             }
         }
@@ -1030,7 +1036,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(this._SUPPLIER_NAME != value)
                 {
                     this._SUPPLIER_NAME = value;
-                    this._Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) this._Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -1068,7 +1074,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._SUPPLIER_ID != value)
                 {
                     this._SUPPLIER_ID = value;
-                    this._Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) this._Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -1106,7 +1112,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (this._WAREHOUSE_ID != value)
                 {
                     this._WAREHOUSE_ID = value;
-                    this._Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) this._Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -1144,7 +1150,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if(this._WAREHOUSE_NAME != value)
                 {
                     this._WAREHOUSE_NAME = value;
-                    this._Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) this._Modify_WAREHOUSE_NAME = true;
                 }
             }
         }

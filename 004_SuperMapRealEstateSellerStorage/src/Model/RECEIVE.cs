@@ -9,6 +9,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class RECEIVE : Interface.IRECEIVE,Interface.IModifyRECEIVE
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 
         /// <summary>
         /// Cached encrypted form of _RECEIVE_ID. It is filled lazily by the getter and cleared by
@@ -63,7 +69,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_ID != value)
                 {
                     _RECEIVE_ID = value;
-                    _Modify_RECEIVE_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVE_ID = true;
                 }
                 // The cache is cleared even when the value is unchanged, so any assignment forces
                 // the encrypted form to be rebuilt from the id.
@@ -96,7 +102,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_CODE != value)
                 {
                     _RECEIVE_CODE = value;
-                    _Modify_RECEIVE_CODE = true;
+                    if (!_Deserializing) _Modify_RECEIVE_CODE = true;
                 }
             }
         }
@@ -126,7 +132,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_DATE != value)
                 {
                     _RECEIVE_DATE = value;
-                    _Modify_RECEIVE_DATE = true;
+                    if (!_Deserializing) _Modify_RECEIVE_DATE = true;
                 }
             }
         }
@@ -149,7 +155,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_PERSON != value)
                 {
                     _RECEIVE_PERSON = value;
-                    _Modify_RECEIVE_PERSON = true;
+                    if (!_Deserializing) _Modify_RECEIVE_PERSON = true;
                 }
             }
         }
@@ -172,7 +178,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_PERSONTEL != value)
                 {
                     _RECEIVE_PERSONTEL = value;
-                    _Modify_RECEIVE_PERSONTEL = true;
+                    if (!_Deserializing) _Modify_RECEIVE_PERSONTEL = true;
                 }
             }
         }
@@ -195,7 +201,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -218,7 +224,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -241,7 +247,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_STATE != value)
                 {
                     _RECEIVE_STATE = value;
-                    _Modify_RECEIVE_STATE = true;
+                    if (!_Deserializing) _Modify_RECEIVE_STATE = true;
                 }
             }
         }
@@ -264,7 +270,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -287,7 +293,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_DESC != value)
                 {
                     _RECEIVE_DESC = value;
-                    _Modify_RECEIVE_DESC = true;
+                    if (!_Deserializing) _Modify_RECEIVE_DESC = true;
                 }
             }
         }
@@ -333,7 +339,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -356,7 +362,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
         }
@@ -379,7 +385,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_TYPE != value)
                 {
                     _DELIVER_TYPE = value;
-                    _Modify_DELIVER_TYPE = true;
+                    if (!_Deserializing) _Modify_DELIVER_TYPE = true;
                 }
             }
         }
@@ -402,7 +408,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_ID != value)
                 {
                     _PURCHASE_ID = value;
-                    _Modify_PURCHASE_ID = true;
+                    if (!_Deserializing) _Modify_PURCHASE_ID = true;
                 }
             }
         }
@@ -425,7 +431,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_CODE != value)
                 {
                     _PURCHASE_CODE = value;
-                    _Modify_PURCHASE_CODE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_CODE = true;
                 }
             }
         }
@@ -448,7 +454,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_CODE != value)
                 {
                     _DELIVER_CODE = value;
-                    _Modify_DELIVER_CODE = true;
+                    if (!_Deserializing) _Modify_DELIVER_CODE = true;
                 }
             }
         }
@@ -471,7 +477,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_STATE != value)
                 {
                     _BILL_STATE = value;
-                    _Modify_BILL_STATE = true;
+                    if (!_Deserializing) _Modify_BILL_STATE = true;
                 }
             }
         }
@@ -494,7 +500,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PROINST_ENDDATE != value)
                 {
                     _PROINST_ENDDATE = value;
-                    _Modify_PROINST_ENDDATE = true;
+                    if (!_Deserializing) _Modify_PROINST_ENDDATE = true;
                 }
             }
         }

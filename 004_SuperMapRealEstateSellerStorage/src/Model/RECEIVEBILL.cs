@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class RECEIVEBILL : IRECEIVEBILL, IModifyRECEIVEBILL
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private string _WAREHOUSE_NAME = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
         }
@@ -53,7 +59,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVEBILL_ID != value)
                 {
                     _RECEIVEBILL_ID = value;
-                    _Modify_RECEIVEBILL_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVEBILL_ID = true;
                 }
                 _RECEIVEBILL_ID_Encrypt = null;
             }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_CODE != value)
                 {
                     _DELIVER_CODE = value;
-                    _Modify_DELIVER_CODE = true;
+                    if (!_Deserializing) _Modify_DELIVER_CODE = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_CODE != value)
                 {
                     _RECEIVE_CODE = value;
-                    _Modify_RECEIVE_CODE = true;
+                    if (!_Deserializing) _Modify_RECEIVE_CODE = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_ID != value)
                 {
                     _RECEIVE_ID = value;
-                    _Modify_RECEIVE_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVE_ID = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_PERSON != value)
                 {
                     _RECEIVE_PERSON = value;
-                    _Modify_RECEIVE_PERSON = true;
+                    if (!_Deserializing) _Modify_RECEIVE_PERSON = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_PERSONTEL != value)
                 {
                     _RECEIVE_PERSONTEL = value;
-                    _Modify_RECEIVE_PERSONTEL = true;
+                    if (!_Deserializing) _Modify_RECEIVE_PERSONTEL = true;
                 }
             }
         }
@@ -281,7 +287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_DATE != value)
                 {
                     _RECEIVE_DATE = value;
-                    _Modify_RECEIVE_DATE = true;
+                    if (!_Deserializing) _Modify_RECEIVE_DATE = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_STATE != value)
                 {
                     _RECEIVE_STATE = value;
-                    _Modify_RECEIVE_STATE = true;
+                    if (!_Deserializing) _Modify_RECEIVE_STATE = true;
                 }
             }
         }
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -368,7 +374,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_CODE != value)
                 {
                     _SUPPLIER_CODE = value;
-                    _Modify_SUPPLIER_CODE = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_CODE = true;
                 }
             }
         }
@@ -397,7 +403,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -426,7 +432,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_FAX != value)
                 {
                     _SUPPLIER_FAX = value;
-                    _Modify_SUPPLIER_FAX = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_FAX = true;
                 }
             }
         }
@@ -455,7 +461,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_TEL != value)
                 {
                     _SUPPLIER_TEL = value;
-                    _Modify_SUPPLIER_TEL = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_TEL = true;
                 }
             }
         }
@@ -484,7 +490,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECORD_COUNT != value)
                 {
                     _RECORD_COUNT = value;
-                    _Modify_RECORD_COUNT = true;
+                    if (!_Deserializing) _Modify_RECORD_COUNT = true;
                 }
             }
         }
@@ -513,7 +519,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TOTAL_AMOUNT != value)
                 {
                     _TOTAL_AMOUNT = value;
-                    _Modify_TOTAL_AMOUNT = true;
+                    if (!_Deserializing) _Modify_TOTAL_AMOUNT = true;
                 }
             }
         }
@@ -542,7 +548,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_PRICE != value)
                 {
                     _RECEIVE_PRICE = value;
-                    _Modify_RECEIVE_PRICE = true;
+                    if (!_Deserializing) _Modify_RECEIVE_PRICE = true;
                 }
             }
         }
@@ -571,7 +577,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_PURCHASEPRICE != value)
                 {
                     _RECEIVE_PURCHASEPRICE = value;
-                    _Modify_RECEIVE_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_RECEIVE_PURCHASEPRICE = true;
                 }
             }
         }
@@ -600,7 +606,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVEBILL_DESC != value)
                 {
                     _RECEIVEBILL_DESC = value;
-                    _Modify_RECEIVEBILL_DESC = true;
+                    if (!_Deserializing) _Modify_RECEIVEBILL_DESC = true;
                 }
             }
         }
@@ -629,7 +635,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
         }

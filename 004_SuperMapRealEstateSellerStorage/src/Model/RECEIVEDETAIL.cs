@@ -9,6 +9,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class RECEIVEDETAIL : Interface.IRECEIVEDETAIL, Interface.IModifyRECEIVEDETAIL
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 
         /// <summary>
         /// Cached encrypted form of _RECEIVEDETAIL_ID. It is computed on first read when null or
@@ -62,7 +68,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVEDETAIL_ID != value)
                 {
                     _RECEIVEDETAIL_ID = value;
-                    _Modify_RECEIVEDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVEDETAIL_ID = true;
                 }
                 // Clearing happens on every assignment, not only on a change, so a stale encrypted
                 // id cannot outlive a reassignment.
@@ -96,7 +102,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVE_ID != value)
                 {
                     _RECEIVE_ID = value;
-                    _Modify_RECEIVE_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVE_ID = true;
                 }
             }
         }
@@ -119,7 +125,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
         }
@@ -144,7 +150,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -167,7 +173,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -190,7 +196,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BOXCODE != value)
                 {
                     _COMMODITY_BOXCODE = value;
-                    _Modify_COMMODITY_BOXCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BOXCODE = true;
                 }
             }
         }
@@ -213,7 +219,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -236,7 +242,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -259,7 +265,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_WEIGHT != value)
                 {
                     _COMMODITY_WEIGHT = value;
-                    _Modify_COMMODITY_WEIGHT = true;
+                    if (!_Deserializing) _Modify_COMMODITY_WEIGHT = true;
                 }
             }
         }
@@ -285,7 +291,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_UNIT != value)
                 {
                     _STORAGE_UNIT = value;
-                    _Modify_STORAGE_UNIT = true;
+                    if (!_Deserializing) _Modify_STORAGE_UNIT = true;
                 }
             }
         }
@@ -317,7 +323,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_UNIT_COUNT != value)
                 {
                     _UNIT_COUNT = value;
-                    _Modify_UNIT_COUNT = true;
+                    if (!_Deserializing) _Modify_UNIT_COUNT = true;
                 }
             }
         }
@@ -345,7 +351,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_COUNT != value)
                 {
                     _STORAGE_COUNT = value;
-                    _Modify_STORAGE_COUNT = true;
+                    if (!_Deserializing) _Modify_STORAGE_COUNT = true;
                 }
             }
         }
@@ -371,7 +377,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TOTAL_COUNT != value)
                 {
                     _TOTAL_COUNT = value;
-                    _Modify_TOTAL_COUNT = true;
+                    if (!_Deserializing) _Modify_TOTAL_COUNT = true;
                 }
             }
         }
@@ -397,7 +403,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AVERAGE_PRICE != value)
                 {
                     _AVERAGE_PRICE = value;
-                    _Modify_AVERAGE_PRICE = true;
+                    if (!_Deserializing) _Modify_AVERAGE_PRICE = true;
                 }
             }
         }
@@ -423,7 +429,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_PRICE != value)
                 {
                     _STORAGE_PRICE = value;
-                    _Modify_STORAGE_PRICE = true;
+                    if (!_Deserializing) _Modify_STORAGE_PRICE = true;
                 }
             }
         }
@@ -451,7 +457,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_DATE != value)
                 {
                     _STORAGE_DATE = value;
-                    _Modify_STORAGE_DATE = true;
+                    if (!_Deserializing) _Modify_STORAGE_DATE = true;
                 }
             }
         }
@@ -479,7 +485,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PRODUCTION_DATE != value)
                 {
                     _PRODUCTION_DATE = value;
-                    _Modify_PRODUCTION_DATE = true;
+                    if (!_Deserializing) _Modify_PRODUCTION_DATE = true;
                 }
             }
         }
@@ -507,7 +513,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GUARANTEE_DATE != value)
                 {
                     _GUARANTEE_DATE = value;
-                    _Modify_GUARANTEE_DATE = true;
+                    if (!_Deserializing) _Modify_GUARANTEE_DATE = true;
                 }
             }
         }
@@ -533,7 +539,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_REMINDER_DATE != value)
                 {
                     _REMINDER_DATE = value;
-                    _Modify_REMINDER_DATE = true;
+                    if (!_Deserializing) _Modify_REMINDER_DATE = true;
                 }
             }
         }
@@ -562,7 +568,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -585,7 +591,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECEIVEDETAIL_DESC != value)
                 {
                     _RECEIVEDETAIL_DESC = value;
-                    _Modify_RECEIVEDETAIL_DESC = true;
+                    if (!_Deserializing) _Modify_RECEIVEDETAIL_DESC = true;
                 }
             }
         }
@@ -608,7 +614,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_ID != value)
                 {
                     _PURCHASE_ID = value;
-                    _Modify_PURCHASE_ID = true;
+                    if (!_Deserializing) _Modify_PURCHASE_ID = true;
                 }
             }
         }
@@ -631,7 +637,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASEDETAIL_ID != value)
                 {
                     _PURCHASEDETAIL_ID = value;
-                    _Modify_PURCHASEDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_PURCHASEDETAIL_ID = true;
                 }
             }
         }
@@ -654,7 +660,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -677,7 +683,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
         }
@@ -700,7 +706,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_BOXPRICE != value)
                 {
                     _PURCHASE_BOXPRICE = value;
-                    _Modify_PURCHASE_BOXPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_BOXPRICE = true;
                 }
             }
         }
@@ -723,7 +729,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AVERAGE_PURCHASEPRICE != value)
                 {
                     _AVERAGE_PURCHASEPRICE = value;
-                    _Modify_AVERAGE_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_AVERAGE_PURCHASEPRICE = true;
                 }
             }
         }
@@ -746,7 +752,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STORAGE_PURCHASEPRICE != value)
                 {
                     _STORAGE_PURCHASEPRICE = value;
-                    _Modify_STORAGE_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_STORAGE_PURCHASEPRICE = true;
                 }
             }
         }
@@ -769,7 +775,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_COUNT != value)
                 {
                     _BILL_COUNT = value;
-                    _Modify_BILL_COUNT = true;
+                    if (!_Deserializing) _Modify_BILL_COUNT = true;
                 }
             }
         }
@@ -792,7 +798,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_AVERAGETAXPRICE != value)
                 {
                     _BILL_AVERAGETAXPRICE = value;
-                    _Modify_BILL_AVERAGETAXPRICE = true;
+                    if (!_Deserializing) _Modify_BILL_AVERAGETAXPRICE = true;
                 }
             }
         }
@@ -815,7 +821,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_AVERAGEPRICE != value)
                 {
                     _BILL_AVERAGEPRICE = value;
-                    _Modify_BILL_AVERAGEPRICE = true;
+                    if (!_Deserializing) _Modify_BILL_AVERAGEPRICE = true;
                 }
             }
         }
@@ -838,7 +844,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_INVOICE_TAXAMOUNT != value)
                 {
                     _INVOICE_TAXAMOUNT = value;
-                    _Modify_INVOICE_TAXAMOUNT = true;
+                    if (!_Deserializing) _Modify_INVOICE_TAXAMOUNT = true;
                 }
             }
         }
@@ -861,7 +867,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -884,7 +890,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -907,7 +913,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_INVOICE_AMOUNT != value)
                 {
                     _INVOICE_AMOUNT = value;
-                    _Modify_INVOICE_AMOUNT = true;
+                    if (!_Deserializing) _Modify_INVOICE_AMOUNT = true;
                 }
             }
         }
@@ -930,7 +936,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAXTAIL_DIFFERENCE != value)
                 {
                     _TAXTAIL_DIFFERENCE = value;
-                    _Modify_TAXTAIL_DIFFERENCE = true;
+                    if (!_Deserializing) _Modify_TAXTAIL_DIFFERENCE = true;
                 }
             }
         }
@@ -953,7 +959,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAIL_DIFFERENCE != value)
                 {
                     _TAIL_DIFFERENCE = value;
-                    _Modify_TAIL_DIFFERENCE = true;
+                    if (!_Deserializing) _Modify_TAIL_DIFFERENCE = true;
                 }
             }
         }
@@ -976,7 +982,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GUARANTEE_MONTHS != value)
                 {
                     _GUARANTEE_MONTHS = value;
-                    _Modify_GUARANTEE_MONTHS = true;
+                    if (!_Deserializing) _Modify_GUARANTEE_MONTHS = true;
                 }
             }
         }
@@ -999,7 +1005,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_STATE != value)
                 {
                     _BILL_STATE = value;
-                    _Modify_BILL_STATE = true;
+                    if (!_Deserializing) _Modify_BILL_STATE = true;
                 }
             }
         }

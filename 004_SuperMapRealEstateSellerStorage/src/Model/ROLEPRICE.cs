@@ -12,6 +12,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class ROLEPRICE : IROLEPRICE, IModifyROLEPRICE
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         private bool _Modify_COSTPRICE;
         private double? _COSTPRICE = null;//成本价
         /// <summary>
@@ -28,7 +34,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COSTPRICE != value)
                 {
 		            _COSTPRICE = value;
-                    _Modify_COSTPRICE = true;
+                    if (!_Deserializing) _Modify_COSTPRICE = true;
                 }
             }
 		}
@@ -93,7 +99,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ROLEPRICE_ID != value)
                 {
                     _ROLEPRICE_ID = value;
-                    _Modify_ROLEPRICE_ID = true;
+                    if (!_Deserializing) _Modify_ROLEPRICE_ID = true;
                 }
                 // The cached ciphertext is dropped on every assignment, even an unchanged one, so
                 // the next read re-encrypts the current ID.
@@ -128,7 +134,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
 		            _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
 		}
@@ -161,7 +167,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BARCODE != value)
                 {
 		            _BARCODE = value;
-                    _Modify_BARCODE = true;
+                    if (!_Deserializing) _Modify_BARCODE = true;
                 }
             }
 		}
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLPRICE != value)
                 {
 		            _SELLPRICE = value;
-                    _Modify_SELLPRICE = true;
+                    if (!_Deserializing) _Modify_SELLPRICE = true;
                 }
             }
 		}
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
 		            _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
 		}
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ROLEPRICE_NAME != value)
                 {
 		            _ROLEPRICE_NAME = value;
-                    _Modify_ROLEPRICE_NAME = true;
+                    if (!_Deserializing) _Modify_ROLEPRICE_NAME = true;
                 }
             }
 		}
@@ -281,7 +287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
 		            _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
 		}
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
 		            _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
 		}
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BOXSELLPRICE != value)
                 {
 		            _COMMODITY_BOXSELLPRICE = value;
-                    _Modify_COMMODITY_BOXSELLPRICE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BOXSELLPRICE = true;
                 }
             }
 		}
@@ -368,7 +374,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLTAXPRICE != value)
                 {
 		            _SELLTAXPRICE = value;
-                    _Modify_SELLTAXPRICE = true;
+                    if (!_Deserializing) _Modify_SELLTAXPRICE = true;
                 }
             }
 		}
@@ -397,7 +403,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLDUTY_PARAGRAPH != value)
                 {
 		            _SELLDUTY_PARAGRAPH = value;
-                    _Modify_SELLDUTY_PARAGRAPH = true;
+                    if (!_Deserializing) _Modify_SELLDUTY_PARAGRAPH = true;
                 }
             }
 		}
@@ -426,7 +432,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BOXCOSTPRICE != value)
                 {
 		            _COMMODITY_BOXCOSTPRICE = value;
-                    _Modify_COMMODITY_BOXCOSTPRICE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BOXCOSTPRICE = true;
                 }
             }
 		}
@@ -455,7 +461,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COSTTAXPRICE != value)
                 {
 		            _COSTTAXPRICE = value;
-                    _Modify_COSTTAXPRICE = true;
+                    if (!_Deserializing) _Modify_COSTTAXPRICE = true;
                 }
             }
 		}
@@ -484,7 +490,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DUTY_PARAGRAPH != value)
                 {
 		            _DUTY_PARAGRAPH = value;
-                    _Modify_DUTY_PARAGRAPH = true;
+                    if (!_Deserializing) _Modify_DUTY_PARAGRAPH = true;
                 }
             }
 		}
@@ -513,7 +519,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ROLEPRICE_DESC != value)
                 {
 		            _ROLEPRICE_DESC = value;
-                    _Modify_ROLEPRICE_DESC = true;
+                    if (!_Deserializing) _Modify_ROLEPRICE_DESC = true;
                 }
             }
 		}
@@ -542,7 +548,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
 		            _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
 		}
@@ -571,7 +577,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
 		            _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
 		}
@@ -600,7 +606,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BOXENTRY_COUNT != value)
                 {
 		            _BOXENTRY_COUNT = value;
-                    _Modify_BOXENTRY_COUNT = true;
+                    if (!_Deserializing) _Modify_BOXENTRY_COUNT = true;
                 }
             }
 		}
@@ -629,7 +635,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_UPPER_STATE != value)
                 {
 		            _UPPER_STATE = value;
-                    _Modify_UPPER_STATE = true;
+                    if (!_Deserializing) _Modify_UPPER_STATE = true;
                 }
             }
 		}

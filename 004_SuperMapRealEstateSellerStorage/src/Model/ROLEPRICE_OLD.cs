@@ -11,6 +11,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class ROLEPRICE_OLD : IROLEPRICE_OLD, IModifyROLEPRICE_OLD
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         /// <summary>
         /// Encrypted ID handling follows the same lazy cache and invalidation scheme as ROLEPRICE.
         /// </summary>
@@ -57,7 +63,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ROLEPRICE_OLD_ID != value)
                 {
                     _ROLEPRICE_OLD_ID = value;
-                    _Modify_ROLEPRICE_OLD_ID = true;
+                    if (!_Deserializing) _Modify_ROLEPRICE_OLD_ID = true;
                 }
                 // This runs whether or not the value changed, so the cached ciphertext never
                 // outlives the ID it came from.
@@ -89,7 +95,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BARCODE != value)
                 {
 		            _BARCODE = value;
-                    _Modify_BARCODE = true;
+                    if (!_Deserializing) _Modify_BARCODE = true;
                 }
             }
 		}
@@ -118,7 +124,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
 		            _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
 		}
@@ -147,7 +153,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
 		            _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
 		}
@@ -176,7 +182,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_UNIT != value)
                 {
 		            _COMMODITY_UNIT = value;
-                    _Modify_COMMODITY_UNIT = true;
+                    if (!_Deserializing) _Modify_COMMODITY_UNIT = true;
                 }
             }
 		}
@@ -208,7 +214,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLPRICE != value)
                 {
 		            _SELLPRICE = value;
-                    _Modify_SELLPRICE = true;
+                    if (!_Deserializing) _Modify_SELLPRICE = true;
                 }
             }
 		}
@@ -237,7 +243,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CURRPRICE != value)
                 {
 		            _COMMODITY_CURRPRICE = value;
-                    _Modify_COMMODITY_CURRPRICE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CURRPRICE = true;
                 }
             }
 		}
@@ -270,7 +276,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STATE != value)
                 {
 		            _STATE = value;
-                    _Modify_STATE = true;
+                    if (!_Deserializing) _Modify_STATE = true;
                 }
             }
 		}
@@ -302,7 +308,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
 		            _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
 		}

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class RTPOSITION : IRTPOSITION, IModifyRTPOSITION
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         /// <summary>
         /// Lazy encrypted form of RTPOSITION_ID; the cache is cleared whenever the ID setter runs.
         /// </summary>
@@ -54,7 +60,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RTPOSITION_ID != value)
                 {
                     _RTPOSITION_ID = value;
-                    _Modify_RTPOSITION_ID = true;
+                    if (!_Deserializing) _Modify_RTPOSITION_ID = true;
                 }
                 // Cleared even when the value is unchanged, forcing re-encryption on the next
                 // read.
@@ -89,7 +95,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITYPOSITION_ID != value)
                 {
 		            _SELLERCOMMODITYPOSITION_ID = value;
-                    _Modify_SELLERCOMMODITYPOSITION_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITYPOSITION_ID = true;
                 }
             }
 		}
@@ -118,7 +124,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
 		            _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
 		}

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class RTPROINST : IRTPROINST, IModifyRTPROINST
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private int? _RTPROINST_ID = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RTPROINST_ID != value)
                 {
                     _RTPROINST_ID = value;
-                    _Modify_RTPROINST_ID = true;
+                    if (!_Deserializing) _Modify_RTPROINST_ID = true;
                 }
                 _RTPROINST_ID_Encrypt = null;
             }
@@ -78,7 +84,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_FORMATPROINST_ID != value)
                 {
                     _FORMATPROINST_ID = value;
-                    _Modify_FORMATPROINST_ID = true;
+                    if (!_Deserializing) _Modify_FORMATPROINST_ID = true;
                 }
             }
         }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_FORMATTABLE_NAME != value)
                 {
                     _FORMATTABLE_NAME = value;
-                    _Modify_FORMATTABLE_NAME = true;
+                    if (!_Deserializing) _Modify_FORMATTABLE_NAME = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_NEXTPROINST_ID != value)
                 {
                     _NEXTPROINST_ID = value;
-                    _Modify_NEXTPROINST_ID = true;
+                    if (!_Deserializing) _Modify_NEXTPROINST_ID = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_NEXTTABLE_NAME != value)
                 {
                     _NEXTTABLE_NAME = value;
-                    _Modify_NEXTTABLE_NAME = true;
+                    if (!_Deserializing) _Modify_NEXTTABLE_NAME = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RELATE_DATE != value)
                 {
                     _RELATE_DATE = value;
-                    _Modify_RELATE_DATE = true;
+                    if (!_Deserializing) _Modify_RELATE_DATE = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RTPROINST_DESC != value)
                 {
                     _RTPROINST_DESC = value;
-                    _Modify_RTPROINST_DESC = true;
+                    if (!_Deserializing) _Modify_RTPROINST_DESC = true;
                 }
             }
         }

@@ -11,6 +11,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class RTSELLERPASSPORT : IRTSELLERPASSPORT, IModifyRTSELLERPASSPORT
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         /// <summary>
         /// Encrypted ID is cached after the first read and dropped whenever the plain ID is
         /// assigned.
@@ -57,7 +63,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RTSELLERPASSPORT_ID != value)
                 {
                     _RTSELLERPASSPORT_ID = value;
-                    _Modify_RTSELLERPASSPORT_ID = true;
+                    if (!_Deserializing) _Modify_RTSELLERPASSPORT_ID = true;
                 }
                 // Invalidated on every assignment so a stale ciphertext is never returned.
                 _RTSELLERPASSPORT_ID_Encrypt = null;
@@ -88,7 +94,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
 		            _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
 		}
@@ -117,7 +123,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_USER_ID != value)
                 {
 		            _USER_ID = value;
-                    _Modify_USER_ID = true;
+                    if (!_Deserializing) _Modify_USER_ID = true;
                 }
             }
 		}
@@ -152,7 +158,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STATE != value)
                 {
 		            _STATE = value;
-                    _Modify_STATE = true;
+                    if (!_Deserializing) _Modify_STATE = true;
                 }
             }
 		}
@@ -185,7 +191,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_USER_NAME != value)
                 {
 		            _USER_NAME = value;
-                    _Modify_USER_NAME = true;
+                    if (!_Deserializing) _Modify_USER_NAME = true;
                 }
             }
 		}
@@ -214,7 +220,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_NAME != value)
                 {
 		            _SELLER_NAME = value;
-                    _Modify_SELLER_NAME = true;
+                    if (!_Deserializing) _Modify_SELLER_NAME = true;
                 }
             }
 		}
@@ -243,7 +249,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OWNERUNIT_ID != value)
                 {
 		            _OWNERUNIT_ID = value;
-                    _Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_ID = true;
                 }
             }
 		}
@@ -272,7 +278,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OWNERUNIT_NAME != value)
                 {
 		            _OWNERUNIT_NAME = value;
-                    _Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_NAME = true;
                 }
             }
 		}
@@ -301,7 +307,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PROVINCE_UNIT != value)
                 {
 		            _PROVINCE_UNIT = value;
-                    _Modify_PROVINCE_UNIT = true;
+                    if (!_Deserializing) _Modify_PROVINCE_UNIT = true;
                 }
             }
 		}
@@ -330,7 +336,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
 		            _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
             }
 		}
@@ -359,7 +365,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
 		            _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
 		}
@@ -388,7 +394,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RTSELLERPASSPORT_DESC != value)
                 {
 		            _RTSELLERPASSPORT_DESC = value;
-                    _Modify_RTSELLERPASSPORT_DESC = true;
+                    if (!_Deserializing) _Modify_RTSELLERPASSPORT_DESC = true;
                 }
             }
 		}

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class RTSELLERSHOPCOMM : IRTSELLERSHOPCOMM, IModifyRTSELLERSHOPCOMM
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         /// <summary>
         /// Encrypted ID is cached lazily and reset each time RTSELLERPASSPORT's pattern is
         /// followed: the plain ID setter clears it.
@@ -56,7 +62,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RTSELLERSHOPCOMM_ID != value)
                 {
                     _RTSELLERSHOPCOMM_ID = value;
-                    _Modify_RTSELLERSHOPCOMM_ID = true;
+                    if (!_Deserializing) _Modify_RTSELLERSHOPCOMM_ID = true;
                 }
                 // Runs even for an unchanged value, so the next read re-encrypts.
                 _RTSELLERSHOPCOMM_ID_Encrypt = null;
@@ -87,7 +93,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
 		            _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
 		}
@@ -120,7 +126,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERSHOPCOMM_ID != value)
                 {
 		            _SELLERSHOPCOMM_ID = value;
-                    _Modify_SELLERSHOPCOMM_ID = true;
+                    if (!_Deserializing) _Modify_SELLERSHOPCOMM_ID = true;
                 }
             }
 		}
@@ -149,7 +155,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
 		            _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
 		}

@@ -12,6 +12,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 	[DataContract]
 	public class RTSERVERPARTSHOP : IRTSERVERPARTSHOP,IModifyRTSERVERPARTSHOP
 	{
+	// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+	private bool _Deserializing;
+	[OnDeserializing]
+	private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+	[OnDeserialized]
+	private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 	
 	#region 加密属性
 	
@@ -69,7 +75,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _RTSERVERPARTSHOP_ID=value;
 
-					_Modify_RTSERVERPARTSHOP_ID = true;
+					if (!_Deserializing) _Modify_RTSERVERPARTSHOP_ID = true;
 				}
 				// The cache is cleared even when the value is unchanged, so the next read of
 				// RTSERVERPARTSHOP_ID_Encrypt always matches the current ID.
@@ -108,7 +114,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SELLER_ID=value;
 
-					_Modify_SELLER_ID = true;
+					if (!_Deserializing) _Modify_SELLER_ID = true;
 				}
 			}
 		}
@@ -140,7 +146,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SERVERPARTSHOP_ID=value;
 
-					_Modify_SERVERPARTSHOP_ID = true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
 				}
 			}
 		}
@@ -174,7 +180,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _STATE=value;
 
-					_Modify_STATE = true;
+					if (!_Deserializing) _Modify_STATE = true;
 				}
 			}
 		}
@@ -208,7 +214,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SHOPNAME=value;
 
-					_Modify_SHOPNAME = true;
+					if (!_Deserializing) _Modify_SHOPNAME = true;
 				}
 			}
 		}
@@ -240,7 +246,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SELLER_NAME=value;
 
-					_Modify_SELLER_NAME = true;
+					if (!_Deserializing) _Modify_SELLER_NAME = true;
 				}
 			}
 		}

@@ -13,6 +13,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 [DataContract()]
 public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICOMMODITYWARNING, SuperMap.RealEstate.Seller.Storage.Interface.IModifyCOMMODITYWARNING
 {
+     // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+     private bool _Deserializing;
+     [OnDeserializing]
+     private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+     [OnDeserialized]
+     private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
      #region Contracts
     /// <summary>
     /// The setter raises the Modify_ flag only when the new string differs from the current one by
@@ -34,7 +40,7 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
             if (_COMMODITY_UNIT != value)
             {
                 _COMMODITY_UNIT = value; 
-                _Modify_COMMODITY_UNIT = true;
+                if (!_Deserializing) _Modify_COMMODITY_UNIT = true;
             }
         }
      }
@@ -73,7 +79,7 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
             if (_CONVERT_COUNT != value)
             {
                 _CONVERT_COUNT = value;
-                _Modify_CONVERT_COUNT = true;
+                if (!_Deserializing) _Modify_CONVERT_COUNT = true;
             }
         }
     }
@@ -104,7 +110,7 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
             if (_WARNING_COUNT != value)
             {
                 _WARNING_COUNT = value;
-                _Modify_WARNING_COUNT = true;
+                if (!_Deserializing) _Modify_WARNING_COUNT = true;
             }
         }
     }
@@ -135,7 +141,7 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
             if (_WARNING_DAYS != value)
             {
                 _WARNING_DAYS = value;
-                _Modify_WARNING_DAYS = true;
+                if (!_Deserializing) _Modify_WARNING_DAYS = true;
             }
         }
     }
@@ -168,7 +174,7 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
             if (_WARNING_INDEX != value)
             {
                 _WARNING_INDEX = value;
-                _Modify_WARNING_INDEX = true;
+                if (!_Deserializing) _Modify_WARNING_INDEX = true;
             }
         }
     }
@@ -199,7 +205,7 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
             if (_WARNING_VALID != value)
             {
                 _WARNING_VALID = value;
-                _Modify_WARNING_VALID = true;
+                if (!_Deserializing) _Modify_WARNING_VALID = true;
             }
         }
     }
@@ -230,7 +236,7 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
             if (_SELLER_ID != value)
             {
                 _SELLER_ID = value;
-                _Modify_SELLER_ID = true;
+                if (!_Deserializing) _Modify_SELLER_ID = true;
             }
         }
     }
@@ -261,7 +267,7 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
             if (_WARNING_DESC != value)
             {
                 _WARNING_DESC = value; 
-                _Modify_WARNING_DESC = true;
+                if (!_Deserializing) _Modify_WARNING_DESC = true;
             }
         }
      }
@@ -333,7 +339,7 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
             if (_COMMODITYWARNING_ID != value)
             {
                 _COMMODITYWARNING_ID = value;
-                _Modify_COMMODITYWARNING_ID = true;
+                if (!_Deserializing) _Modify_COMMODITYWARNING_ID = true;
             }
             // The cache is dropped on every assignment, even when the value is unchanged, so the
             // encrypted form can never describe an older id. The next read of
@@ -368,7 +374,7 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
             if (_WARNING_NAME != value)
             {
                 _WARNING_NAME = value; 
-                _Modify_WARNING_NAME = true;
+                if (!_Deserializing) _Modify_WARNING_NAME = true;
             }
         }
      }
@@ -399,7 +405,7 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
             if (_STATISTIC_UNIT != value)
             {
                 _STATISTIC_UNIT = value; 
-                _Modify_STATISTIC_UNIT = true;
+                if (!_Deserializing) _Modify_STATISTIC_UNIT = true;
             }
         }
      }
@@ -430,7 +436,7 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
             if (_WAREHOUSE_ID != value)
             {
                 _WAREHOUSE_ID = value;
-                _Modify_WAREHOUSE_ID = true;
+                if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
             }
         }
     }
@@ -461,7 +467,7 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
             if (_WAREHOUSE_NAME != value)
             {
                 _WAREHOUSE_NAME = value;
-                _Modify_WAREHOUSE_NAME = true;
+                if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
             }
         }
     }
@@ -497,6 +503,12 @@ public class COMMODITYWARNING : SuperMap.RealEstate.Seller.Storage.Interface.ICO
 [DataContract()]
 public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVERBILL, SuperMap.RealEstate.Seller.Storage.Interface.IModifyDELIVERBILL
 {
+     // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+     private bool _Deserializing;
+     [OnDeserializing]
+     private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+     [OnDeserialized]
+     private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
      #region Contracts
     /// <summary>
     /// Same lazy encrypted id as in COMMODITYWARNING. An empty or null cache is recomputed from
@@ -544,7 +556,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_DELIVERBILL_ID != value)
             {
                 _DELIVERBILL_ID = value;
-                _Modify_DELIVERBILL_ID = true;
+                if (!_Deserializing) _Modify_DELIVERBILL_ID = true;
             }
             // Runs even when the id is unchanged, so assigning the same id still forces the
             // encrypted form to be rebuilt on the next read.
@@ -578,7 +590,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_SELLER_ID != value)
             {
                 _SELLER_ID = value;
-                _Modify_SELLER_ID = true;
+                if (!_Deserializing) _Modify_SELLER_ID = true;
             }
         }
     }
@@ -609,7 +621,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_GOODSDELIVER_ID != value)
             {
                 _GOODSDELIVER_ID = value;
-                _Modify_GOODSDELIVER_ID = true;
+                if (!_Deserializing) _Modify_GOODSDELIVER_ID = true;
             }
         }
     }
@@ -640,7 +652,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_GOODSDELIVER_CODE != value)
             {
                 _GOODSDELIVER_CODE = value; 
-                _Modify_GOODSDELIVER_CODE = true;
+                if (!_Deserializing) _Modify_GOODSDELIVER_CODE = true;
             }
         }
      }
@@ -671,7 +683,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_PURCHASE_CODE != value)
             {
                 _PURCHASE_CODE = value; 
-                _Modify_PURCHASE_CODE = true;
+                if (!_Deserializing) _Modify_PURCHASE_CODE = true;
             }
         }
      }
@@ -702,7 +714,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_PURCHASE_ID != value)
             {
                 _PURCHASE_ID = value;
-                _Modify_PURCHASE_ID = true;
+                if (!_Deserializing) _Modify_PURCHASE_ID = true;
             }
         }
     }
@@ -733,7 +745,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_PURCHASE_TYPE != value)
             {
                 _PURCHASE_TYPE = value;
-                _Modify_PURCHASE_TYPE = true;
+                if (!_Deserializing) _Modify_PURCHASE_TYPE = true;
             }
         }
     }
@@ -764,7 +776,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_SERVERPART_ID != value)
             {
                 _SERVERPART_ID = value;
-                _Modify_SERVERPART_ID = true;
+                if (!_Deserializing) _Modify_SERVERPART_ID = true;
             }
         }
     }
@@ -795,7 +807,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_SERVERPART_NAME != value)
             {
                 _SERVERPART_NAME = value; 
-                _Modify_SERVERPART_NAME = true;
+                if (!_Deserializing) _Modify_SERVERPART_NAME = true;
             }
         }
      }
@@ -826,7 +838,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_SERVERPARTSHOP_ID != value)
             {
                 _SERVERPARTSHOP_ID = value;
-                _Modify_SERVERPARTSHOP_ID = true;
+                if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
             }
         }
     }
@@ -857,7 +869,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_SHOPCODE != value)
             {
                 _SHOPCODE = value; 
-                _Modify_SHOPCODE = true;
+                if (!_Deserializing) _Modify_SHOPCODE = true;
             }
         }
      }
@@ -888,7 +900,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_SERVERPARTSHOP_NAME != value)
             {
                 _SERVERPARTSHOP_NAME = value; 
-                _Modify_SERVERPARTSHOP_NAME = true;
+                if (!_Deserializing) _Modify_SERVERPARTSHOP_NAME = true;
             }
         }
      }
@@ -919,7 +931,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_GOODSDELIVER_STAFF != value)
             {
                 _GOODSDELIVER_STAFF = value; 
-                _Modify_GOODSDELIVER_STAFF = true;
+                if (!_Deserializing) _Modify_GOODSDELIVER_STAFF = true;
             }
         }
      }
@@ -950,7 +962,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_GOODSDELIVER_STAFFTEL != value)
             {
                 _GOODSDELIVER_STAFFTEL = value; 
-                _Modify_GOODSDELIVER_STAFFTEL = true;
+                if (!_Deserializing) _Modify_GOODSDELIVER_STAFFTEL = true;
             }
         }
      }
@@ -985,7 +997,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_DELIVER_DATE != value)
             {
                 _DELIVER_DATE = value;
-                _Modify_DELIVER_DATE = true;
+                if (!_Deserializing) _Modify_DELIVER_DATE = true;
             }
         }
     }
@@ -1016,7 +1028,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_SUPPLIER_CODE != value)
             {
                 _SUPPLIER_CODE = value; 
-                _Modify_SUPPLIER_CODE = true;
+                if (!_Deserializing) _Modify_SUPPLIER_CODE = true;
             }
         }
      }
@@ -1047,7 +1059,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_SUPPLIER_NAME != value)
             {
                 _SUPPLIER_NAME = value; 
-                _Modify_SUPPLIER_NAME = true;
+                if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
             }
         }
      }
@@ -1078,7 +1090,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_SUPPLIER_FAX != value)
             {
                 _SUPPLIER_FAX = value; 
-                _Modify_SUPPLIER_FAX = true;
+                if (!_Deserializing) _Modify_SUPPLIER_FAX = true;
             }
         }
      }
@@ -1109,7 +1121,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_SUPPLIER_TEL != value)
             {
                 _SUPPLIER_TEL = value; 
-                _Modify_SUPPLIER_TEL = true;
+                if (!_Deserializing) _Modify_SUPPLIER_TEL = true;
             }
         }
      }
@@ -1143,7 +1155,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_RECORD_COUNT != value)
             {
                 _RECORD_COUNT = value;
-                _Modify_RECORD_COUNT = true;
+                if (!_Deserializing) _Modify_RECORD_COUNT = true;
             }
         }
     }
@@ -1179,7 +1191,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_TOTAL_AMOUNT != value)
             {
                 _TOTAL_AMOUNT = value;
-                _Modify_TOTAL_AMOUNT = true;
+                if (!_Deserializing) _Modify_TOTAL_AMOUNT = true;
             }
         }
     }
@@ -1214,7 +1226,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_DELIVER_TOTALPRICE != value)
             {
                 _DELIVER_TOTALPRICE = value;
-                _Modify_DELIVER_TOTALPRICE = true;
+                if (!_Deserializing) _Modify_DELIVER_TOTALPRICE = true;
             }
         }
     }
@@ -1245,7 +1257,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_DELIVERBILL_DESC != value)
             {
                 _DELIVERBILL_DESC = value; 
-                _Modify_DELIVERBILL_DESC = true;
+                if (!_Deserializing) _Modify_DELIVERBILL_DESC = true;
             }
         }
      }
@@ -1276,7 +1288,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_DELIVER_TOTALAMOUNT != value)
             {
                 _DELIVER_TOTALAMOUNT = value;
-                _Modify_DELIVER_TOTALAMOUNT = true;
+                if (!_Deserializing) _Modify_DELIVER_TOTALAMOUNT = true;
             }
         }
     }
@@ -1307,7 +1319,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_DELIVER_TAXCOST != value)
             {
                 _DELIVER_TAXCOST = value;
-                _Modify_DELIVER_TAXCOST = true;
+                if (!_Deserializing) _Modify_DELIVER_TAXCOST = true;
             }
         }
     }
@@ -1338,7 +1350,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_DELIVER_COST != value)
             {
                 _DELIVER_COST = value;
-                _Modify_DELIVER_COST = true;
+                if (!_Deserializing) _Modify_DELIVER_COST = true;
             }
         }
     }
@@ -1369,7 +1381,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_WAREHOUSE_ID != value)
             {
                 _WAREHOUSE_ID = value;
-                _Modify_WAREHOUSE_ID = true;
+                if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
             }
         }
     }
@@ -1400,7 +1412,7 @@ public class DELIVERBILL : SuperMap.RealEstate.Seller.Storage.Interface.IDELIVER
             if (_WAREHOUSE_NAME != value)
             {
                 _WAREHOUSE_NAME = value;
-                _Modify_WAREHOUSE_NAME = true;
+                if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
             }
         }
     }

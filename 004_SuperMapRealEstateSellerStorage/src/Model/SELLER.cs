@@ -12,6 +12,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 	[DataContract]
 	public class SELLER : ISELLER,IModifySELLER
 	{
+	// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+	private bool _Deserializing;
+	[OnDeserializing]
+	private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+	[OnDeserialized]
+	private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 	
 	#region 加密属性
 	
@@ -69,7 +75,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SELLER_ID=value;
 
-					_Modify_SELLER_ID = true;
+					if (!_Deserializing) _Modify_SELLER_ID = true;
 				}
 				// Clearing the cache here keeps SELLER_ID_Encrypt in step with the key, even when
 				// the same value is assigned again.
@@ -108,7 +114,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SELLERTYPE_ID=value;
 
-					_Modify_SELLERTYPE_ID = true;
+					if (!_Deserializing) _Modify_SELLERTYPE_ID = true;
 				}
 			}
 		}
@@ -140,7 +146,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SELLER_NAME=value;
 
-					_Modify_SELLER_NAME = true;
+					if (!_Deserializing) _Modify_SELLER_NAME = true;
 				}
 			}
 		}
@@ -172,7 +178,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SELLER_COMPANY=value;
 
-					_Modify_SELLER_COMPANY = true;
+					if (!_Deserializing) _Modify_SELLER_COMPANY = true;
 				}
 			}
 		}
@@ -204,7 +210,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SELLER_PERSON=value;
 
-					_Modify_SELLER_PERSON = true;
+					if (!_Deserializing) _Modify_SELLER_PERSON = true;
 				}
 			}
 		}
@@ -238,7 +244,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _PROVINCE=value;
 
-					_Modify_PROVINCE = true;
+					if (!_Deserializing) _Modify_PROVINCE = true;
 				}
 			}
 		}
@@ -270,7 +276,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _REGION=value;
 
-					_Modify_REGION = true;
+					if (!_Deserializing) _Modify_REGION = true;
 				}
 			}
 		}
@@ -303,7 +309,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SELLER_PID=value;
 
-					_Modify_SELLER_PID = true;
+					if (!_Deserializing) _Modify_SELLER_PID = true;
 				}
 			}
 		}
@@ -335,7 +341,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _PERSONTEL=value;
 
-					_Modify_PERSONTEL = true;
+					if (!_Deserializing) _Modify_PERSONTEL = true;
 				}
 			}
 		}
@@ -367,7 +373,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _COMPANYADDRESS=value;
 
-					_Modify_COMPANYADDRESS = true;
+					if (!_Deserializing) _Modify_COMPANYADDRESS = true;
 				}
 			}
 		}
@@ -401,7 +407,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SELLER_INDEX=value;
 
-					_Modify_SELLER_INDEX = true;
+					if (!_Deserializing) _Modify_SELLER_INDEX = true;
 				}
 			}
 		}
@@ -434,7 +440,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SELLER_STATE=value;
 
-					_Modify_SELLER_STATE = true;
+					if (!_Deserializing) _Modify_SELLER_STATE = true;
 				}
 			}
 		}
@@ -465,7 +471,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _OWNERUNIT_ID=value;
 
-					_Modify_OWNERUNIT_ID = true;
+					if (!_Deserializing) _Modify_OWNERUNIT_ID = true;
 				}
 			}
 		}
@@ -496,7 +502,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _OWNERUNIT_NAME=value;
 
-					_Modify_OWNERUNIT_NAME = true;
+					if (!_Deserializing) _Modify_OWNERUNIT_NAME = true;
 				}
 			}
 		}

@@ -12,6 +12,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 	[DataContract]
 	public class SELLERBARCODE : ISELLERBARCODE,IModifySELLERBARCODE
 	{
+	// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+	private bool _Deserializing;
+	[OnDeserializing]
+	private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+	[OnDeserialized]
+	private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 	
 	#region 加密属性
 	
@@ -68,7 +74,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SELLERBARCODE_ID=value;
 
-					_Modify_SELLERBARCODE_ID = true;
+					if (!_Deserializing) _Modify_SELLERBARCODE_ID = true;
 				}
 				// The cache is always dropped, so the encrypted key never goes stale after an
 				// assignment.
@@ -103,7 +109,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _BARCODE=value;
 
-					_Modify_BARCODE = true;
+					if (!_Deserializing) _Modify_BARCODE = true;
 				}
 			}
 		}
@@ -137,7 +143,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SELLERCOMMODITY_ID=value;
 
-					_Modify_SELLERCOMMODITY_ID = true;
+					if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
 				}
 			}
 		}
@@ -171,7 +177,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 				    _SELLER_ID=value;
 
-					_Modify_SELLER_ID = true;
+					if (!_Deserializing) _Modify_SELLER_ID = true;
 				}
 			}
 		}

@@ -11,6 +11,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [global::System.Runtime.Serialization.DataContractAttribute()]
     public class SELLERCOMMODITY :ISELLERCOMMODITY,IModifySELLERCOMMODITY
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingModel(System.Runtime.Serialization.StreamingContext context) { _Deserializing = true; }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedModel(System.Runtime.Serialization.StreamingContext context) { _Deserializing = false; }
         /// <summary>
         /// Cached encrypted form of the key. Null or empty means the cache is stale and the getter
         /// rebuilds it from the numeric key on next read.
@@ -61,7 +67,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                  	Modify_SELLERCOMMODITY_ID = true;
+                  	if (!_Deserializing) Modify_SELLERCOMMODITY_ID = true;
                 }
                 _SELLERCOMMODITY_ID_Encrypt = null;
             }
@@ -91,7 +97,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERBUSINESSTYPE != value)
                 {
                     _SELLERBUSINESSTYPE = value;
-                  	Modify_SELLERBUSINESSTYPE = true;
+                  	if (!_Deserializing) Modify_SELLERBUSINESSTYPE = true;
                 }
             }
         }
@@ -115,7 +121,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                  	Modify_COMMODITY_CODE = true;
+                  	if (!_Deserializing) Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                  	Modify_COMMODITY_NAME = true;
+                  	if (!_Deserializing) Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -157,7 +163,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                  	Modify_COMMODITY_BARCODE = true;
+                  	if (!_Deserializing) Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -178,7 +184,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BOXCODE != value)
                 {
                     _COMMODITY_BOXCODE = value;
-                  	Modify_COMMODITY_BOXCODE = true;
+                  	if (!_Deserializing) Modify_COMMODITY_BOXCODE = true;
                 }
             }
         }
@@ -199,7 +205,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_ALLNAME != value)
                 {
                     _COMMODITY_ALLNAME = value;
-                  	Modify_COMMODITY_ALLNAME = true;
+                  	if (!_Deserializing) Modify_COMMODITY_ALLNAME = true;
                 }
             }
         }
@@ -220,7 +226,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_EN != value)
                 {
                     _COMMODITY_EN = value;
-                  	Modify_COMMODITY_EN = true;
+                  	if (!_Deserializing) Modify_COMMODITY_EN = true;
                 }
             }
         }
@@ -241,7 +247,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_UNIT != value)
                 {
                     _COMMODITY_UNIT = value;
-                  	Modify_COMMODITY_UNIT = true;
+                  	if (!_Deserializing) Modify_COMMODITY_UNIT = true;
                 }
             }
         }
@@ -262,7 +268,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                  	Modify_COMMODITY_RULE = true;
+                  	if (!_Deserializing) Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -283,7 +289,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_ORI != value)
                 {
                     _COMMODITY_ORI = value;
-                  	Modify_COMMODITY_ORI = true;
+                  	if (!_Deserializing) Modify_COMMODITY_ORI = true;
                 }
             }
         }
@@ -304,7 +310,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_GRADE != value)
                 {
                     _COMMODITY_GRADE = value;
-                  	Modify_COMMODITY_GRADE = true;
+                  	if (!_Deserializing) Modify_COMMODITY_GRADE = true;
                 }
             }
         }
@@ -329,7 +335,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLPRICE != value)
                 {
                     _SELLPRICE = value;
-                  	Modify_SELLPRICE = true;
+                  	if (!_Deserializing) Modify_SELLPRICE = true;
                 }
             }
         }
@@ -350,7 +356,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CURRPRICE != value)
                 {
                     _COMMODITY_CURRPRICE = value;
-                  	Modify_COMMODITY_CURRPRICE = true;
+                  	if (!_Deserializing) Modify_COMMODITY_CURRPRICE = true;
                 }
             }
         }
@@ -371,7 +377,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_STATE != value)
                 {
                     _COMMODITY_STATE = value;
-                  	Modify_COMMODITY_STATE = true;
+                  	if (!_Deserializing) Modify_COMMODITY_STATE = true;
                 }
             }
         }
@@ -392,7 +398,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_DESC != value)
                 {
                     _COMMODITY_DESC = value;
-                  	Modify_COMMODITY_DESC = true;
+                  	if (!_Deserializing) Modify_COMMODITY_DESC = true;
                 }
             }
         }
@@ -417,7 +423,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ADDTIME != value)
                 {
                     _ADDTIME = value;
-                  	Modify_ADDTIME = true;
+                  	if (!_Deserializing) Modify_ADDTIME = true;
                 }
             }
         }
@@ -438,7 +444,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ISBULK != value)
                 {
                     _ISBULK = value;
-                  	Modify_ISBULK = true;
+                  	if (!_Deserializing) Modify_ISBULK = true;
                 }
             }
         }
@@ -459,7 +465,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_METERINGMETHOD != value)
                 {
                     _METERINGMETHOD = value;
-                  	Modify_METERINGMETHOD = true;
+                  	if (!_Deserializing) Modify_METERINGMETHOD = true;
                 }
             }
         }
@@ -480,7 +486,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                  	Modify_SELLER_ID = true;
+                  	if (!_Deserializing) Modify_SELLER_ID = true;
                 }
             }
         }
@@ -501,7 +507,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITYTYPE_ID != value)
                 {
                     _SELLERCOMMODITYTYPE_ID = value;
-                  	Modify_SELLERCOMMODITYTYPE_ID = true;
+                  	if (!_Deserializing) Modify_SELLERCOMMODITYTYPE_ID = true;
                 }
             }
         }
@@ -522,7 +528,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BOXENTRY_COUNT != value)
                 {
                     _BOXENTRY_COUNT = value;
-                  	Modify_BOXENTRY_COUNT = true;
+                  	if (!_Deserializing) Modify_BOXENTRY_COUNT = true;
                 }
             }
         }
@@ -543,7 +549,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                  	Modify_SUPPLIER_ID = true;
+                  	if (!_Deserializing) Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -564,7 +570,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DELIVER_TYPE != value)
                 {
                     _DELIVER_TYPE = value;
-                  	Modify_DELIVER_TYPE = true;
+                  	if (!_Deserializing) Modify_DELIVER_TYPE = true;
                 }
             }
         }
@@ -585,7 +591,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_STATE != value)
                 {
                     _PURCHASE_STATE = value;
-                  	Modify_PURCHASE_STATE = true;
+                  	if (!_Deserializing) Modify_PURCHASE_STATE = true;
                 }
             }
         }
@@ -606,7 +612,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_UNITCODE != value)
                 {
                     _COMMODITY_UNITCODE = value;
-                  	Modify_COMMODITY_UNITCODE = true;
+                  	if (!_Deserializing) Modify_COMMODITY_UNITCODE = true;
                 }
             }
         }
@@ -627,7 +633,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BOXSELLPRICE != value)
                 {
                     _COMMODITY_BOXSELLPRICE = value;
-                  	Modify_COMMODITY_BOXSELLPRICE = true;
+                  	if (!_Deserializing) Modify_COMMODITY_BOXSELLPRICE = true;
                 }
             }
         }
@@ -648,7 +654,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_SELLPRICE != value)
                 {
                     _COMMODITY_SELLPRICE = value;
-                  	Modify_COMMODITY_SELLPRICE = true;
+                  	if (!_Deserializing) Modify_COMMODITY_SELLPRICE = true;
                 }
             }
         }
@@ -669,7 +675,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLDUTY_PARAGRAPH != value)
                 {
                     _SELLDUTY_PARAGRAPH = value;
-                  	Modify_SELLDUTY_PARAGRAPH = true;
+                  	if (!_Deserializing) Modify_SELLDUTY_PARAGRAPH = true;
                 }
             }
         }
@@ -690,7 +696,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PURCHASE_BOXPRICE != value)
                 {
                     _PURCHASE_BOXPRICE = value;
-                  	Modify_PURCHASE_BOXPRICE = true;
+                  	if (!_Deserializing) Modify_PURCHASE_BOXPRICE = true;
                 }
             }
         }
@@ -711,7 +717,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_PURCHASEPRICE != value)
                 {
                     _COMMODITY_PURCHASEPRICE = value;
-                  	Modify_COMMODITY_PURCHASEPRICE = true;
+                  	if (!_Deserializing) Modify_COMMODITY_PURCHASEPRICE = true;
                 }
             }
         }
@@ -732,7 +738,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DUTY_PARAGRAPH != value)
                 {
                     _DUTY_PARAGRAPH = value;
-                  	Modify_DUTY_PARAGRAPH = true;
+                  	if (!_Deserializing) Modify_DUTY_PARAGRAPH = true;
                 }
             }
         }
@@ -753,7 +759,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_MOVING_AVERAGEPRICE != value)
                 {
                     _MOVING_AVERAGEPRICE = value;
-                  	Modify_MOVING_AVERAGEPRICE = true;
+                  	if (!_Deserializing) Modify_MOVING_AVERAGEPRICE = true;
                 }
             }
         }
@@ -774,7 +780,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_MOVING_PURCHASEPRICE != value)
                 {
                     _MOVING_PURCHASEPRICE = value;
-                  	Modify_MOVING_PURCHASEPRICE = true;
+                  	if (!_Deserializing) Modify_MOVING_PURCHASEPRICE = true;
                 }
             }
         }

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [global::System.Runtime.Serialization.DataContractAttribute()]
     public class SELLERCOMMODITYPOSITION :ISELLERCOMMODITYPOSITION,IModifySELLERCOMMODITYPOSITION
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingModel(System.Runtime.Serialization.StreamingContext context) { _Deserializing = true; }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedModel(System.Runtime.Serialization.StreamingContext context) { _Deserializing = false; }
         /// <summary>
         /// Cache for the encrypted key. It is rebuilt from the numeric key whenever it is null or
         /// empty.
@@ -47,7 +53,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITYPOSITION_ID != value)
                 {
                     _SELLERCOMMODITYPOSITION_ID = value;
-                  	Modify_SELLERCOMMODITYPOSITION_ID = true;
+                  	if (!_Deserializing) Modify_SELLERCOMMODITYPOSITION_ID = true;
                 }
                 _SELLERCOMMODITYPOSITION_ID_Encrypt = null;
             }
@@ -72,7 +78,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_NAME != value)
                 {
                     _TYPE_NAME = value;
-                  	Modify_TYPE_NAME = true;
+                  	if (!_Deserializing) Modify_TYPE_NAME = true;
                 }
             }
         }
@@ -93,7 +99,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_STATE != value)
                 {
                     _TYPE_STATE = value;
-                  	Modify_TYPE_STATE = true;
+                  	if (!_Deserializing) Modify_TYPE_STATE = true;
                 }
             }
         }
@@ -114,7 +120,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_DESC != value)
                 {
                     _TYPE_DESC = value;
-                  	Modify_TYPE_DESC = true;
+                  	if (!_Deserializing) Modify_TYPE_DESC = true;
                 }
             }
         }
@@ -135,7 +141,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ADDTIME != value)
                 {
                     _ADDTIME = value;
-                  	Modify_ADDTIME = true;
+                  	if (!_Deserializing) Modify_ADDTIME = true;
                 }
             }
         }
@@ -160,7 +166,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_PID != value)
                 {
                     _TYPE_PID = value;
-                  	Modify_TYPE_PID = true;
+                  	if (!_Deserializing) Modify_TYPE_PID = true;
                 }
             }
         }
@@ -184,7 +190,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_INDEX != value)
                 {
                     _TYPE_INDEX = value;
-                  	Modify_TYPE_INDEX = true;
+                  	if (!_Deserializing) Modify_TYPE_INDEX = true;
                 }
             }
         }
@@ -205,7 +211,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                  	Modify_SELLER_ID = true;
+                  	if (!_Deserializing) Modify_SELLER_ID = true;
                 }
             }
         }

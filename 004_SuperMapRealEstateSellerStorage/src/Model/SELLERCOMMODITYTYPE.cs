@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class SELLERCOMMODITYTYPE : ISELLERCOMMODITYTYPE, IModifySELLERCOMMODITYTYPE
     {
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		private bool _Deserializing;
+		[OnDeserializing]
+		private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+		[OnDeserialized]
+		private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 		#region Model
 
         /// <summary>
@@ -30,7 +36,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }					
 			}
 		}
@@ -65,7 +71,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AUTOTYPE_STAFF != value)
                 {
                     _AUTOTYPE_STAFF = value;
-                    _Modify_AUTOTYPE_STAFF = true;
+                    if (!_Deserializing) _Modify_AUTOTYPE_STAFF = true;
                 }					
 			}
 		}
@@ -92,7 +98,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AUTOTYPE_TYPEID != value)
                 {
                     _AUTOTYPE_TYPEID = value;
-                    _Modify_AUTOTYPE_TYPEID = true;
+                    if (!_Deserializing) _Modify_AUTOTYPE_TYPEID = true;
                 }					
 			}
 		}
@@ -119,7 +125,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AUTOTYPE_TYPENAME != value)
                 {
                     _AUTOTYPE_TYPENAME = value;
-                    _Modify_AUTOTYPE_TYPENAME = true;
+                    if (!_Deserializing) _Modify_AUTOTYPE_TYPENAME = true;
                 }					
 			}
 		}
@@ -190,7 +196,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITYTYPE_ID != value)
                 {
                     _SELLERCOMMODITYTYPE_ID = value;
-                    _Modify_SELLERCOMMODITYTYPE_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITYTYPE_ID = true;
                 }
                 // The cache is cleared on every assignment, even an unchanged one, so the next
                 // read of SELLERCOMMODITYTYPE_ID_Encrypt re-encrypts the current key.
@@ -220,7 +226,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_NAME != value)
                 {
                     _TYPE_NAME = value;
-                    _Modify_TYPE_NAME = true;
+                    if (!_Deserializing) _Modify_TYPE_NAME = true;
                 }					
 			}
 		}
@@ -251,7 +257,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_STATE != value)
                 {
                     _TYPE_STATE = value;
-                    _Modify_TYPE_STATE = true;
+                    if (!_Deserializing) _Modify_TYPE_STATE = true;
                 }					
 			}
 		}
@@ -278,7 +284,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_DESC != value)
                 {
                     _TYPE_DESC = value;
-                    _Modify_TYPE_DESC = true;
+                    if (!_Deserializing) _Modify_TYPE_DESC = true;
                 }					
 			}
 		}
@@ -305,7 +311,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ADDTIME != value)
                 {
                     _ADDTIME = value;
-                    _Modify_ADDTIME = true;
+                    if (!_Deserializing) _Modify_ADDTIME = true;
                 }					
 			}
 		}
@@ -336,7 +342,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_PID != value)
                 {
                     _TYPE_PID = value;
-                    _Modify_TYPE_PID = true;
+                    if (!_Deserializing) _Modify_TYPE_PID = true;
                 }					
 			}
 		}
@@ -363,7 +369,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_INDEX != value)
                 {
                     _TYPE_INDEX = value;
-                    _Modify_TYPE_INDEX = true;
+                    if (!_Deserializing) _Modify_TYPE_INDEX = true;
                 }					
 			}
 		}
@@ -390,7 +396,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }					
 			}
 		}
@@ -417,7 +423,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }					
 			}
 		}
@@ -444,7 +450,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }					
 			}
 		}
@@ -471,7 +477,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }					
 			}
 		}

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class SELLERCOMMODITY_OLD : ISELLERCOMMODITY_OLD, IModifySELLERCOMMODITY_OLD
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         /// <summary>
         /// This is the same cached-ciphertext pattern as the key. The cache is filled on the first
         /// read and cleared whenever SELLERCOMMODITY_OLD_ID is assigned.
@@ -63,7 +69,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_OLD_ID != value)
                 {
                     _SELLERCOMMODITY_OLD_ID = value;
-                    _Modify_SELLERCOMMODITY_OLD_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_OLD_ID = true;
                 }
                 // This runs even when the id is unchanged, so the next read of the encrypted key
                 // is always recomputed.
@@ -96,7 +102,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERBUSINESSTYPE != value)
                 {
                     _SELLERBUSINESSTYPE = value;
-                    _Modify_SELLERBUSINESSTYPE = true;
+                    if (!_Deserializing) _Modify_SELLERBUSINESSTYPE = true;
                 }
             }
         }
@@ -124,7 +130,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITYTYPE_NAME != value)
                 {
                     _SELLERCOMMODITYTYPE_NAME = value;
-                    _Modify_SELLERCOMMODITYTYPE_NAME = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITYTYPE_NAME = true;
                 }
             }
         }
@@ -152,7 +158,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -180,7 +186,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_EN != value)
                 {
                     _COMMODITY_EN = value;
-                    _Modify_COMMODITY_EN = true;
+                    if (!_Deserializing) _Modify_COMMODITY_EN = true;
                 }
             }
         }
@@ -208,7 +214,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -236,7 +242,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_UNIT != value)
                 {
                     _COMMODITY_UNIT = value;
-                    _Modify_COMMODITY_UNIT = true;
+                    if (!_Deserializing) _Modify_COMMODITY_UNIT = true;
                 }
             }
         }
@@ -264,7 +270,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -292,7 +298,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_ORI != value)
                 {
                     _COMMODITY_ORI = value;
-                    _Modify_COMMODITY_ORI = true;
+                    if (!_Deserializing) _Modify_COMMODITY_ORI = true;
                 }
             }
         }
@@ -320,7 +326,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_GRADE != value)
                 {
                     _COMMODITY_GRADE = value;
-                    _Modify_COMMODITY_GRADE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_GRADE = true;
                 }
             }
         }
@@ -350,7 +356,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLPRICE != value)
                 {
                     _SELLPRICE = value;
-                    _Modify_SELLPRICE = true;
+                    if (!_Deserializing) _Modify_SELLPRICE = true;
                 }
             }
         }
@@ -380,7 +386,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CURRPRICE != value)
                 {
                     _COMMODITY_CURRPRICE = value;
-                    _Modify_COMMODITY_CURRPRICE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CURRPRICE = true;
                 }
             }
         }
@@ -410,7 +416,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ISBULK != value)
                 {
                     _ISBULK = value;
-                    _Modify_ISBULK = true;
+                    if (!_Deserializing) _Modify_ISBULK = true;
                 }
             }
         }
@@ -438,7 +444,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_METERINGMETHOD != value)
                 {
                     _METERINGMETHOD = value;
-                    _Modify_METERINGMETHOD = true;
+                    if (!_Deserializing) _Modify_METERINGMETHOD = true;
                 }
             }
         }
@@ -468,7 +474,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STATE != value)
                 {
                     _STATE = value;
-                    _Modify_STATE = true;
+                    if (!_Deserializing) _Modify_STATE = true;
                 }
             }
         }

@@ -16,6 +16,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     public class SELLERSHOPCOMM : ISELLERSHOPCOMM
     ,IModifySELLERSHOPCOMM
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         /// <summary>
         /// The plain id and its encrypted text are two views of one value. Each setter below keeps
@@ -69,7 +75,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERSHOPCOMM_ID!=value)
                 {
                     _SELLERSHOPCOMM_ID=value;
-                    _Modify_SELLERSHOPCOMM_ID=true;
+                    if (!_Deserializing) _Modify_SELLERSHOPCOMM_ID=true;
                 }
                 // This runs even when the value is unchanged, so the encrypted text is always
                 // rebuilt from the id now stored.
@@ -102,7 +108,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_NAME!=value)
                 {
                     _TYPE_NAME=value;
-                    _Modify_TYPE_NAME=true;
+                    if (!_Deserializing) _Modify_TYPE_NAME=true;
                 }
             }
         }
@@ -126,7 +132,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_STATE!=value)
                 {
                     _TYPE_STATE=value;
-                    _Modify_TYPE_STATE=true;
+                    if (!_Deserializing) _Modify_TYPE_STATE=true;
                 }
             }
         }
@@ -150,7 +156,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_DESC!=value)
                 {
                     _TYPE_DESC=value;
-                    _Modify_TYPE_DESC=true;
+                    if (!_Deserializing) _Modify_TYPE_DESC=true;
                 }
             }
         }
@@ -176,7 +182,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ADDTIME!=value)
                 {
                     _ADDTIME=value;
-                    _Modify_ADDTIME=true;
+                    if (!_Deserializing) _Modify_ADDTIME=true;
                 }
             }
         }
@@ -202,7 +208,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_PID!=value)
                 {
                     _TYPE_PID=value;
-                    _Modify_TYPE_PID=true;
+                    if (!_Deserializing) _Modify_TYPE_PID=true;
                 }
             }
         }
@@ -226,7 +232,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_INDEX!=value)
                 {
                     _TYPE_INDEX=value;
-                    _Modify_TYPE_INDEX=true;
+                    if (!_Deserializing) _Modify_TYPE_INDEX=true;
                 }
             }
         }
@@ -250,7 +256,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID!=value)
                 {
                     _SELLER_ID=value;
-                    _Modify_SELLER_ID=true;
+                    if (!_Deserializing) _Modify_SELLER_ID=true;
                 }
             }
         }

@@ -15,6 +15,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     public class SELLERSHOPTYPE : ISELLERSHOPTYPE
     ,IModifySELLERSHOPTYPE
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         /// <summary>
         /// The id and its encrypted text are kept in step. Writing either one updates or clears the
@@ -67,7 +73,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERSHOPTYPE_ID!=value)
                 {
                     _SELLERSHOPTYPE_ID=value;
-                    _Modify_SELLERSHOPTYPE_ID=true;
+                    if (!_Deserializing) _Modify_SELLERSHOPTYPE_ID=true;
                 }
                 // The cache is dropped on every write, so the encrypted text never describes a
                 // stale id.
@@ -99,7 +105,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_NAME!=value)
                 {
                     _TYPE_NAME=value;
-                    _Modify_TYPE_NAME=true;
+                    if (!_Deserializing) _Modify_TYPE_NAME=true;
                 }
             }
         }
@@ -123,7 +129,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_STATE!=value)
                 {
                     _TYPE_STATE=value;
-                    _Modify_TYPE_STATE=true;
+                    if (!_Deserializing) _Modify_TYPE_STATE=true;
                 }
             }
         }
@@ -147,7 +153,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_DESC!=value)
                 {
                     _TYPE_DESC=value;
-                    _Modify_TYPE_DESC=true;
+                    if (!_Deserializing) _Modify_TYPE_DESC=true;
                 }
             }
         }
@@ -173,7 +179,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ADDTIME!=value)
                 {
                     _ADDTIME=value;
-                    _Modify_ADDTIME=true;
+                    if (!_Deserializing) _Modify_ADDTIME=true;
                 }
             }
         }
@@ -199,7 +205,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_PID!=value)
                 {
                     _TYPE_PID=value;
-                    _Modify_TYPE_PID=true;
+                    if (!_Deserializing) _Modify_TYPE_PID=true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_INDEX!=value)
                 {
                     _TYPE_INDEX=value;
-                    _Modify_TYPE_INDEX=true;
+                    if (!_Deserializing) _Modify_TYPE_INDEX=true;
                 }
             }
         }
@@ -247,7 +253,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID!=value)
                 {
                     _SELLER_ID=value;
-                    _Modify_SELLER_ID=true;
+                    if (!_Deserializing) _Modify_SELLER_ID=true;
                 }
             }
         }

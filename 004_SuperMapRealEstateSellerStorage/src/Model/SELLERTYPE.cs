@@ -15,6 +15,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     public class SELLERTYPE : ISELLERTYPE
     ,IModifySELLERTYPE
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         /// <summary>
         /// The id and its encrypted text mirror each other. Each setter keeps the other in step.
@@ -66,7 +72,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERTYPE_ID!=value)
                 {
                     _SELLERTYPE_ID=value;
-                    _Modify_SELLERTYPE_ID=true;
+                    if (!_Deserializing) _Modify_SELLERTYPE_ID=true;
                 }
                 // This runs on every write, including unchanged ones, so the next read re-encrypts
                 // the stored id.
@@ -98,7 +104,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_NAME!=value)
                 {
                     _TYPE_NAME=value;
-                    _Modify_TYPE_NAME=true;
+                    if (!_Deserializing) _Modify_TYPE_NAME=true;
                 }
             }
         }
@@ -122,7 +128,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_STATE!=value)
                 {
                     _TYPE_STATE=value;
-                    _Modify_TYPE_STATE=true;
+                    if (!_Deserializing) _Modify_TYPE_STATE=true;
                 }
             }
         }
@@ -146,7 +152,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_DESC!=value)
                 {
                     _TYPE_DESC=value;
-                    _Modify_TYPE_DESC=true;
+                    if (!_Deserializing) _Modify_TYPE_DESC=true;
                 }
             }
         }
@@ -172,7 +178,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ADDTIME!=value)
                 {
                     _ADDTIME=value;
-                    _Modify_ADDTIME=true;
+                    if (!_Deserializing) _Modify_ADDTIME=true;
                 }
             }
         }
@@ -196,7 +202,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_PID!=value)
                 {
                     _TYPE_PID=value;
-                    _Modify_TYPE_PID=true;
+                    if (!_Deserializing) _Modify_TYPE_PID=true;
                 }
             }
         }
@@ -220,7 +226,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_INDEX!=value)
                 {
                     _TYPE_INDEX=value;
-                    _Modify_TYPE_INDEX=true;
+                    if (!_Deserializing) _Modify_TYPE_INDEX=true;
                 }
             }
         }

@@ -15,6 +15,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     public class SELLERWORKERTYPE : ISELLERWORKERTYPE
     ,IModifySELLERWORKERTYPE
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         /// <summary>
         /// The id and its encrypted text are two forms of one value. Writing either refreshes or
@@ -68,7 +74,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERWORKERTYPE_ID!=value)
                 {
                     _SELLERWORKERTYPE_ID=value;
-                    _Modify_SELLERWORKERTYPE_ID=true;
+                    if (!_Deserializing) _Modify_SELLERWORKERTYPE_ID=true;
                 }
                 // The cache is cleared on every write, so the encrypted text always follows the
                 // stored id.
@@ -101,7 +107,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_NAME!=value)
                 {
                     _TYPE_NAME=value;
-                    _Modify_TYPE_NAME=true;
+                    if (!_Deserializing) _Modify_TYPE_NAME=true;
                 }
             }
         }
@@ -125,7 +131,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_STATE!=value)
                 {
                     _TYPE_STATE=value;
-                    _Modify_TYPE_STATE=true;
+                    if (!_Deserializing) _Modify_TYPE_STATE=true;
                 }
             }
         }
@@ -149,7 +155,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_DESC!=value)
                 {
                     _TYPE_DESC=value;
-                    _Modify_TYPE_DESC=true;
+                    if (!_Deserializing) _Modify_TYPE_DESC=true;
                 }
             }
         }
@@ -175,7 +181,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ADDTIME!=value)
                 {
                     _ADDTIME=value;
-                    _Modify_ADDTIME=true;
+                    if (!_Deserializing) _Modify_ADDTIME=true;
                 }
             }
         }
@@ -201,7 +207,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_PID!=value)
                 {
                     _TYPE_PID=value;
-                    _Modify_TYPE_PID=true;
+                    if (!_Deserializing) _Modify_TYPE_PID=true;
                 }
             }
         }
@@ -225,7 +231,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPE_INDEX!=value)
                 {
                     _TYPE_INDEX=value;
-                    _Modify_TYPE_INDEX=true;
+                    if (!_Deserializing) _Modify_TYPE_INDEX=true;
                 }
             }
         }
@@ -249,7 +255,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID!=value)
                 {
                     _SELLER_ID=value;
-                    _Modify_SELLER_ID=true;
+                    if (!_Deserializing) _Modify_SELLER_ID=true;
                 }
             }
         }
@@ -275,7 +281,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ICON_IMAGE!=value)
                 {
                     _ICON_IMAGE=value;
-                    _Modify_ICON_IMAGE=true;
+                    if (!_Deserializing) _Modify_ICON_IMAGE=true;
                 }
             }
         }

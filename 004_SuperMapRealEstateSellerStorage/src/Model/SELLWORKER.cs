@@ -11,6 +11,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class SELLWORKER :ISELLWORKER, IModifySELLWORKER
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region SELLWORKER_ID
         /// <summary>
         /// Cached encrypted form of the key. It is filled lazily by the getter and reset to null
@@ -73,7 +79,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLWORKER_ID != value)
                 {
                     _SELLWORKER_ID = value;
-                    _Modify_SELLWORKER_ID = true;
+                    if (!_Deserializing) _Modify_SELLWORKER_ID = true;
                 }
                 // Runs on every assignment, even when the value is equal, so the next read of
                 // SELLWORKER_ID_Encrypt always re-encrypts from the current key.
@@ -114,7 +120,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -150,7 +156,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLWORKER_NAME != value)
                 {
                     _SELLWORKER_NAME = value;
-                    _Modify_SELLWORKER_NAME = true;
+                    if (!_Deserializing) _Modify_SELLWORKER_NAME = true;
                 }
             }
         }
@@ -184,7 +190,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLWORKER_LOGINNAME != value)
                 {
                     _SELLWORKER_LOGINNAME = value;
-                    _Modify_SELLWORKER_LOGINNAME = true;
+                    if (!_Deserializing) _Modify_SELLWORKER_LOGINNAME = true;
                 }
             }
         }
@@ -220,7 +226,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLWORKER_LOGINPWD != value)
                 {
                     _SELLWORKER_LOGINPWD = value;
-                    _Modify_SELLWORKER_LOGINPWD = true;
+                    if (!_Deserializing) _Modify_SELLWORKER_LOGINPWD = true;
                 }
             }
         }
@@ -254,7 +260,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WORK_OLD != value)
                 {
                     _WORK_OLD = value;
-                    _Modify_WORK_OLD = true;
+                    if (!_Deserializing) _Modify_WORK_OLD = true;
                 }
             }
         }
@@ -288,7 +294,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LINKTEL != value)
                 {
                     _LINKTEL = value;
-                    _Modify_LINKTEL = true;
+                    if (!_Deserializing) _Modify_LINKTEL = true;
                 }
             }
         }
@@ -322,7 +328,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WORKER_ADDRESS != value)
                 {
                     _WORKER_ADDRESS = value;
-                    _Modify_WORKER_ADDRESS = true;
+                    if (!_Deserializing) _Modify_WORKER_ADDRESS = true;
                 }
             }
         }
@@ -356,7 +362,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WORKER_OTHER != value)
                 {
                     _WORKER_OTHER = value;
-                    _Modify_WORKER_OTHER = true;
+                    if (!_Deserializing) _Modify_WORKER_OTHER = true;
                 }
             }
         }
@@ -390,7 +396,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_POST != value)
                 {
                     _POST = value;
-                    _Modify_POST = true;
+                    if (!_Deserializing) _Modify_POST = true;
                 }
             }
         }
@@ -426,7 +432,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SALARY != value)
                 {
                     _SALARY = value;
-                    _Modify_SALARY = true;
+                    if (!_Deserializing) _Modify_SALARY = true;
                 }
             }
         }
@@ -462,7 +468,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERWORKERTYPE_ID != value)
                 {
                     _SELLERWORKERTYPE_ID = value;
-                    _Modify_SELLERWORKERTYPE_ID = true;
+                    if (!_Deserializing) _Modify_SELLERWORKERTYPE_ID = true;
                 }
             }
         }

@@ -11,6 +11,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class SERVERPARTSHOP :ISERVERPARTSHOP, IModifySERVERPARTSHOP
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region SERVERPARTSHOP_ID
         /// <summary>
         /// Cached encrypted form of the shop key. The getter fills it lazily, and any assignment to
@@ -72,7 +78,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
                 // Runs on every assignment, even an equal one, so the encrypted form is always
                 // rebuilt from the current key.
@@ -111,7 +117,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -145,7 +151,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -179,7 +185,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SHOPTRADE != value)
                 {
                     _SHOPTRADE = value;
-                    _Modify_SHOPTRADE = true;
+                    if (!_Deserializing) _Modify_SHOPTRADE = true;
                 }
             }
         }
@@ -213,7 +219,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -247,7 +253,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SHOPSHORTNAME != value)
                 {
                     _SHOPSHORTNAME = value;
-                    _Modify_SHOPSHORTNAME = true;
+                    if (!_Deserializing) _Modify_SHOPSHORTNAME = true;
                 }
             }
         }
@@ -286,7 +292,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ISVALID != value)
                 {
                     _ISVALID = value;
-                    _Modify_ISVALID = true;
+                    if (!_Deserializing) _Modify_ISVALID = true;
                 }
             }
         }
@@ -322,7 +328,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPARTSHOP_INDEX != value)
                 {
                     _SERVERPARTSHOP_INDEX = value;
-                    _Modify_SERVERPARTSHOP_INDEX = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_INDEX = true;
                 }
             }
         }
@@ -364,7 +370,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
         }
@@ -404,7 +410,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SHOPREGION != value)
                 {
                     _SHOPREGION = value;
-                    _Modify_SHOPREGION = true;
+                    if (!_Deserializing) _Modify_SHOPREGION = true;
                 }
             }
         }
@@ -446,7 +452,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERSHOPTYPE_ID != value)
                 {
                     _SELLERSHOPTYPE_ID = value;
-                    _Modify_SELLERSHOPTYPE_ID = true;
+                    if (!_Deserializing) _Modify_SELLERSHOPTYPE_ID = true;
                 }
             }
         }

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class SHOPGRADES : ISHOPGRADES, IModifySHOPGRADES
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private int? _SHOPGRADES_ID = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SHOPGRADES_ID != value)
                 {
                     _SHOPGRADES_ID = value;
-                    _Modify_SHOPGRADES_ID = true;
+                    if (!_Deserializing) _Modify_SHOPGRADES_ID = true;
                 }
                 _SHOPGRADES_ID_Encrypt = null;
             }
@@ -78,7 +84,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ID != value)
                 {
                     _ID = value;
-                    _Modify_ID = true;
+                    if (!_Deserializing) _Modify_ID = true;
                 }
             }
         }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_NAME != value)
                 {
                     _NAME = value;
-                    _Modify_NAME = true;
+                    if (!_Deserializing) _Modify_NAME = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PRODUCTLIMIT != value)
                 {
                     _PRODUCTLIMIT = value;
-                    _Modify_PRODUCTLIMIT = true;
+                    if (!_Deserializing) _Modify_PRODUCTLIMIT = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_IMAGELIMIT != value)
                 {
                     _IMAGELIMIT = value;
-                    _Modify_IMAGELIMIT = true;
+                    if (!_Deserializing) _Modify_IMAGELIMIT = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TEMPLATELIMIT != value)
                 {
                     _TEMPLATELIMIT = value;
-                    _Modify_TEMPLATELIMIT = true;
+                    if (!_Deserializing) _Modify_TEMPLATELIMIT = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CHARGESTANDARD != value)
                 {
                     _CHARGESTANDARD = value;
-                    _Modify_CHARGESTANDARD = true;
+                    if (!_Deserializing) _Modify_CHARGESTANDARD = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_REMARK != value)
                 {
                     _REMARK = value;
-                    _Modify_REMARK = true;
+                    if (!_Deserializing) _Modify_REMARK = true;
                 }
             }
         }

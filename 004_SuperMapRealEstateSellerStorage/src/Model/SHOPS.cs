@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class SHOPS : ISHOPS, IModifySHOPS
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private long? _BUSINESSLICENCEREGIONID = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BUSINESSLICENCEREGIONID != value)
                 {
                     _BUSINESSLICENCEREGIONID = value;
-                    _Modify_BUSINESSLICENCEREGIONID = true;
+                    if (!_Deserializing) _Modify_BUSINESSLICENCEREGIONID = true;
                 }
             }
         }
@@ -53,7 +59,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BUSINESSLICENCESTART != value)
                 {
                     _BUSINESSLICENCESTART = value;
-                    _Modify_BUSINESSLICENCESTART = true;
+                    if (!_Deserializing) _Modify_BUSINESSLICENCESTART = true;
                 }
             }
         }
@@ -82,7 +88,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BUSINESSLICENCEEND != value)
                 {
                     _BUSINESSLICENCEEND = value;
-                    _Modify_BUSINESSLICENCEEND = true;
+                    if (!_Deserializing) _Modify_BUSINESSLICENCEEND = true;
                 }
             }
         }
@@ -111,7 +117,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BUSINESSSPHERE != value)
                 {
                     _BUSINESSSPHERE = value;
-                    _Modify_BUSINESSSPHERE = true;
+                    if (!_Deserializing) _Modify_BUSINESSSPHERE = true;
                 }
             }
         }
@@ -140,7 +146,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ORGANIZATIONCODE != value)
                 {
                     _ORGANIZATIONCODE = value;
-                    _Modify_ORGANIZATIONCODE = true;
+                    if (!_Deserializing) _Modify_ORGANIZATIONCODE = true;
                 }
             }
         }
@@ -169,7 +175,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ORGANIZATIONCODEPHOTO != value)
                 {
                     _ORGANIZATIONCODEPHOTO = value;
-                    _Modify_ORGANIZATIONCODEPHOTO = true;
+                    if (!_Deserializing) _Modify_ORGANIZATIONCODEPHOTO = true;
                 }
             }
         }
@@ -198,7 +204,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GENERALTAXPAYERPHOT != value)
                 {
                     _GENERALTAXPAYERPHOT = value;
-                    _Modify_GENERALTAXPAYERPHOT = true;
+                    if (!_Deserializing) _Modify_GENERALTAXPAYERPHOT = true;
                 }
             }
         }
@@ -227,7 +233,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BANKACCOUNTNAME != value)
                 {
                     _BANKACCOUNTNAME = value;
-                    _Modify_BANKACCOUNTNAME = true;
+                    if (!_Deserializing) _Modify_BANKACCOUNTNAME = true;
                 }
             }
         }
@@ -256,7 +262,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BANKACCOUNTNUMBER != value)
                 {
                     _BANKACCOUNTNUMBER = value;
-                    _Modify_BANKACCOUNTNUMBER = true;
+                    if (!_Deserializing) _Modify_BANKACCOUNTNUMBER = true;
                 }
             }
         }
@@ -285,7 +291,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BANKNAME != value)
                 {
                     _BANKNAME = value;
-                    _Modify_BANKNAME = true;
+                    if (!_Deserializing) _Modify_BANKNAME = true;
                 }
             }
         }
@@ -314,7 +320,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BANKCODE != value)
                 {
                     _BANKCODE = value;
-                    _Modify_BANKCODE = true;
+                    if (!_Deserializing) _Modify_BANKCODE = true;
                 }
             }
         }
@@ -343,7 +349,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BANKREGIONID != value)
                 {
                     _BANKREGIONID = value;
-                    _Modify_BANKREGIONID = true;
+                    if (!_Deserializing) _Modify_BANKREGIONID = true;
                 }
             }
         }
@@ -372,7 +378,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BANKPHOTO != value)
                 {
                     _BANKPHOTO = value;
-                    _Modify_BANKPHOTO = true;
+                    if (!_Deserializing) _Modify_BANKPHOTO = true;
                 }
             }
         }
@@ -401,7 +407,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAXCERTIFICATE != value)
                 {
                     _TAXCERTIFICATE = value;
-                    _Modify_TAXCERTIFICATE = true;
+                    if (!_Deserializing) _Modify_TAXCERTIFICATE = true;
                 }
             }
         }
@@ -430,7 +436,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAXPAYERID != value)
                 {
                     _TAXPAYERID = value;
-                    _Modify_TAXPAYERID = true;
+                    if (!_Deserializing) _Modify_TAXPAYERID = true;
                 }
             }
         }
@@ -459,7 +465,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAXCERTIFICATEPHOTO != value)
                 {
                     _TAXCERTIFICATEPHOTO = value;
-                    _Modify_TAXCERTIFICATEPHOTO = true;
+                    if (!_Deserializing) _Modify_TAXCERTIFICATEPHOTO = true;
                 }
             }
         }
@@ -488,7 +494,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PAYPHOTO != value)
                 {
                     _PAYPHOTO = value;
-                    _Modify_PAYPHOTO = true;
+                    if (!_Deserializing) _Modify_PAYPHOTO = true;
                 }
             }
         }
@@ -517,7 +523,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PAYREMARK != value)
                 {
                     _PAYREMARK = value;
-                    _Modify_PAYREMARK = true;
+                    if (!_Deserializing) _Modify_PAYREMARK = true;
                 }
             }
         }
@@ -546,7 +552,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SENDERNAME != value)
                 {
                     _SENDERNAME = value;
-                    _Modify_SENDERNAME = true;
+                    if (!_Deserializing) _Modify_SENDERNAME = true;
                 }
             }
         }
@@ -575,7 +581,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SENDERADDRESS != value)
                 {
                     _SENDERADDRESS = value;
-                    _Modify_SENDERADDRESS = true;
+                    if (!_Deserializing) _Modify_SENDERADDRESS = true;
                 }
             }
         }
@@ -604,7 +610,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SENDERPHONE != value)
                 {
                     _SENDERPHONE = value;
-                    _Modify_SENDERPHONE = true;
+                    if (!_Deserializing) _Modify_SENDERPHONE = true;
                 }
             }
         }
@@ -633,7 +639,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_FREIGHT != value)
                 {
                     _FREIGHT = value;
-                    _Modify_FREIGHT = true;
+                    if (!_Deserializing) _Modify_FREIGHT = true;
                 }
             }
         }
@@ -662,7 +668,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_FREEFREIGHT != value)
                 {
                     _FREEFREIGHT = value;
-                    _Modify_FREEFREIGHT = true;
+                    if (!_Deserializing) _Modify_FREEFREIGHT = true;
                 }
             }
         }
@@ -691,7 +697,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAGE != value)
                 {
                     _STAGE = value;
-                    _Modify_STAGE = true;
+                    if (!_Deserializing) _Modify_STAGE = true;
                 }
             }
         }
@@ -720,7 +726,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SENDERREGIONID != value)
                 {
                     _SENDERREGIONID = value;
-                    _Modify_SENDERREGIONID = true;
+                    if (!_Deserializing) _Modify_SENDERREGIONID = true;
                 }
             }
         }
@@ -749,7 +755,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BUSINESSLICENSECERT != value)
                 {
                     _BUSINESSLICENSECERT = value;
-                    _Modify_BUSINESSLICENSECERT = true;
+                    if (!_Deserializing) _Modify_BUSINESSLICENSECERT = true;
                 }
             }
         }
@@ -778,7 +784,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PRODUCTCERT != value)
                 {
                     _PRODUCTCERT = value;
-                    _Modify_PRODUCTCERT = true;
+                    if (!_Deserializing) _Modify_PRODUCTCERT = true;
                 }
             }
         }
@@ -807,7 +813,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OTHERCERT != value)
                 {
                     _OTHERCERT = value;
-                    _Modify_OTHERCERT = true;
+                    if (!_Deserializing) _Modify_OTHERCERT = true;
                 }
             }
         }
@@ -836,7 +842,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LEGALPERSON != value)
                 {
                     _LEGALPERSON = value;
-                    _Modify_LEGALPERSON = true;
+                    if (!_Deserializing) _Modify_LEGALPERSON = true;
                 }
             }
         }
@@ -865,7 +871,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMPANYFOUNDINGDATE != value)
                 {
                     _COMPANYFOUNDINGDATE = value;
-                    _Modify_COMPANYFOUNDINGDATE = true;
+                    if (!_Deserializing) _Modify_COMPANYFOUNDINGDATE = true;
                 }
             }
         }
@@ -894,7 +900,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BUSINESSTYPE != value)
                 {
                     _BUSINESSTYPE = value;
-                    _Modify_BUSINESSTYPE = true;
+                    if (!_Deserializing) _Modify_BUSINESSTYPE = true;
                 }
             }
         }
@@ -923,7 +929,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_IDCARD != value)
                 {
                     _IDCARD = value;
-                    _Modify_IDCARD = true;
+                    if (!_Deserializing) _Modify_IDCARD = true;
                 }
             }
         }
@@ -952,7 +958,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_IDCARDURL != value)
                 {
                     _IDCARDURL = value;
-                    _Modify_IDCARDURL = true;
+                    if (!_Deserializing) _Modify_IDCARDURL = true;
                 }
             }
         }
@@ -981,7 +987,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WEIXINNICKNAME != value)
                 {
                     _WEIXINNICKNAME = value;
-                    _Modify_WEIXINNICKNAME = true;
+                    if (!_Deserializing) _Modify_WEIXINNICKNAME = true;
                 }
             }
         }
@@ -1010,7 +1016,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WEIXINSEX != value)
                 {
                     _WEIXINSEX = value;
-                    _Modify_WEIXINSEX = true;
+                    if (!_Deserializing) _Modify_WEIXINSEX = true;
                 }
             }
         }
@@ -1039,7 +1045,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WEIXINADDRESS != value)
                 {
                     _WEIXINADDRESS = value;
-                    _Modify_WEIXINADDRESS = true;
+                    if (!_Deserializing) _Modify_WEIXINADDRESS = true;
                 }
             }
         }
@@ -1068,7 +1074,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WEIXINTRUENAME != value)
                 {
                     _WEIXINTRUENAME = value;
-                    _Modify_WEIXINTRUENAME = true;
+                    if (!_Deserializing) _Modify_WEIXINTRUENAME = true;
                 }
             }
         }
@@ -1097,7 +1103,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WEIXINOPENID != value)
                 {
                     _WEIXINOPENID = value;
-                    _Modify_WEIXINOPENID = true;
+                    if (!_Deserializing) _Modify_WEIXINOPENID = true;
                 }
             }
         }
@@ -1126,7 +1132,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WEIXINIMG != value)
                 {
                     _WEIXINIMG = value;
-                    _Modify_WEIXINIMG = true;
+                    if (!_Deserializing) _Modify_WEIXINIMG = true;
                 }
             }
         }
@@ -1155,7 +1161,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -1184,7 +1190,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -1213,7 +1219,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -1242,7 +1248,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPARTSHOP_NAME != value)
                 {
                     _SERVERPARTSHOP_NAME = value;
-                    _Modify_SERVERPARTSHOP_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_NAME = true;
                 }
             }
         }
@@ -1271,7 +1277,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SHOPS_ID != value)
                 {
                     _SHOPS_ID = value;
-                    _Modify_SHOPS_ID = true;
+                    if (!_Deserializing) _Modify_SHOPS_ID = true;
                 }
                 _SHOPS_ID_Encrypt = null;
             }
@@ -1325,7 +1331,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ID != value)
                 {
                     _ID = value;
-                    _Modify_ID = true;
+                    if (!_Deserializing) _Modify_ID = true;
                 }
             }
         }
@@ -1354,7 +1360,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GRADEID != value)
                 {
                     _GRADEID = value;
-                    _Modify_GRADEID = true;
+                    if (!_Deserializing) _Modify_GRADEID = true;
                 }
             }
         }
@@ -1383,7 +1389,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -1412,7 +1418,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_LOGO != value)
                 {
                     _LOGO = value;
-                    _Modify_LOGO = true;
+                    if (!_Deserializing) _Modify_LOGO = true;
                 }
             }
         }
@@ -1441,7 +1447,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUBDOMAINS != value)
                 {
                     _SUBDOMAINS = value;
-                    _Modify_SUBDOMAINS = true;
+                    if (!_Deserializing) _Modify_SUBDOMAINS = true;
                 }
             }
         }
@@ -1470,7 +1476,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_THEME != value)
                 {
                     _THEME = value;
-                    _Modify_THEME = true;
+                    if (!_Deserializing) _Modify_THEME = true;
                 }
             }
         }
@@ -1499,7 +1505,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ISSELF != value)
                 {
                     _ISSELF = value;
-                    _Modify_ISSELF = true;
+                    if (!_Deserializing) _Modify_ISSELF = true;
                 }
             }
         }
@@ -1528,7 +1534,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SHOPSTATUS != value)
                 {
                     _SHOPSTATUS = value;
-                    _Modify_SHOPSTATUS = true;
+                    if (!_Deserializing) _Modify_SHOPSTATUS = true;
                 }
             }
         }
@@ -1557,7 +1563,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_REFUSEREASON != value)
                 {
                     _REFUSEREASON = value;
-                    _Modify_REFUSEREASON = true;
+                    if (!_Deserializing) _Modify_REFUSEREASON = true;
                 }
             }
         }
@@ -1586,7 +1592,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CREATEDATE != value)
                 {
                     _CREATEDATE = value;
-                    _Modify_CREATEDATE = true;
+                    if (!_Deserializing) _Modify_CREATEDATE = true;
                 }
             }
         }
@@ -1615,7 +1621,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ENDDATE != value)
                 {
                     _ENDDATE = value;
-                    _Modify_ENDDATE = true;
+                    if (!_Deserializing) _Modify_ENDDATE = true;
                 }
             }
         }
@@ -1644,7 +1650,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMPANYNAME != value)
                 {
                     _COMPANYNAME = value;
-                    _Modify_COMPANYNAME = true;
+                    if (!_Deserializing) _Modify_COMPANYNAME = true;
                 }
             }
         }
@@ -1673,7 +1679,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMPANYREGIONID != value)
                 {
                     _COMPANYREGIONID = value;
-                    _Modify_COMPANYREGIONID = true;
+                    if (!_Deserializing) _Modify_COMPANYREGIONID = true;
                 }
             }
         }
@@ -1702,7 +1708,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMPANYADDRESS != value)
                 {
                     _COMPANYADDRESS = value;
-                    _Modify_COMPANYADDRESS = true;
+                    if (!_Deserializing) _Modify_COMPANYADDRESS = true;
                 }
             }
         }
@@ -1731,7 +1737,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMPANYPHONE != value)
                 {
                     _COMPANYPHONE = value;
-                    _Modify_COMPANYPHONE = true;
+                    if (!_Deserializing) _Modify_COMPANYPHONE = true;
                 }
             }
         }
@@ -1760,7 +1766,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMPANYEMPLOYEECOUNT != value)
                 {
                     _COMPANYEMPLOYEECOUNT = value;
-                    _Modify_COMPANYEMPLOYEECOUNT = true;
+                    if (!_Deserializing) _Modify_COMPANYEMPLOYEECOUNT = true;
                 }
             }
         }
@@ -1789,7 +1795,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMPANYREGISTEREDCAPITAL != value)
                 {
                     _COMPANYREGISTEREDCAPITAL = value;
-                    _Modify_COMPANYREGISTEREDCAPITAL = true;
+                    if (!_Deserializing) _Modify_COMPANYREGISTEREDCAPITAL = true;
                 }
             }
         }
@@ -1818,7 +1824,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CONTACTSNAME != value)
                 {
                     _CONTACTSNAME = value;
-                    _Modify_CONTACTSNAME = true;
+                    if (!_Deserializing) _Modify_CONTACTSNAME = true;
                 }
             }
         }
@@ -1847,7 +1853,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CONTACTSPHONE != value)
                 {
                     _CONTACTSPHONE = value;
-                    _Modify_CONTACTSPHONE = true;
+                    if (!_Deserializing) _Modify_CONTACTSPHONE = true;
                 }
             }
         }
@@ -1876,7 +1882,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CONTACTSEMAIL != value)
                 {
                     _CONTACTSEMAIL = value;
-                    _Modify_CONTACTSEMAIL = true;
+                    if (!_Deserializing) _Modify_CONTACTSEMAIL = true;
                 }
             }
         }
@@ -1905,7 +1911,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BUSINESSLICENCENUMBER != value)
                 {
                     _BUSINESSLICENCENUMBER = value;
-                    _Modify_BUSINESSLICENCENUMBER = true;
+                    if (!_Deserializing) _Modify_BUSINESSLICENCENUMBER = true;
                 }
             }
         }
@@ -1934,7 +1940,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BUSINESSLICENCENUMBERPHOTO != value)
                 {
                     _BUSINESSLICENCENUMBERPHOTO = value;
-                    _Modify_BUSINESSLICENCENUMBERPHOTO = true;
+                    if (!_Deserializing) _Modify_BUSINESSLICENCENUMBERPHOTO = true;
                 }
             }
         }

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class SKUS : ISKUS, IModifySKUS
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private int? _SKUS_ID = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SKUS_ID != value)
                 {
                     _SKUS_ID = value;
-                    _Modify_SKUS_ID = true;
+                    if (!_Deserializing) _Modify_SKUS_ID = true;
                 }
                 _SKUS_ID_Encrypt = null;
             }
@@ -78,7 +84,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ID != value)
                 {
                     _ID = value;
-                    _Modify_ID = true;
+                    if (!_Deserializing) _Modify_ID = true;
                 }
             }
         }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AUTOID != value)
                 {
                     _AUTOID = value;
-                    _Modify_AUTOID = true;
+                    if (!_Deserializing) _Modify_AUTOID = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PRODUCTID != value)
                 {
                     _PRODUCTID = value;
-                    _Modify_PRODUCTID = true;
+                    if (!_Deserializing) _Modify_PRODUCTID = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COLOR != value)
                 {
                     _COLOR = value;
-                    _Modify_COLOR = true;
+                    if (!_Deserializing) _Modify_COLOR = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SIZES != value)
                 {
                     _SIZES = value;
-                    _Modify_SIZES = true;
+                    if (!_Deserializing) _Modify_SIZES = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_VERSION != value)
                 {
                     _VERSION = value;
-                    _Modify_VERSION = true;
+                    if (!_Deserializing) _Modify_VERSION = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SKU != value)
                 {
                     _SKU = value;
-                    _Modify_SKU = true;
+                    if (!_Deserializing) _Modify_SKU = true;
                 }
             }
         }
@@ -281,7 +287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STOCK != value)
                 {
                     _STOCK = value;
-                    _Modify_STOCK = true;
+                    if (!_Deserializing) _Modify_STOCK = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COSTPRICE != value)
                 {
                     _COSTPRICE = value;
-                    _Modify_COSTPRICE = true;
+                    if (!_Deserializing) _Modify_COSTPRICE = true;
                 }
             }
         }
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SALEPRICE != value)
                 {
                     _SALEPRICE = value;
-                    _Modify_SALEPRICE = true;
+                    if (!_Deserializing) _Modify_SALEPRICE = true;
                 }
             }
         }
@@ -368,7 +374,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SHOWPIC != value)
                 {
                     _SHOWPIC = value;
-                    _Modify_SHOWPIC = true;
+                    if (!_Deserializing) _Modify_SHOWPIC = true;
                 }
             }
         }

@@ -11,6 +11,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 	public class STOCKLOG:ISTOCKLOG
 		,IModifySTOCKLOG
 	{
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		private bool _Deserializing;
+		[OnDeserializing]
+		private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+		[OnDeserialized]
+		private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 		private string _STOCKLOG_ID_Encrypt;
 		
 		private System.Nullable<System.Int32> _STOCKLOG_ID;
@@ -66,7 +72,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_STOCKLOG_ID = value;
-					_Modify_STOCKLOG_ID = true;
+					if (!_Deserializing) _Modify_STOCKLOG_ID = true;
 				}
 				// Assigning the numeric id always discards the cached encrypted form, even when
 				// the value is unchanged, so the next read of STOCKLOG_ID_Encrypt re-derives it
@@ -105,7 +111,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_BUSINESS_ID = value;
-					_Modify_BUSINESS_ID = true;
+					if (!_Deserializing) _Modify_BUSINESS_ID = true;
 				}
 			}
 		}
@@ -131,7 +137,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_WAREHOUSE_ID = value;
-					_Modify_WAREHOUSE_ID = true;
+					if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
 				}
 			}
 		}
@@ -157,7 +163,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_SELLERCOMMODITY_ID = value;
-					_Modify_SELLERCOMMODITY_ID = true;
+					if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
 				}
 			}
 		}
@@ -183,7 +189,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_COMMODITY_NAME = value;
-					_Modify_COMMODITY_NAME = true;
+					if (!_Deserializing) _Modify_COMMODITY_NAME = true;
 				}
 			}
 		}
@@ -209,7 +215,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_COMMODITY_BARCODE = value;
-					_Modify_COMMODITY_BARCODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
 				}
 			}
 		}
@@ -235,7 +241,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_OPERATE_TYPE = value;
-					_Modify_OPERATE_TYPE = true;
+					if (!_Deserializing) _Modify_OPERATE_TYPE = true;
 				}
 			}
 		}
@@ -265,7 +271,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_OPERATE_COUNT = value;
-					_Modify_OPERATE_COUNT = true;
+					if (!_Deserializing) _Modify_OPERATE_COUNT = true;
 				}
 			}
 		}
@@ -291,7 +297,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_ORIGIN_STOCK = value;
-					_Modify_ORIGIN_STOCK = true;
+					if (!_Deserializing) _Modify_ORIGIN_STOCK = true;
 				}
 			}
 		}
@@ -317,7 +323,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_CURRENT_STOCK = value;
-					_Modify_CURRENT_STOCK = true;
+					if (!_Deserializing) _Modify_CURRENT_STOCK = true;
 				}
 			}
 		}
@@ -343,7 +349,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_OPERATE_TAXAMOUNT = value;
-					_Modify_OPERATE_TAXAMOUNT = true;
+					if (!_Deserializing) _Modify_OPERATE_TAXAMOUNT = true;
 				}
 			}
 		}
@@ -369,7 +375,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_OPERATE_AMOUNT = value;
-					_Modify_OPERATE_AMOUNT = true;
+					if (!_Deserializing) _Modify_OPERATE_AMOUNT = true;
 				}
 			}
 		}
@@ -399,7 +405,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -425,7 +431,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_RECORD_DATE = value;
-					_Modify_RECORD_DATE = true;
+					if (!_Deserializing) _Modify_RECORD_DATE = true;
 				}
 			}
 		}
@@ -451,7 +457,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				{
 					
 					_SELLER_ID = value;
-					_Modify_SELLER_ID = true;
+					if (!_Deserializing) _Modify_SELLER_ID = true;
 				}
 			}
 		}

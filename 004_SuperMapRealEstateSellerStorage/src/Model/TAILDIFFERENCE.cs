@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class TAILDIFFERENCE : ITAILDIFFERENCE, IModifyTAILDIFFERENCE
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region Model
         private int? _TAILDIFFERENCE_ID = null;
         /// <summary>
@@ -24,7 +30,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAILDIFFERENCE_ID != value)
                 {
                     _TAILDIFFERENCE_ID = value;
-                    _Modify_TAILDIFFERENCE_ID = true;
+                    if (!_Deserializing) _Modify_TAILDIFFERENCE_ID = true;
                 }
                 _TAILDIFFERENCE_ID_Encrypt = null;
             }
@@ -78,7 +84,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_ID != value)
                 {
                     _BILL_ID = value;
-                    _Modify_BILL_ID = true;
+                    if (!_Deserializing) _Modify_BILL_ID = true;
                 }
             }
         }
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TABLE_NAME != value)
                 {
                     _TABLE_NAME = value;
-                    _Modify_TABLE_NAME = true;
+                    if (!_Deserializing) _Modify_TABLE_NAME = true;
                 }
             }
         }
@@ -136,7 +142,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TABLE_ID != value)
                 {
                     _TABLE_ID = value;
-                    _Modify_TABLE_ID = true;
+                    if (!_Deserializing) _Modify_TABLE_ID = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAXTAIL_DIFFERENCE != value)
                 {
                     _TAXTAIL_DIFFERENCE = value;
-                    _Modify_TAXTAIL_DIFFERENCE = true;
+                    if (!_Deserializing) _Modify_TAXTAIL_DIFFERENCE = true;
                 }
             }
         }
@@ -194,7 +200,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAIL_DIFFERENCE != value)
                 {
                     _TAIL_DIFFERENCE = value;
-                    _Modify_TAIL_DIFFERENCE = true;
+                    if (!_Deserializing) _Modify_TAIL_DIFFERENCE = true;
                 }
             }
         }
@@ -223,7 +229,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -252,7 +258,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -281,7 +287,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -310,7 +316,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAILDIFFERENCE_DESC != value)
                 {
                     _TAILDIFFERENCE_DESC = value;
-                    _Modify_TAILDIFFERENCE_DESC = true;
+                    if (!_Deserializing) _Modify_TAILDIFFERENCE_DESC = true;
                 }
             }
         }

@@ -13,6 +13,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class TRANSFERGOODS : ITRANSFERGOODS,IModifyTRANSFERGOODS 
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 
         private string _TRANSFERGOODS_CODE = null;
         [DataMember]
@@ -26,7 +32,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				    _TRANSFERGOODS_CODE=value;
                     // The flag is only ever raised here. Setting Modify_TRANSFERGOODS_CODE to
                     // false later does not restore the earlier value.
-                    _Modify_TRANSFERGOODS_CODE=true;
+                    if (!_Deserializing) _Modify_TRANSFERGOODS_CODE=true;
                 }
             }
         } 
@@ -54,7 +60,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFERGOODS_TYPE!=value)
                 { 
 				    _TRANSFERGOODS_TYPE=value;
-                    _Modify_TRANSFERGOODS_TYPE=true;
+                    if (!_Deserializing) _Modify_TRANSFERGOODS_TYPE=true;
                 }
             }
         } 
@@ -75,7 +81,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFERGOODS_PERSON!=value)
                 { 
 				    _TRANSFERGOODS_PERSON=value;
-                    _Modify_TRANSFERGOODS_PERSON=true;
+                    if (!_Deserializing) _Modify_TRANSFERGOODS_PERSON=true;
                 }
             }
         } 
@@ -96,7 +102,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFERGOODS_PERSONTEL!=value)
                 { 
 				    _TRANSFERGOODS_PERSONTEL=value;
-                    _Modify_TRANSFERGOODS_PERSONTEL=true;
+                    if (!_Deserializing) _Modify_TRANSFERGOODS_PERSONTEL=true;
                 }
             }
         } 
@@ -119,7 +125,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_RECORD_COUNT!=value)
                 { 
 				    _RECORD_COUNT=value;
-                    _Modify_RECORD_COUNT=true;
+                    if (!_Deserializing) _Modify_RECORD_COUNT=true;
                 }
             }
         } 
@@ -142,7 +148,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFERDATE!=value)
                 { 
 				    _TRANSFERDATE=value;
-                    _Modify_TRANSFERDATE=true;
+                    if (!_Deserializing) _Modify_TRANSFERDATE=true;
                 }
             }
         } 
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFERCOUNT!=value)
                 { 
 				    _TRANSFERCOUNT=value;
-                    _Modify_TRANSFERCOUNT=true;
+                    if (!_Deserializing) _Modify_TRANSFERCOUNT=true;
                 }
             }
         } 
@@ -188,7 +194,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFERWAREHOUSE_ID!=value)
                 { 
 				    _TRANSFERWAREHOUSE_ID=value;
-                    _Modify_TRANSFERWAREHOUSE_ID=true;
+                    if (!_Deserializing) _Modify_TRANSFERWAREHOUSE_ID=true;
                 }
             }
         } 
@@ -209,7 +215,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFERWAREHOUSE_NAME!=value)
                 { 
 				    _TRANSFERWAREHOUSE_NAME=value;
-                    _Modify_TRANSFERWAREHOUSE_NAME=true;
+                    if (!_Deserializing) _Modify_TRANSFERWAREHOUSE_NAME=true;
                 }
             }
         } 
@@ -230,7 +236,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TARGETWAREHOUSE_ID!=value)
                 { 
 				    _TARGETWAREHOUSE_ID=value;
-                    _Modify_TARGETWAREHOUSE_ID=true;
+                    if (!_Deserializing) _Modify_TARGETWAREHOUSE_ID=true;
                 }
             }
         } 
@@ -251,7 +257,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TARGETWAREHOUSE_NAME!=value)
                 { 
 				    _TARGETWAREHOUSE_NAME=value;
-                    _Modify_TARGETWAREHOUSE_NAME=true;
+                    if (!_Deserializing) _Modify_TARGETWAREHOUSE_NAME=true;
                 }
             }
         } 
@@ -272,7 +278,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PROINST_ENDDATE!=value)
                 { 
 				    _PROINST_ENDDATE=value;
-                    _Modify_PROINST_ENDDATE=true;
+                    if (!_Deserializing) _Modify_PROINST_ENDDATE=true;
                 }
             }
         } 
@@ -293,7 +299,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID!=value)
                 { 
 				    _SUPPLIER_ID=value;
-                    _Modify_SUPPLIER_ID=true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID=true;
                 }
             }
         } 
@@ -314,7 +320,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_NAME!=value)
                 { 
 				    _SUPPLIER_NAME=value;
-                    _Modify_SUPPLIER_NAME=true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME=true;
                 }
             }
         } 
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFERTAXPRICE!=value)
                 { 
 				    _TRANSFERTAXPRICE=value;
-                    _Modify_TRANSFERTAXPRICE=true;
+                    if (!_Deserializing) _Modify_TRANSFERTAXPRICE=true;
                 }
             }
         } 
@@ -360,7 +366,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFERPRICE!=value)
                 { 
 				    _TRANSFERPRICE=value;
-                    _Modify_TRANSFERPRICE=true;
+                    if (!_Deserializing) _Modify_TRANSFERPRICE=true;
                 }
             }
         } 
@@ -381,7 +387,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFER_SELLTAXPRICE!=value)
                 { 
 				    _TRANSFER_SELLTAXPRICE=value;
-                    _Modify_TRANSFER_SELLTAXPRICE=true;
+                    if (!_Deserializing) _Modify_TRANSFER_SELLTAXPRICE=true;
                 }
             }
         } 
@@ -402,7 +408,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFER_SELLPRICE!=value)
                 { 
 				    _TRANSFER_SELLPRICE=value;
-                    _Modify_TRANSFER_SELLPRICE=true;
+                    if (!_Deserializing) _Modify_TRANSFER_SELLPRICE=true;
                 }
             }
         } 
@@ -425,7 +431,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFER_STATE!=value)
                 { 
 				    _TRANSFER_STATE=value;
-                    _Modify_TRANSFER_STATE=true;
+                    if (!_Deserializing) _Modify_TRANSFER_STATE=true;
                 }
             }
         } 
@@ -446,7 +452,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_STATE!=value)
                 { 
 				    _BILL_STATE=value;
-                    _Modify_BILL_STATE=true;
+                    if (!_Deserializing) _Modify_BILL_STATE=true;
                 }
             }
         } 
@@ -467,7 +473,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFER_DESC!=value)
                 { 
 				    _TRANSFER_DESC=value;
-                    _Modify_TRANSFER_DESC=true;
+                    if (!_Deserializing) _Modify_TRANSFER_DESC=true;
                 }
             }
         } 
@@ -520,7 +526,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFERGOODS_ID!=value)
                 { 
 				    _TRANSFERGOODS_ID=value;
-                    _Modify_TRANSFERGOODS_ID=true;
+                    if (!_Deserializing) _Modify_TRANSFERGOODS_ID=true;
                 }
                 // The cache is dropped on every assignment, even when the value is unchanged, so
                 // the next read of TRANSFERGOODS_ID_Encrypt always matches the current ID.

@@ -14,6 +14,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class TRANSFERGOODSDETAIL : ITRANSFERGOODSDETAIL, IModifyTRANSFERGOODSDETAIL
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region 私有属性
 
         /// <summary>
@@ -70,7 +76,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFERGOODSDETAIL_ID != value)
                 {
                     _TRANSFERGOODSDETAIL_ID = value;
-                    _Modify_TRANSFERGOODSDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_TRANSFERGOODSDETAIL_ID = true;
                 }
                 _TRANSFERGOODSDETAIL_ID_Encrypt = null;
             }
@@ -106,7 +112,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFERGOODS_ID != value)
                 {
                     _TRANSFERGOODS_ID = value;
-                    _Modify_TRANSFERGOODS_ID = true;
+                    if (!_Deserializing) _Modify_TRANSFERGOODS_ID = true;
                 }
             }
 
@@ -137,7 +143,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_GOODSSTOCK_ID != value)
                 {
                     _GOODSSTOCK_ID = value;
-                    _Modify_GOODSSTOCK_ID = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_ID = true;
                 }
             }
 
@@ -168,7 +174,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
             }
 
@@ -199,7 +205,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
 
@@ -230,7 +236,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
 
@@ -261,7 +267,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
 
@@ -292,7 +298,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
 
@@ -328,7 +334,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFERGOODSDETAIL_TYPE != value)
                 {
                     _TRANSFERGOODSDETAIL_TYPE = value;
-                    _Modify_TRANSFERGOODSDETAIL_TYPE = true;
+                    if (!_Deserializing) _Modify_TRANSFERGOODSDETAIL_TYPE = true;
                 }
             }
 
@@ -359,7 +365,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFER_UNIT != value)
                 {
                     _TRANSFER_UNIT = value;
-                    _Modify_TRANSFER_UNIT = true;
+                    if (!_Deserializing) _Modify_TRANSFER_UNIT = true;
                 }
             }
 
@@ -395,7 +401,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_UNIT_COUNT != value)
                 {
                     _UNIT_COUNT = value;
-                    _Modify_UNIT_COUNT = true;
+                    if (!_Deserializing) _Modify_UNIT_COUNT = true;
                 }
             }
 
@@ -430,7 +436,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFER_COUNT != value)
                 {
                     _TRANSFER_COUNT = value;
-                    _Modify_TRANSFER_COUNT = true;
+                    if (!_Deserializing) _Modify_TRANSFER_COUNT = true;
                 }
             }
 
@@ -461,7 +467,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFER_TOTALCOUNT != value)
                 {
                     _TRANSFER_TOTALCOUNT = value;
-                    _Modify_TRANSFER_TOTALCOUNT = true;
+                    if (!_Deserializing) _Modify_TRANSFER_TOTALCOUNT = true;
                 }
             }
 
@@ -492,7 +498,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
 
@@ -523,7 +529,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
 
@@ -554,7 +560,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AVERAGE_PRICE != value)
                 {
                     _AVERAGE_PRICE = value;
-                    _Modify_AVERAGE_PRICE = true;
+                    if (!_Deserializing) _Modify_AVERAGE_PRICE = true;
                 }
             }
 
@@ -585,7 +591,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_AVERAGE_PURCHASEPRICE != value)
                 {
                     _AVERAGE_PURCHASEPRICE = value;
-                    _Modify_AVERAGE_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_AVERAGE_PURCHASEPRICE = true;
                 }
             }
 
@@ -616,7 +622,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFER_PRICE != value)
                 {
                     _TRANSFER_PRICE = value;
-                    _Modify_TRANSFER_PRICE = true;
+                    if (!_Deserializing) _Modify_TRANSFER_PRICE = true;
                 }
             }
 
@@ -647,7 +653,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFER_PURCHASEPRICE != value)
                 {
                     _TRANSFER_PURCHASEPRICE = value;
-                    _Modify_TRANSFER_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_TRANSFER_PURCHASEPRICE = true;
                 }
             }
 
@@ -678,7 +684,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_INVOICE_TAXAMOUNT != value)
                 {
                     _INVOICE_TAXAMOUNT = value;
-                    _Modify_INVOICE_TAXAMOUNT = true;
+                    if (!_Deserializing) _Modify_INVOICE_TAXAMOUNT = true;
                 }
             }
 
@@ -709,7 +715,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_INVOICE_AMOUNT != value)
                 {
                     _INVOICE_AMOUNT = value;
-                    _Modify_INVOICE_AMOUNT = true;
+                    if (!_Deserializing) _Modify_INVOICE_AMOUNT = true;
                 }
             }
 
@@ -740,7 +746,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAXTAIL_DIFFERENCE != value)
                 {
                     _TAXTAIL_DIFFERENCE = value;
-                    _Modify_TAXTAIL_DIFFERENCE = true;
+                    if (!_Deserializing) _Modify_TAXTAIL_DIFFERENCE = true;
                 }
             }
 
@@ -771,7 +777,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TAIL_DIFFERENCE != value)
                 {
                     _TAIL_DIFFERENCE = value;
-                    _Modify_TAIL_DIFFERENCE = true;
+                    if (!_Deserializing) _Modify_TAIL_DIFFERENCE = true;
                 }
             }
 
@@ -802,7 +808,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_MATERIALFLOW != value)
                 {
                     _MATERIALFLOW = value;
-                    _Modify_MATERIALFLOW = true;
+                    if (!_Deserializing) _Modify_MATERIALFLOW = true;
                 }
             }
 
@@ -836,7 +842,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_BILL_STATE != value)
                 {
                     _BILL_STATE = value;
-                    _Modify_BILL_STATE = true;
+                    if (!_Deserializing) _Modify_BILL_STATE = true;
                 }
             }
 
@@ -867,7 +873,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
 
@@ -898,7 +904,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TRANSFERGOODSDETAIL_DESC != value)
                 {
                     _TRANSFERGOODSDETAIL_DESC = value;
-                    _Modify_TRANSFERGOODSDETAIL_DESC = true;
+                    if (!_Deserializing) _Modify_TRANSFERGOODSDETAIL_DESC = true;
                 }
             }
 

@@ -11,6 +11,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class TYPES : ITYPES, IModifyTYPES
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region 私有属性
 
         /// <summary>
@@ -59,7 +65,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_TYPES_ID != value)
                 {
                     _TYPES_ID = value;
-                    _Modify_TYPES_ID = true;
+                    if (!_Deserializing) _Modify_TYPES_ID = true;
                 }
                 _TYPES_ID_Encrypt = null;
             }
@@ -90,7 +96,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ID != value)
                 {
                     _ID = value;
-                    _Modify_ID = true;
+                    if (!_Deserializing) _Modify_ID = true;
                 }
             }
 
@@ -121,7 +127,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_NAME != value)
                 {
                     _NAME = value;
-                    _Modify_NAME = true;
+                    if (!_Deserializing) _Modify_NAME = true;
                 }
             }
 
@@ -155,7 +161,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ISSUPPORTCOLOR != value)
                 {
                     _ISSUPPORTCOLOR = value;
-                    _Modify_ISSUPPORTCOLOR = true;
+                    if (!_Deserializing) _Modify_ISSUPPORTCOLOR = true;
                 }
             }
 
@@ -186,7 +192,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ISSUPPORTSIZE != value)
                 {
                     _ISSUPPORTSIZE = value;
-                    _Modify_ISSUPPORTSIZE = true;
+                    if (!_Deserializing) _Modify_ISSUPPORTSIZE = true;
                 }
             }
 
@@ -217,7 +223,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ISSUPPORTVERSION != value)
                 {
                     _ISSUPPORTVERSION = value;
-                    _Modify_ISSUPPORTVERSION = true;
+                    if (!_Deserializing) _Modify_ISSUPPORTVERSION = true;
                 }
             }
 

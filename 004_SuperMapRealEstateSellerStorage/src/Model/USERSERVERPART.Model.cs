@@ -12,6 +12,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class USERSERVERPART : IUSERSERVERPART, IModifyUSERSERVERPART
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region WECHAT_OPENID -- USERSERVERPART.WECHAT_OPENID -- 微信openid
         private string _WECHAT_OPENID = null;
         /// <summary>
@@ -33,7 +39,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WECHAT_OPENID != value)
                 {
                     _WECHAT_OPENID = value;
-                    _Modify_WECHAT_OPENID = true;
+                    if (!_Deserializing) _Modify_WECHAT_OPENID = true;
                 }
             }
         }
@@ -105,7 +111,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_USERSERVERPART_ID != value)
                 {
                     _USERSERVERPART_ID = value;
-                    _Modify_USERSERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_USERSERVERPART_ID = true;
                 }
                 // Cleared even when the value is unchanged, so the next read of
                 // USERSERVERPART_ID_Encrypt re-encrypts the current id.
@@ -142,7 +148,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -176,7 +182,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -210,7 +216,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -244,7 +250,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPARTSHOP_NAME != value)
                 {
                     _SERVERPARTSHOP_NAME = value;
-                    _Modify_SERVERPARTSHOP_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_NAME = true;
                 }
             }
         }
@@ -278,7 +284,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_USER_ID != value)
                 {
                     _USER_ID = value;
-                    _Modify_USER_ID = true;
+                    if (!_Deserializing) _Modify_USER_ID = true;
                 }
             }
         }
@@ -312,7 +318,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_MALLUSER_ID != value)
                 {
                     _MALLUSER_ID = value;
-                    _Modify_MALLUSER_ID = true;
+                    if (!_Deserializing) _Modify_MALLUSER_ID = true;
                 }
             }
         }
@@ -346,7 +352,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_USERNAME != value)
                 {
                     _USERNAME = value;
-                    _Modify_USERNAME = true;
+                    if (!_Deserializing) _Modify_USERNAME = true;
                 }
             }
         }
@@ -380,7 +386,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_NICK != value)
                 {
                     _NICK = value;
-                    _Modify_NICK = true;
+                    if (!_Deserializing) _Modify_NICK = true;
                 }
             }
         }
@@ -414,7 +420,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_REALNAME != value)
                 {
                     _REALNAME = value;
-                    _Modify_REALNAME = true;
+                    if (!_Deserializing) _Modify_REALNAME = true;
                 }
             }
         }
@@ -448,7 +454,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_CELLPHONE != value)
                 {
                     _CELLPHONE = value;
-                    _Modify_CELLPHONE = true;
+                    if (!_Deserializing) _Modify_CELLPHONE = true;
                 }
             }
         }
@@ -486,7 +492,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_DISABLED != value)
                 {
                     _DISABLED = value;
-                    _Modify_DISABLED = true;
+                    if (!_Deserializing) _Modify_DISABLED = true;
                 }
             }
         }
@@ -520,7 +526,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_USERSERVERPART_STATE != value)
                 {
                     _USERSERVERPART_STATE = value;
-                    _Modify_USERSERVERPART_STATE = true;
+                    if (!_Deserializing) _Modify_USERSERVERPART_STATE = true;
                 }
             }
         }
@@ -554,7 +560,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_USERSERVERPART_DESC != value)
                 {
                     _USERSERVERPART_DESC = value;
-                    _Modify_USERSERVERPART_DESC = true;
+                    if (!_Deserializing) _Modify_USERSERVERPART_DESC = true;
                 }
             }
         }

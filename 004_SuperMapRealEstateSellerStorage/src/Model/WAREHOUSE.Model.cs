@@ -13,6 +13,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [DataContract]
     public class WAREHOUSE : IWAREHOUSE, IModifyWAREHOUSE
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region WAREHOUSE_ID -- WAREHOUSE.WAREHOUSE_ID -- 仓库ID
         /// <summary>
         /// Kept in step with WAREHOUSE_ID. The WAREHOUSE_ID setter empties it, and its getter
@@ -57,7 +63,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_ID != value)
                 {
                     _WAREHOUSE_ID = value;
-                    _Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_ID = true;
                 }
                 // Runs even when the value does not change, which drops any encrypted string that
                 // was assigned earlier.
@@ -97,7 +103,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
             }
         }
@@ -131,7 +137,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_CODE != value)
                 {
                     _WAREHOUSE_CODE = value;
-                    _Modify_WAREHOUSE_CODE = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_CODE = true;
                 }
             }
         }
@@ -165,7 +171,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_NAME != value)
                 {
                     _WAREHOUSE_NAME = value;
-                    _Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_NAME = true;
                 }
             }
         }
@@ -199,7 +205,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -233,7 +239,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ADDRESS != value)
                 {
                     _ADDRESS = value;
-                    _Modify_ADDRESS = true;
+                    if (!_Deserializing) _Modify_ADDRESS = true;
                 }
             }
         }
@@ -271,7 +277,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_STATE != value)
                 {
                     _WAREHOUSE_STATE = value;
-                    _Modify_WAREHOUSE_STATE = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_STATE = true;
                 }
             }
         }
@@ -305,7 +311,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_ADMINISTORAR != value)
                 {
                     _ADMINISTORAR = value;
-                    _Modify_ADMINISTORAR = true;
+                    if (!_Deserializing) _Modify_ADMINISTORAR = true;
                 }
             }
         }
@@ -339,7 +345,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_TYPE != value)
                 {
                     _WAREHOUSE_TYPE = value;
-                    _Modify_WAREHOUSE_TYPE = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_TYPE = true;
                 }
             }
         }
@@ -374,7 +380,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_AREA != value)
                 {
                     _WAREHOUSE_AREA = value;
-                    _Modify_WAREHOUSE_AREA = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_AREA = true;
                 }
             }
         }
@@ -410,7 +416,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_CLOSEDATE != value)
                 {
                     _WAREHOUSE_CLOSEDATE = value;
-                    _Modify_WAREHOUSE_CLOSEDATE = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_CLOSEDATE = true;
                 }
             }
         }
@@ -444,7 +450,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_WAREHOUSE_DESC != value)
                 {
                     _WAREHOUSE_DESC = value;
-                    _Modify_WAREHOUSE_DESC = true;
+                    if (!_Deserializing) _Modify_WAREHOUSE_DESC = true;
                 }
             }
         }
@@ -478,7 +484,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
     [System.Runtime.Serialization.DataContractAttribute]
 	public class SUPPLIERSETTLEMENT : ISUPPLIERSETTLEMENT, IModifySUPPLIERSETTLEMENT
 	{
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		private bool _Deserializing;
+		[System.Runtime.Serialization.OnDeserializing]
+		private void OnDeserializingModel(System.Runtime.Serialization.StreamingContext context) { _Deserializing = true; }
+		[System.Runtime.Serialization.OnDeserialized]
+		private void OnDeserializedModel(System.Runtime.Serialization.StreamingContext context) { _Deserializing = false; }
 		#region Private Field
 
 		/// <summary>
@@ -96,7 +102,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (this._SUPPLIERSETTLEMENT_ID != value)
 				{
 					this._SUPPLIERSETTLEMENT_ID = value;
-					this._Modify_SUPPLIERSETTLEMENT_ID = true;
+					if (!_Deserializing) this._Modify_SUPPLIERSETTLEMENT_ID = true;
 				}
 				// Always drop the cached encrypted form, even if the key is unchanged, so the next
 				// read re-encrypts the current key. Data contract members without an explicit
@@ -138,7 +144,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (this._SUPPLIER_ID != value)
 				{
 					this._SUPPLIER_ID = value;
-					this._Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) this._Modify_SUPPLIER_ID = true;
 				}
 			}
 		}
@@ -172,7 +178,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (this._DISCOUNT_RATE != value)
 				{
 					this._DISCOUNT_RATE = value;
-					this._Modify_DISCOUNT_RATE = true;
+					if (!_Deserializing) this._Modify_DISCOUNT_RATE = true;
 				}
 			}
 		}
@@ -204,7 +210,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (this._MANAGEMENT_RATE != value)
 				{
 					this._MANAGEMENT_RATE = value;
-					this._Modify_MANAGEMENT_RATE = true;
+					if (!_Deserializing) this._Modify_MANAGEMENT_RATE = true;
 				}
 			}
 		}
@@ -237,7 +243,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (this._EFFECTIVE_DATE != value)
 				{
 					this._EFFECTIVE_DATE = value;
-					this._Modify_EFFECTIVE_DATE = true;
+					if (!_Deserializing) this._Modify_EFFECTIVE_DATE = true;
 				}
 			}
 		}
@@ -269,7 +275,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (this._STAFF_ID != value)
 				{
 					this._STAFF_ID = value;
-					this._Modify_STAFF_ID = true;
+					if (!_Deserializing) this._Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -301,7 +307,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (this._STAFF_NAME != value)
 				{
 					this._STAFF_NAME = value;
-					this._Modify_STAFF_NAME = true;
+					if (!_Deserializing) this._Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -333,7 +339,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (this._OPERATE_DATE != value)
 				{
 					this._OPERATE_DATE = value;
-					this._Modify_OPERATE_DATE = true;
+					if (!_Deserializing) this._Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -367,7 +373,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (((int?)this._SUPPLIERPRICE_TYPE) != ((int?)value))
 				{
 					this._SUPPLIERPRICE_TYPE = value;
-					this._Modify_SUPPLIERPRICE_TYPE = true;
+					if (!_Deserializing) this._Modify_SUPPLIERPRICE_TYPE = true;
 				}
 			}
 		}
@@ -401,7 +407,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
 				if (((int?)this._MANAGEMENTPRICE_TYPE) != ((int?)value))
 				{
 					this._MANAGEMENTPRICE_TYPE = value;
-					this._Modify_MANAGEMENTPRICE_TYPE = true;
+					if (!_Deserializing) this._Modify_MANAGEMENTPRICE_TYPE = true;
 				}
 			}
 		}

@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.History.Model
 	[DataContract]
 	public class BACKGOODSDETAIL : IBACKGOODSDETAIL, IModifyBACKGOODSDETAIL
 	{
+		// While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+		private bool _Deserializing;
+		[OnDeserializing]
+		private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+		[OnDeserialized]
+		private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
 		#region Model
 		/// <summary>
 		/// Each field follows the same pattern: a nullable backing value, a setter that raises the
@@ -32,7 +38,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 					// back does not clear it, so a field edited and then reverted still reports a
 					// change. Reset it through Modify_AVERAGE_PRICE once the changes have been
 					// applied.
-					_Modify_AVERAGE_PRICE = true;
+					if (!_Deserializing) _Modify_AVERAGE_PRICE = true;
 				}
 			}
 			get{ return _AVERAGE_PRICE; }
@@ -63,7 +69,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _AVERAGE_PURCHASEPRICE != value )
 				{
 					_AVERAGE_PURCHASEPRICE = value;
-					_Modify_AVERAGE_PURCHASEPRICE = true;
+					if (!_Deserializing) _Modify_AVERAGE_PURCHASEPRICE = true;
 				}
 			}
 			get{ return _AVERAGE_PURCHASEPRICE; }
@@ -91,7 +97,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _BACK_PRICE != value )
 				{
 					_BACK_PRICE = value;
-					_Modify_BACK_PRICE = true;
+					if (!_Deserializing) _Modify_BACK_PRICE = true;
 				}
 			}
 			get{ return _BACK_PRICE; }
@@ -119,7 +125,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _BACK_PURCHASEPRICE != value )
 				{
 					_BACK_PURCHASEPRICE = value;
-					_Modify_BACK_PURCHASEPRICE = true;
+					if (!_Deserializing) _Modify_BACK_PURCHASEPRICE = true;
 				}
 			}
 			get{ return _BACK_PURCHASEPRICE; }
@@ -150,7 +156,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _MATERIALFLOW != value )
 				{
 					_MATERIALFLOW = value;
-					_Modify_MATERIALFLOW = true;
+					if (!_Deserializing) _Modify_MATERIALFLOW = true;
 				}
 			}
 			get{ return _MATERIALFLOW; }
@@ -178,7 +184,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _SELLER_ID != value )
 				{
 					_SELLER_ID = value;
-					_Modify_SELLER_ID = true;
+					if (!_Deserializing) _Modify_SELLER_ID = true;
 				}
 			}
 			get{ return _SELLER_ID; }
@@ -209,7 +215,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _BACKGOODSDETAIL_DESC != value )
 				{
 					_BACKGOODSDETAIL_DESC = value;
-					_Modify_BACKGOODSDETAIL_DESC = true;
+					if (!_Deserializing) _Modify_BACKGOODSDETAIL_DESC = true;
 				}
 			}
 			get{ return _BACKGOODSDETAIL_DESC; }
@@ -289,7 +295,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _BACKGOODSDETAIL_ID != value )
 				{
 					_BACKGOODSDETAIL_ID = value;
-					_Modify_BACKGOODSDETAIL_ID = true;
+					if (!_Deserializing) _Modify_BACKGOODSDETAIL_ID = true;
 				}
                 //当字段ID更改后。对应的加密值应该清空
                 _BACKGOODSDETAIL_ID_Encrypt = null;
@@ -319,7 +325,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _BACKGOODS_ID != value )
 				{
 					_BACKGOODS_ID = value;
-					_Modify_BACKGOODS_ID = true;
+					if (!_Deserializing) _Modify_BACKGOODS_ID = true;
 				}
 			}
 			get{ return _BACKGOODS_ID; }
@@ -347,7 +353,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _GOODSSTOCK_ID != value )
 				{
 					_GOODSSTOCK_ID = value;
-					_Modify_GOODSSTOCK_ID = true;
+					if (!_Deserializing) _Modify_GOODSSTOCK_ID = true;
 				}
 			}
 			get{ return _GOODSSTOCK_ID; }
@@ -375,7 +381,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _SELLERCOMMODITY_ID != value )
 				{
 					_SELLERCOMMODITY_ID = value;
-					_Modify_SELLERCOMMODITY_ID = true;
+					if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
 				}
 			}
 			get{ return _SELLERCOMMODITY_ID; }
@@ -407,7 +413,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _BACKGOODSDETAIL_TYPE != value )
 				{
 					_BACKGOODSDETAIL_TYPE = value;
-					_Modify_BACKGOODSDETAIL_TYPE = true;
+					if (!_Deserializing) _Modify_BACKGOODSDETAIL_TYPE = true;
 				}
 			}
 			get{ return _BACKGOODSDETAIL_TYPE; }
@@ -435,7 +441,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _DELIVER_CODE != value )
 				{
 					_DELIVER_CODE = value;
-					_Modify_DELIVER_CODE = true;
+					if (!_Deserializing) _Modify_DELIVER_CODE = true;
 				}
 			}
 			get{ return _DELIVER_CODE; }
@@ -463,7 +469,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _RECEIVE_CODE != value )
 				{
 					_RECEIVE_CODE = value;
-					_Modify_RECEIVE_CODE = true;
+					if (!_Deserializing) _Modify_RECEIVE_CODE = true;
 				}
 			}
 			get{ return _RECEIVE_CODE; }
@@ -491,7 +497,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _COMMODITY_NAME != value )
 				{
 					_COMMODITY_NAME = value;
-					_Modify_COMMODITY_NAME = true;
+					if (!_Deserializing) _Modify_COMMODITY_NAME = true;
 				}
 			}
 			get{ return _COMMODITY_NAME; }
@@ -519,7 +525,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _COMMODITY_CODE != value )
 				{
 					_COMMODITY_CODE = value;
-					_Modify_COMMODITY_CODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_CODE = true;
 				}
 			}
 			get{ return _COMMODITY_CODE; }
@@ -547,7 +553,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _COMMODITY_BARCODE != value )
 				{
 					_COMMODITY_BARCODE = value;
-					_Modify_COMMODITY_BARCODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
 				}
 			}
 			get{ return _COMMODITY_BARCODE; }
@@ -575,7 +581,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _COMMODITY_RULE != value )
 				{
 					_COMMODITY_RULE = value;
-					_Modify_COMMODITY_RULE = true;
+					if (!_Deserializing) _Modify_COMMODITY_RULE = true;
 				}
 			}
 			get{ return _COMMODITY_RULE; }
@@ -603,7 +609,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _BACK_UNIT != value )
 				{
 					_BACK_UNIT = value;
-					_Modify_BACK_UNIT = true;
+					if (!_Deserializing) _Modify_BACK_UNIT = true;
 				}
 			}
 			get{ return _BACK_UNIT; }
@@ -631,7 +637,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _UNIT_COUNT != value )
 				{
 					_UNIT_COUNT = value;
-					_Modify_UNIT_COUNT = true;
+					if (!_Deserializing) _Modify_UNIT_COUNT = true;
 				}
 			}
 			get{ return _UNIT_COUNT; }
@@ -664,7 +670,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _BACK_COUNT != value )
 				{
 					_BACK_COUNT = value;
-					_Modify_BACK_COUNT = true;
+					if (!_Deserializing) _Modify_BACK_COUNT = true;
 				}
 			}
 			get{ return _BACK_COUNT; }
@@ -692,7 +698,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _BACK_TOTALCOUNT != value )
 				{
 					_BACK_TOTALCOUNT = value;
-					_Modify_BACK_TOTALCOUNT = true;
+					if (!_Deserializing) _Modify_BACK_TOTALCOUNT = true;
 				}
 			}
 			get{ return _BACK_TOTALCOUNT; }
@@ -720,7 +726,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _SUPPLIER_ID != value )
 				{
 					_SUPPLIER_ID = value;
-					_Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) _Modify_SUPPLIER_ID = true;
 				}
 			}
 			get{ return _SUPPLIER_ID; }
@@ -748,7 +754,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _SUPPLIER_NAME != value )
 				{
 					_SUPPLIER_NAME = value;
-					_Modify_SUPPLIER_NAME = true;
+					if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
 				}
 			}
 			get{ return _SUPPLIER_NAME; }
@@ -780,7 +786,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _INVOICE_TAXAMOUNT != value )
 				{
 					_INVOICE_TAXAMOUNT = value;
-					_Modify_INVOICE_TAXAMOUNT = true;
+					if (!_Deserializing) _Modify_INVOICE_TAXAMOUNT = true;
 				}
 			}
 			get{ return _INVOICE_TAXAMOUNT; }
@@ -808,7 +814,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _INVOICE_AMOUNT != value )
 				{
 					_INVOICE_AMOUNT = value;
-					_Modify_INVOICE_AMOUNT = true;
+					if (!_Deserializing) _Modify_INVOICE_AMOUNT = true;
 				}
 			}
 			get{ return _INVOICE_AMOUNT; }
@@ -836,7 +842,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _TAXTAIL_DIFFERENCE != value )
 				{
 					_TAXTAIL_DIFFERENCE = value;
-					_Modify_TAXTAIL_DIFFERENCE = true;
+					if (!_Deserializing) _Modify_TAXTAIL_DIFFERENCE = true;
 				}
 			}
 			get{ return _TAXTAIL_DIFFERENCE; }
@@ -864,7 +870,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _TAIL_DIFFERENCE != value )
 				{
 					_TAIL_DIFFERENCE = value;
-					_Modify_TAIL_DIFFERENCE = true;
+					if (!_Deserializing) _Modify_TAIL_DIFFERENCE = true;
 				}
 			}
 			get{ return _TAIL_DIFFERENCE; }
@@ -896,7 +902,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if( _BILL_STATE != value )
 				{
 					_BILL_STATE = value;
-					_Modify_BILL_STATE = true;
+					if (!_Deserializing) _Modify_BILL_STATE = true;
 				}
 			}
 			get{ return _BILL_STATE; }

@@ -13,6 +13,12 @@ namespace SuperMap.RealEstate.Seller.History.Model
     [DataContract]
 	public class GOODSSTOCK:IGOODSSTOCK,IModifyGOODSSTOCK
 	{
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         
         #region 属性
 
@@ -38,7 +44,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                     _GOODSSTOCK_DESC = value;
                     // The flag is raised only on the transition and is never lowered here.
                     // Changing a value and then setting it back still leaves the flag true.
-                    _Modify_GOODSSTOCK_DESC = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_DESC = true;
                 }
 			}
 		}
@@ -68,7 +74,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_COMMODITY_WEIGHT != value)
                 {
                     _COMMODITY_WEIGHT = value;
-                    _Modify_COMMODITY_WEIGHT = true;
+                    if (!_Deserializing) _Modify_COMMODITY_WEIGHT = true;
                 }
 			}
 		}
@@ -96,7 +102,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_STORAGE_UNIT != value)
                 {
                     _STORAGE_UNIT = value;
-                    _Modify_STORAGE_UNIT = true;
+                    if (!_Deserializing) _Modify_STORAGE_UNIT = true;
                 }
 			}
 		}
@@ -124,7 +130,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
 			}
 		}
@@ -152,7 +158,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
 			}
 		}
@@ -183,7 +189,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_PURCHASE_BOXPRICE != value)
                 {
                     _PURCHASE_BOXPRICE = value;
-                    _Modify_PURCHASE_BOXPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_BOXPRICE = true;
                 }
 			}
 		}
@@ -215,7 +221,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_AVERAGE_PRICE != value)
                 {
                     _AVERAGE_PRICE = value;
-                    _Modify_AVERAGE_PRICE = true;
+                    if (!_Deserializing) _Modify_AVERAGE_PRICE = true;
                 }
 			}
 		}
@@ -246,7 +252,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_AVERAGE_PURCHASEPRICE != value)
                 {
                     _AVERAGE_PURCHASEPRICE = value;
-                    _Modify_AVERAGE_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_AVERAGE_PURCHASEPRICE = true;
                 }
 			}
 		}
@@ -278,7 +284,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_STORAGE_PRICE != value)
                 {
                     _STORAGE_PRICE = value;
-                    _Modify_STORAGE_PRICE = true;
+                    if (!_Deserializing) _Modify_STORAGE_PRICE = true;
                 }
 			}
 		}
@@ -306,7 +312,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_STORAGE_PURCHASEPRICE != value)
                 {
                     _STORAGE_PURCHASEPRICE = value;
-                    _Modify_STORAGE_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_STORAGE_PURCHASEPRICE = true;
                 }
 			}
 		}
@@ -338,7 +344,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_SURPLUS_STOCK != value)
                 {
                     _SURPLUS_STOCK = value;
-                    _Modify_SURPLUS_STOCK = true;
+                    if (!_Deserializing) _Modify_SURPLUS_STOCK = true;
                 }
 			}
 		}
@@ -371,7 +377,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_FROZEN_STOCK != value)
                 {
                     _FROZEN_STOCK = value;
-                    _Modify_FROZEN_STOCK = true;
+                    if (!_Deserializing) _Modify_FROZEN_STOCK = true;
                 }
 			}
 		}
@@ -403,7 +409,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_MOVING_AVERAGEPRICE != value)
                 {
                     _MOVING_AVERAGEPRICE = value;
-                    _Modify_MOVING_AVERAGEPRICE = true;
+                    if (!_Deserializing) _Modify_MOVING_AVERAGEPRICE = true;
                 }
 			}
 		}
@@ -431,7 +437,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_MOVING_PURCHASEPRICE != value)
                 {
                     _MOVING_PURCHASEPRICE = value;
-                    _Modify_MOVING_PURCHASEPRICE = true;
+                    if (!_Deserializing) _Modify_MOVING_PURCHASEPRICE = true;
                 }
 			}
 		}
@@ -463,7 +469,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_SURPLUS_TAXPRICE != value)
                 {
                     _SURPLUS_TAXPRICE = value;
-                    _Modify_SURPLUS_TAXPRICE = true;
+                    if (!_Deserializing) _Modify_SURPLUS_TAXPRICE = true;
                 }
 			}
 		}
@@ -491,7 +497,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_SURPLUS_PRICE != value)
                 {
                     _SURPLUS_PRICE = value;
-                    _Modify_SURPLUS_PRICE = true;
+                    if (!_Deserializing) _Modify_SURPLUS_PRICE = true;
                 }
 			}
 		}
@@ -519,7 +525,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_TRANSFER_COUNT != value)
                 {
                     _TRANSFER_COUNT = value;
-                    _Modify_TRANSFER_COUNT = true;
+                    if (!_Deserializing) _Modify_TRANSFER_COUNT = true;
                 }
 			}
 		}
@@ -547,7 +553,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_BACK_COUNT != value)
                 {
                     _BACK_COUNT = value;
-                    _Modify_BACK_COUNT = true;
+                    if (!_Deserializing) _Modify_BACK_COUNT = true;
                 }
 			}
 		}
@@ -575,7 +581,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_OTHER_COUNT != value)
                 {
                     _OTHER_COUNT = value;
-                    _Modify_OTHER_COUNT = true;
+                    if (!_Deserializing) _Modify_OTHER_COUNT = true;
                 }
 			}
 		}
@@ -606,7 +612,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_STORAGE_DATE != value)
                 {
                     _STORAGE_DATE = value;
-                    _Modify_STORAGE_DATE = true;
+                    if (!_Deserializing) _Modify_STORAGE_DATE = true;
                 }
 			}
 		}
@@ -634,7 +640,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_PRODUCTION_DATE != value)
                 {
                     _PRODUCTION_DATE = value;
-                    _Modify_PRODUCTION_DATE = true;
+                    if (!_Deserializing) _Modify_PRODUCTION_DATE = true;
                 }
 			}
 		}
@@ -667,7 +673,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_GUARANTEE_DATE != value)
                 {
                     _GUARANTEE_DATE = value;
-                    _Modify_GUARANTEE_DATE = true;
+                    if (!_Deserializing) _Modify_GUARANTEE_DATE = true;
                 }
 			}
 		}
@@ -698,7 +704,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_REMINDER_DATE != value)
                 {
                     _REMINDER_DATE = value;
-                    _Modify_REMINDER_DATE = true;
+                    if (!_Deserializing) _Modify_REMINDER_DATE = true;
                 }
 			}
 		}
@@ -729,7 +735,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if ((int?)_GUARANTEE_MONTHS != (int?)value)
                 {
                     _GUARANTEE_MONTHS = value;
-                    _Modify_GUARANTEE_MONTHS = true;
+                    if (!_Deserializing) _Modify_GUARANTEE_MONTHS = true;
                 }
             }
 		}
@@ -761,7 +767,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
 			}
 		}
@@ -789,7 +795,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
 			}
 		}
@@ -820,7 +826,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
 			}
 		}
@@ -851,7 +857,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if ((int?)_GOODSSTOCK_STATE != (int?)value)
                 {
                     _GOODSSTOCK_STATE = value;
-                    _Modify_GOODSSTOCK_STATE = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_STATE = true;
                 }
             }
 		}
@@ -928,7 +934,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_GOODSSTOCK_ID != value)
                 {
                     _GOODSSTOCK_ID = value;
-                    _Modify_GOODSSTOCK_ID = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_ID = true;
                 }
                 // The cache is cleared even when the id did not change, so the next read of
                 // GOODSSTOCK_ID_Encrypt always re-encrypts from the current id. Setting the same
@@ -960,7 +966,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_GOODSSTOCK_CODE != value)
                 {
                     _GOODSSTOCK_CODE = value;
-                    _Modify_GOODSSTOCK_CODE = true;
+                    if (!_Deserializing) _Modify_GOODSSTOCK_CODE = true;
                 }
 			}
 		}
@@ -991,7 +997,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_RECEIVE_ID != value)
                 {
                     _RECEIVE_ID = value;
-                    _Modify_RECEIVE_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVE_ID = true;
                 }
 			}
 		}
@@ -1023,7 +1029,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_SELLERCOMMODITY_ID != value)
                 {
                     _SELLERCOMMODITY_ID = value;
-                    _Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_SELLERCOMMODITY_ID = true;
                 }
 			}
 		}
@@ -1051,7 +1057,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
 			}
 		}
@@ -1079,7 +1085,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
 			}
 		}
@@ -1107,7 +1113,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_COMMODITY_BOXCODE != value)
                 {
                     _COMMODITY_BOXCODE = value;
-                    _Modify_COMMODITY_BOXCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BOXCODE = true;
                 }
 			}
 		}
@@ -1138,7 +1144,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_TOTAL_COUNT != value)
                 {
                     _TOTAL_COUNT = value;
-                    _Modify_TOTAL_COUNT = true;
+                    if (!_Deserializing) _Modify_TOTAL_COUNT = true;
                 }
 			}
 		}
@@ -1169,7 +1175,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_UNIT_COUNT != value)
                 {
                     _UNIT_COUNT = value;
-                    _Modify_UNIT_COUNT = true;
+                    if (!_Deserializing) _Modify_UNIT_COUNT = true;
                 }
 			}
 		}
@@ -1201,7 +1207,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
 				if (_STORAGE_COUNT != value)
                 {
                     _STORAGE_COUNT = value;
-                    _Modify_STORAGE_COUNT = true;
+                    if (!_Deserializing) _Modify_STORAGE_COUNT = true;
                 }
 			}
 		}

@@ -9,6 +9,12 @@ namespace SuperMap.RealEstate.Seller.History.Model {
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute()]
     public class RECEIVEDETAIL : SuperMap.RealEstate.Seller.History.Interface.IRECEIVEDETAIL, SuperMap.RealEstate.Seller.History.Interface.IModifyRECEIVEDETAIL {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingModel(System.Runtime.Serialization.StreamingContext context) { _Deserializing = true; }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedModel(System.Runtime.Serialization.StreamingContext context) { _Deserializing = false; }
         /// <summary>
         /// 采购Id
         /// </summary>
@@ -268,7 +274,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // evaluates both sides, but the result is the same as ||.
                 if ((this._PURCHASE_ID.GetValueOrDefault() != value.GetValueOrDefault() | this._PURCHASE_ID.HasValue != value.HasValue)) {
                     this._PURCHASE_ID = value;
-                    this._Modify_PURCHASE_ID = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_ID = true;
                 }
             }
         }
@@ -300,7 +306,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
             set {
                 if ((this._PURCHASEDETAIL_ID.GetValueOrDefault() != value.GetValueOrDefault() | this._PURCHASEDETAIL_ID.HasValue != value.HasValue)) {
                     this._PURCHASEDETAIL_ID = value;
-                    this._Modify_PURCHASEDETAIL_ID = true;
+                    if (!_Deserializing) this._Modify_PURCHASEDETAIL_ID = true;
                 }
             }
         }
@@ -365,7 +371,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // encrypted member is applied last and its decrypted id replaces the plain one.
                 if ((this._RECEIVEDETAIL_ID.GetValueOrDefault() != value.GetValueOrDefault() | this._RECEIVEDETAIL_ID.HasValue != value.HasValue)) {
                     this._RECEIVEDETAIL_ID = value;
-                    this._Modify_RECEIVEDETAIL_ID = true;
+                    if (!_Deserializing) this._Modify_RECEIVEDETAIL_ID = true;
                 }
                 // The cached token is dropped on every assignment, even when the id is unchanged.
                 // The next read of RECEIVEDETAIL_ID_Encrypt then re-encrypts from the current id,
@@ -400,7 +406,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
             set {
                 if ((this._RECEIVE_ID.GetValueOrDefault() != value.GetValueOrDefault() | this._RECEIVE_ID.HasValue != value.HasValue)) {
                     this._RECEIVE_ID = value;
-                    this._Modify_RECEIVE_ID = true;
+                    if (!_Deserializing) this._Modify_RECEIVE_ID = true;
                 }
             }
         }
@@ -429,7 +435,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
             set {
                 if ((this._SELLERCOMMODITY_ID.GetValueOrDefault() != value.GetValueOrDefault() | this._SELLERCOMMODITY_ID.HasValue != value.HasValue)) {
                     this._SELLERCOMMODITY_ID = value;
-                    this._Modify_SELLERCOMMODITY_ID = true;
+                    if (!_Deserializing) this._Modify_SELLERCOMMODITY_ID = true;
                 }
             }
         }
@@ -461,7 +467,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // differ only in case are also treated as a change.
                 if ((this._COMMODITY_CODE != value)) {
                     this._COMMODITY_CODE = value;
-                    this._Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -492,7 +498,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // versus the empty string, raises Modify_COMMODITY_BARCODE.
                 if ((this._COMMODITY_BARCODE != value)) {
                     this._COMMODITY_BARCODE = value;
-                    this._Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -523,7 +529,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // leaves the flag as it is.
                 if ((this._COMMODITY_BOXCODE != value)) {
                     this._COMMODITY_BOXCODE = value;
-                    this._Modify_COMMODITY_BOXCODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_BOXCODE = true;
                 }
             }
         }
@@ -553,7 +559,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // Same ordinal change check as the other string fields.
                 if ((this._COMMODITY_NAME != value)) {
                     this._COMMODITY_NAME = value;
-                    this._Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -583,7 +589,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // Same ordinal change check as the other string fields.
                 if ((this._COMMODITY_RULE != value)) {
                     this._COMMODITY_RULE = value;
-                    this._Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -614,7 +620,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // and "1" count as different and mark the field modified.
                 if ((this._COMMODITY_WEIGHT != value)) {
                     this._COMMODITY_WEIGHT = value;
-                    this._Modify_COMMODITY_WEIGHT = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_WEIGHT = true;
                 }
             }
         }
@@ -645,7 +651,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // re-assigning the current value is not an edit.
                 if ((this._SELLER_ID.GetValueOrDefault() != value.GetValueOrDefault() | this._SELLER_ID.HasValue != value.HasValue)) {
                     this._SELLER_ID = value;
-                    this._Modify_SELLER_ID = true;
+                    if (!_Deserializing) this._Modify_SELLER_ID = true;
                 }
             }
         }
@@ -675,7 +681,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // Same ordinal change check as the other string fields.
                 if ((this._RECEIVEDETAIL_DESC != value)) {
                     this._RECEIVEDETAIL_DESC = value;
-                    this._Modify_RECEIVEDETAIL_DESC = true;
+                    if (!_Deserializing) this._Modify_RECEIVEDETAIL_DESC = true;
                 }
             }
         }
@@ -707,7 +713,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // from 0.0 to -0.0 compares equal and is not treated as a change.
                 if ((this._STORAGE_COUNT.GetValueOrDefault() != value.GetValueOrDefault() | this._STORAGE_COUNT.HasValue != value.HasValue)) {
                     this._STORAGE_COUNT = value;
-                    this._Modify_STORAGE_COUNT = true;
+                    if (!_Deserializing) this._Modify_STORAGE_COUNT = true;
                 }
             }
         }
@@ -738,7 +744,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // change, and ±0 does not.
                 if ((this._TOTAL_COUNT.GetValueOrDefault() != value.GetValueOrDefault() | this._TOTAL_COUNT.HasValue != value.HasValue)) {
                     this._TOTAL_COUNT = value;
-                    this._Modify_TOTAL_COUNT = true;
+                    if (!_Deserializing) this._Modify_TOTAL_COUNT = true;
                 }
             }
         }
@@ -769,7 +775,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // negative box prices are stored as given.
                 if ((this._PURCHASE_BOXPRICE.GetValueOrDefault() != value.GetValueOrDefault() | this._PURCHASE_BOXPRICE.HasValue != value.HasValue)) {
                     this._PURCHASE_BOXPRICE = value;
-                    this._Modify_PURCHASE_BOXPRICE = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_BOXPRICE = true;
                 }
             }
         }
@@ -800,7 +806,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // to or from null raises the flag.
                 if ((this._AVERAGE_PRICE.GetValueOrDefault() != value.GetValueOrDefault() | this._AVERAGE_PRICE.HasValue != value.HasValue)) {
                     this._AVERAGE_PRICE = value;
-                    this._Modify_AVERAGE_PRICE = true;
+                    if (!_Deserializing) this._Modify_AVERAGE_PRICE = true;
                 }
             }
         }
@@ -830,7 +836,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // Same double comparison as STORAGE_COUNT.
                 if ((this._AVERAGE_PURCHASEPRICE.GetValueOrDefault() != value.GetValueOrDefault() | this._AVERAGE_PURCHASEPRICE.HasValue != value.HasValue)) {
                     this._AVERAGE_PURCHASEPRICE = value;
-                    this._Modify_AVERAGE_PURCHASEPRICE = true;
+                    if (!_Deserializing) this._Modify_AVERAGE_PURCHASEPRICE = true;
                 }
             }
         }
@@ -860,7 +866,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // Same double comparison as STORAGE_COUNT.
                 if ((this._STORAGE_PRICE.GetValueOrDefault() != value.GetValueOrDefault() | this._STORAGE_PRICE.HasValue != value.HasValue)) {
                     this._STORAGE_PRICE = value;
-                    this._Modify_STORAGE_PRICE = true;
+                    if (!_Deserializing) this._Modify_STORAGE_PRICE = true;
                 }
             }
         }
@@ -890,7 +896,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // Same double comparison as STORAGE_COUNT.
                 if ((this._STORAGE_PURCHASEPRICE.GetValueOrDefault() != value.GetValueOrDefault() | this._STORAGE_PURCHASEPRICE.HasValue != value.HasValue)) {
                     this._STORAGE_PURCHASEPRICE = value;
-                    this._Modify_STORAGE_PURCHASEPRICE = true;
+                    if (!_Deserializing) this._Modify_STORAGE_PURCHASEPRICE = true;
                 }
             }
         }
@@ -921,7 +927,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // the two counts can differ freely.
                 if ((this._BILL_COUNT.GetValueOrDefault() != value.GetValueOrDefault() | this._BILL_COUNT.HasValue != value.HasValue)) {
                     this._BILL_COUNT = value;
-                    this._Modify_BILL_COUNT = true;
+                    if (!_Deserializing) this._Modify_BILL_COUNT = true;
                 }
             }
         }
@@ -952,7 +958,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // price consistent with BILL_AVERAGEPRICE.
                 if ((this._BILL_AVERAGETAXPRICE.GetValueOrDefault() != value.GetValueOrDefault() | this._BILL_AVERAGETAXPRICE.HasValue != value.HasValue)) {
                     this._BILL_AVERAGETAXPRICE = value;
-                    this._Modify_BILL_AVERAGETAXPRICE = true;
+                    if (!_Deserializing) this._Modify_BILL_AVERAGETAXPRICE = true;
                 }
             }
         }
@@ -982,7 +988,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // Same double comparison as STORAGE_COUNT.
                 if ((this._BILL_AVERAGEPRICE.GetValueOrDefault() != value.GetValueOrDefault() | this._BILL_AVERAGEPRICE.HasValue != value.HasValue)) {
                     this._BILL_AVERAGEPRICE = value;
-                    this._Modify_BILL_AVERAGEPRICE = true;
+                    if (!_Deserializing) this._Modify_BILL_AVERAGEPRICE = true;
                 }
             }
         }
@@ -1013,7 +1019,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // and is not recomputed from the amount.
                 if ((this._INVOICE_TAXAMOUNT.GetValueOrDefault() != value.GetValueOrDefault() | this._INVOICE_TAXAMOUNT.HasValue != value.HasValue)) {
                     this._INVOICE_TAXAMOUNT = value;
-                    this._Modify_INVOICE_TAXAMOUNT = true;
+                    if (!_Deserializing) this._Modify_INVOICE_TAXAMOUNT = true;
                 }
             }
         }
@@ -1043,7 +1049,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // Same double comparison as STORAGE_COUNT.
                 if ((this._INVOICE_AMOUNT.GetValueOrDefault() != value.GetValueOrDefault() | this._INVOICE_AMOUNT.HasValue != value.HasValue)) {
                     this._INVOICE_AMOUNT = value;
-                    this._Modify_INVOICE_AMOUNT = true;
+                    if (!_Deserializing) this._Modify_INVOICE_AMOUNT = true;
                 }
             }
         }
@@ -1074,7 +1080,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // exactly, so a difference of 0.001 still raises the flag.
                 if ((this._TAXTAIL_DIFFERENCE.GetValueOrDefault() != value.GetValueOrDefault() | this._TAXTAIL_DIFFERENCE.HasValue != value.HasValue)) {
                     this._TAXTAIL_DIFFERENCE = value;
-                    this._Modify_TAXTAIL_DIFFERENCE = true;
+                    if (!_Deserializing) this._Modify_TAXTAIL_DIFFERENCE = true;
                 }
             }
         }
@@ -1104,7 +1110,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // Same double comparison as STORAGE_COUNT, with exact comparison of small values.
                 if ((this._TAIL_DIFFERENCE.GetValueOrDefault() != value.GetValueOrDefault() | this._TAIL_DIFFERENCE.HasValue != value.HasValue)) {
                     this._TAIL_DIFFERENCE = value;
-                    this._Modify_TAIL_DIFFERENCE = true;
+                    if (!_Deserializing) this._Modify_TAIL_DIFFERENCE = true;
                 }
             }
         }
@@ -1136,7 +1142,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // even within the same day, is.
                 if ((this._STORAGE_DATE.GetValueOrDefault() != value.GetValueOrDefault() | this._STORAGE_DATE.HasValue != value.HasValue)) {
                     this._STORAGE_DATE = value;
-                    this._Modify_STORAGE_DATE = true;
+                    if (!_Deserializing) this._Modify_STORAGE_DATE = true;
                 }
             }
         }
@@ -1167,7 +1173,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // flag unchanged.
                 if ((this._PRODUCTION_DATE.GetValueOrDefault() != value.GetValueOrDefault() | this._PRODUCTION_DATE.HasValue != value.HasValue)) {
                     this._PRODUCTION_DATE = value;
-                    this._Modify_PRODUCTION_DATE = true;
+                    if (!_Deserializing) this._Modify_PRODUCTION_DATE = true;
                 }
             }
         }
@@ -1198,7 +1204,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // PRODUCTION_DATE and GUARANTEE_MONTHS here; each is set independently.
                 if ((this._GUARANTEE_DATE.GetValueOrDefault() != value.GetValueOrDefault() | this._GUARANTEE_DATE.HasValue != value.HasValue)) {
                     this._GUARANTEE_DATE = value;
-                    this._Modify_GUARANTEE_DATE = true;
+                    if (!_Deserializing) this._Modify_GUARANTEE_DATE = true;
                 }
             }
         }
@@ -1229,7 +1235,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // enforced.
                 if ((this._REMINDER_DATE.GetValueOrDefault() != value.GetValueOrDefault() | this._REMINDER_DATE.HasValue != value.HasValue)) {
                     this._REMINDER_DATE = value;
-                    this._Modify_REMINDER_DATE = true;
+                    if (!_Deserializing) this._Modify_REMINDER_DATE = true;
                 }
             }
         }
@@ -1261,7 +1267,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // assignment.
                 if ((this._GUARANTEE_MONTHS.GetValueOrDefault() != value.GetValueOrDefault() | this._GUARANTEE_MONTHS.HasValue != value.HasValue)) {
                     this._GUARANTEE_MONTHS = value;
-                    this._Modify_GUARANTEE_MONTHS = true;
+                    if (!_Deserializing) this._Modify_GUARANTEE_MONTHS = true;
                 }
             }
         }
@@ -1292,7 +1298,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // and setting one never updates the other.
                 if ((this._SUPPLIER_ID.GetValueOrDefault() != value.GetValueOrDefault() | this._SUPPLIER_ID.HasValue != value.HasValue)) {
                     this._SUPPLIER_ID = value;
-                    this._Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) this._Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -1322,7 +1328,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // Same ordinal change check. The name is not kept in step with SUPPLIER_ID here.
                 if ((this._SUPPLIER_NAME != value)) {
                     this._SUPPLIER_NAME = value;
-                    this._Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) this._Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -1353,7 +1359,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // WAREHOUSE_NAME.
                 if ((this._WAREHOUSE_ID.GetValueOrDefault() != value.GetValueOrDefault() | this._WAREHOUSE_ID.HasValue != value.HasValue)) {
                     this._WAREHOUSE_ID = value;
-                    this._Modify_WAREHOUSE_ID = true;
+                    if (!_Deserializing) this._Modify_WAREHOUSE_ID = true;
                 }
             }
         }
@@ -1383,7 +1389,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // Same ordinal change check as the other string fields.
                 if ((this._WAREHOUSE_NAME != value)) {
                     this._WAREHOUSE_NAME = value;
-                    this._Modify_WAREHOUSE_NAME = true;
+                    if (!_Deserializing) this._Modify_WAREHOUSE_NAME = true;
                 }
             }
         }
@@ -1415,7 +1421,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // counts as a change.
                 if ((this._BILL_STATE.GetValueOrDefault() != value.GetValueOrDefault() | this._BILL_STATE.HasValue != value.HasValue)) {
                     this._BILL_STATE = value;
-                    this._Modify_BILL_STATE = true;
+                    if (!_Deserializing) this._Modify_BILL_STATE = true;
                 }
             }
         }
@@ -1445,7 +1451,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // Same ordinal change check as the other string fields.
                 if ((this._STORAGE_UNIT != value)) {
                     this._STORAGE_UNIT = value;
-                    this._Modify_STORAGE_UNIT = true;
+                    if (!_Deserializing) this._Modify_STORAGE_UNIT = true;
                 }
             }
         }
@@ -1476,7 +1482,7 @@ namespace SuperMap.RealEstate.Seller.History.Model {
                 // given, and a zero or null value is not rejected here.
                 if ((this._UNIT_COUNT.GetValueOrDefault() != value.GetValueOrDefault() | this._UNIT_COUNT.HasValue != value.HasValue)) {
                     this._UNIT_COUNT = value;
-                    this._Modify_UNIT_COUNT = true;
+                    if (!_Deserializing) this._Modify_UNIT_COUNT = true;
                 }
             }
         }

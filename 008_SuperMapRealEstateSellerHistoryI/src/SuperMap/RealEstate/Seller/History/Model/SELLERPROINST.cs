@@ -10,6 +10,12 @@ namespace SuperMap.RealEstate.Seller.History.Model
     [DataContract]
     public class SELLERPROINST : ISELLERPROINST,IModifySELLERPROINST
     {
+        // While the serializer fills a received record, the setters leave the Modify_ flags as they were sent.
+        private bool _Deserializing;
+        [OnDeserializing]
+        private void OnDeserializingModel(StreamingContext context) { _Deserializing = true; }
+        [OnDeserialized]
+        private void OnDeserializedModel(StreamingContext context) { _Deserializing = false; }
         #region - Properties -
 
         #region DEPT_NAME
@@ -34,7 +40,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_DEPT_NAME != value)
                 {
                     _DEPT_NAME = value;
-                    _Modify_DEPT_NAME = true;
+                    if (!_Deserializing) _Modify_DEPT_NAME = true;
                 }
             }
         }
@@ -70,7 +76,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_SELLERPROINST_CREATEDATE != value)
                 {
                     _SELLERPROINST_CREATEDATE = value;
-                    _Modify_SELLERPROINST_CREATEDATE = true;
+                    if (!_Deserializing) _Modify_SELLERPROINST_CREATEDATE = true;
                 }
             }
         }
@@ -102,7 +108,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_SELLERPROINST_ENDDATE != value)
                 {
                     _SELLERPROINST_ENDDATE = value;
-                    _Modify_SELLERPROINST_ENDDATE = true;
+                    if (!_Deserializing) _Modify_SELLERPROINST_ENDDATE = true;
                 }
             }
         }
@@ -135,7 +141,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_SELLERPROINST_NEXTID != value)
                 {
                     _SELLERPROINST_NEXTID = value;
-                    _Modify_SELLERPROINST_NEXTID = true;
+                    if (!_Deserializing) _Modify_SELLERPROINST_NEXTID = true;
                 }
             }
         }
@@ -167,7 +173,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_SELLERPROINST_DESC != value)
                 {
                     _SELLERPROINST_DESC = value;
-                    _Modify_SELLERPROINST_DESC = true;
+                    if (!_Deserializing) _Modify_SELLERPROINST_DESC = true;
                 }
             }
         }
@@ -201,7 +207,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_DEPT_ID != value)
                 {
                     _DEPT_ID = value;
-                    _Modify_DEPT_ID = true;
+                    if (!_Deserializing) _Modify_DEPT_ID = true;
                 }
             }
         }
@@ -278,7 +284,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_SELLERPROINST_ID != value)
                 {
                     _SELLERPROINST_ID = value;
-                    _Modify_SELLERPROINST_ID = true;
+                    if (!_Deserializing) _Modify_SELLERPROINST_ID = true;
                 }
                 // The cache is cleared on every assignment, even when the value does not change,
                 // so the encrypted form always follows the current key on the next read.
@@ -315,7 +321,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_PROINST_ID != value)
                 {
                     _PROINST_ID = value;
-                    _Modify_PROINST_ID = true;
+                    if (!_Deserializing) _Modify_PROINST_ID = true;
                 }
             }
         }
@@ -347,7 +353,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_ACCEPT_CODE != value)
                 {
                     _ACCEPT_CODE = value;
-                    _Modify_ACCEPT_CODE = true;
+                    if (!_Deserializing) _Modify_ACCEPT_CODE = true;
                 }
             }
         }
@@ -381,7 +387,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -413,7 +419,7 @@ namespace SuperMap.RealEstate.Seller.History.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
