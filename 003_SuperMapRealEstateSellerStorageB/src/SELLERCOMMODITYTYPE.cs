@@ -279,7 +279,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
              {
                  _SearchDataTable = GetCommodityTypeDataSource(Seller_ID, AUTOTYPE_TYPEID);
              }
-             string _where = "TYPE_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND TYPE_NAME LIKE '" + obscureName + "'");
+             string _where = "TYPE_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND TYPE_NAME LIKE '" + obscureName + "'") + (isValid ? " AND TYPE_STATE >= 1" : "");
              DataRow[] drsAwaitStrip = _SearchDataTable.Select(_where);
              if (drsAwaitStrip.Length == 0)
              {
