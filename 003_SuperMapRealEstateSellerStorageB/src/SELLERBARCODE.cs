@@ -97,7 +97,10 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         {
             try
             {
-                base.Update();
+                if (!base.Update())
+                {
+                    return false;
+                }
                 SetCommodityBarcode();
 
                 return true;
