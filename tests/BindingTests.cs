@@ -120,6 +120,10 @@ namespace Seller.Tests
             subTypes = "";
             commodityType.GetSubType(ref subTypes, "-1", "", true, "11011");
             Assert.Equal("11011,11012", subTypes);
+            commodityType.ExecuteNonQuery("UPDATE T_SELLERCOMMODITYTYPE SET TYPE_STATE = 0 WHERE SELLERCOMMODITYTYPE_ID = 11012");
+            subTypes = "";
+            commodityType.GetSubType(ref subTypes, "-1", "", true, "11011");
+            Assert.Equal("11011", subTypes);
 
             var position = new Storage.SELLERCOMMODITYPOSITION();
             Assert.Equal("Hall,-Shelf", List(l => position.BindingDropDownList(l, "", 11011)));
@@ -128,6 +132,10 @@ namespace Seller.Tests
             subTypes = "";
             position.GetSubType(ref subTypes, "-1", "", true, "11011");
             Assert.Equal("11011,11012", subTypes);
+            position.ExecuteNonQuery("UPDATE T_SELLERCOMMODITYPOSITION SET TYPE_STATE = '0' WHERE SELLERCOMMODITYPOSITION_ID = 11012");
+            subTypes = "";
+            position.GetSubType(ref subTypes, "-1", "", true, "11011");
+            Assert.Equal("11011", subTypes);
 
             var shopComm = new Storage.SELLERSHOPCOMM();
             Assert.Equal("Fresh,-Dairy", List(l => shopComm.BindingDropDownList(l, "", 11011)));

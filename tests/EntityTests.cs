@@ -15,7 +15,7 @@ namespace Seller.Tests
         [Fact]
         public void StorageSupplierIsSavedFoundUpdatedListedAndDeleted()
         {
-            var supplier = new Storage.SUPPLIER { SUPPLIER_NAME = "North Farm", SELLER_ID = 7101 };
+            var supplier = new Storage.SUPPLIER { SUPPLIER_NAME = "North Farm", SUPPLIER_TEL = "111", SELLER_ID = 7101 };
             supplier.Insert();
             int id = supplier.SUPPLIER_ID.Value;
 
@@ -27,10 +27,16 @@ namespace Seller.Tests
             Assert.True(bySearch.Search());
             Assert.Equal(id, bySearch.SUPPLIER_ID);
 
+            // another page changes the phone meanwhile: an update writes only the fields it edits
+            var other = new Storage.SUPPLIER();
+            Assert.True(other.Select(id));
+            other.SUPPLIER_TEL = "555";
+            Assert.True(other.Update());
             byKey.SUPPLIER_NAME = "South Farm";
             Assert.True(byKey.Update());
             var listed = Assert.Single(new Storage.SUPPLIER().FillCollection("WHERE SELLER_ID = 7101"));
             Assert.Equal("South Farm", listed.SUPPLIER_NAME);
+            Assert.Equal("555", listed.SUPPLIER_TEL);
 
             listed.Delete();
             Assert.False(new Storage.SUPPLIER().Exists(id));

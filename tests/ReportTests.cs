@@ -85,6 +85,24 @@ namespace Seller.Tests
             Assert.Equal(-2, figure(on(byDay, "COMMONDATE", returned), "PRODUCTINCOUNT"));
             DataRow sales = Assert.Single(Storage.StatisticsHelper.GetDaySellData("12031", "2026-03-10", "2026-03-10", "12032", transaction).Rows.Cast<DataRow>());
             Assert.Equal(12.5, figure(sales, "TOTALFACTAMOUNT"));
+
+            // a month with deliveries and no receipts: each commodity keeps the price of its last receipt
+            DateTime april = received.AddMonths(1);
+            var aprilDelivery = new Storage.GOODSDELIVER(transaction) { SELLER_ID = Seller, WAREHOUSE_ID = Warehouse, DELIVER_DATE = april };
+            aprilDelivery.Insert();
+            foreach (int commodity in new[] { Crisps, Gift })
+                new Storage.GOODSDELIVERDETAIL(transaction) { GOODSDELIVER_ID = aprilDelivery.GOODSDELIVER_ID, SELLERCOMMODITY_ID = commodity, SELLERCOMMODITYTYPE_ID = Type, SERVERPARTSHOP_ID = Shop,
+                    DELIVER_COUNT = 1, DELIVER_TOTALCOUNT = 1, DELIVER_PRICE = 12, DELIVER_SELLPRICE = 15 }.Insert();
+            Assert.Equal(new[] { Crisps, Gift }, rows(Storage.StatisticsHelper.GetProfitRateTableSql("", "2026-04-01 00:00:00", "2026-04-30", " AND A.SELLER_ID = " + Seller, ""))
+                .Select(row => Convert.ToInt32(row["SELLERCOMMODITY_ID"])).OrderBy(id => id));
+            // a receipt at the very time of that delivery counts once on their day
+            var aprilReceipt = new Storage.RECEIVE(transaction) { SELLER_ID = Seller, SUPPLIER_ID = Supplier, WAREHOUSE_ID = Warehouse, RECEIVE_DATE = april, PROINST_ENDDATE = april };
+            aprilReceipt.Insert();
+            new Storage.RECEIVEDETAIL(transaction) { RECEIVE_ID = aprilReceipt.RECEIVE_ID, SELLERCOMMODITY_ID = Crisps, SELLER_ID = Seller, SUPPLIER_ID = Supplier, WAREHOUSE_ID = Warehouse, STORAGE_DATE = april,
+                STORAGE_COUNT = 5, TOTAL_COUNT = 5, AVERAGE_PRICE = 10, STORAGE_PRICE = 50, STORAGE_PURCHASEPRICE = 45 }.Insert();
+            DataRow aprilDay = on(rows(Storage.StatisticsHelper.GetCompareStorageProductAndSupplier("2026-04-01 00:00:00", "2026/05/01", seller, "", warehouse)), "COMMONDATE", april);
+            Assert.Equal(5, figure(aprilDay, "PRODUCTINCOUNT"));
+            Assert.Equal(2, figure(aprilDay, "PRODUCTOUTCOUNT"));
             transaction.Rollback();
         }
     }
