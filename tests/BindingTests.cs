@@ -9,7 +9,7 @@ using Storage = SuperMap.RealEstate.Seller.Storage.Business;
 
 namespace Seller.Tests
 {
-    /// <summary>The tree and drop-down binding of the Storage Business classes (jobs J10-J13).</summary>
+    /// <summary>The tree and drop-down binding of the Storage Business classes.</summary>
     public class BindingTests
     {
         /// <summary>The nodes bind adds: texts without "&amp;nbsp;", children in braces ("Type{Sub{Shop}},Other").</summary>
@@ -41,7 +41,7 @@ namespace Seller.Tests
         }
 
         [Fact]
-        public void J10_WarningRulesAreListedAndDeletedWithTheirLinkedRows()
+        public void WarningRulesAreListedAndDeletedWithTheirLinkedRows()
         {
             new Storage.COMMODITYWARNING { COMMODITYWARNING_ID = 11010, WARNING_NAME = "Rice low", WARNING_VALID = 1, WARNING_INDEX = 1, SELLER_ID = 11010, WAREHOUSE_ID = 11010 }.Insert();
             new Storage.COMMODITYWARNING { COMMODITYWARNING_ID = 11011, WARNING_NAME = "Tea low", WARNING_VALID = 1, WARNING_INDEX = 2, SELLER_ID = 11010, WAREHOUSE_ID = 11011 }.Insert();
@@ -69,7 +69,7 @@ namespace Seller.Tests
         }
 
         [Fact]
-        public void J11_TypesPositionsSellersSuppliersAndWarehousesAreBound()
+        public void TypesPositionsSellersSuppliersAndWarehousesAreBound()
         {
             // Each type table: a root 11011 and its child 11012 of seller 11011.
             new Storage.SELLERTYPE { SELLERTYPE_ID = 11011, TYPE_NAME = "Retail 11011", TYPE_STATE = 1, TYPE_PID = -1 }.Insert();
@@ -157,7 +157,7 @@ namespace Seller.Tests
         }
 
         [Fact]
-        public void J12_ASellersServiceAreasListTheirShops()
+        public void ASellersServiceAreasListTheirShops()
         {
             Outside("INSERT INTO HIGHWAY_STORAGE.T_SERVERPART (SERVERPART_ID, SERVERPART_NAME) VALUES (:P0, :P1)", 11012, "North Area");
             Outside("INSERT INTO HIGHWAY_STORAGE.T_SERVERPART (SERVERPART_ID, SERVERPART_NAME) VALUES (:P0, :P1)", 11013, "South Area");
@@ -170,7 +170,7 @@ namespace Seller.Tests
         }
 
         [Fact]
-        public void J13_ASellersUsersAreListedUnderTheirUserTypes()
+        public void ASellersUsersAreListedUnderTheirUserTypes()
         {
             // Types: Staff 11013 > Clerks 11014, and Idle 11015. Tom and Sue are the seller's users, Bob is not.
             Outside("INSERT INTO PLATFORM_FRAMEWORK.T_USERTYPE (UserType_ID, UserType_PID, UserType_Name) VALUES (:P0, :P1, :P2)", 11013, -1, "Staff");
