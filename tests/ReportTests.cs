@@ -93,14 +93,14 @@ namespace Seller.Tests
             foreach (int commodity in new[] { Crisps, Gift })
                 new Storage.GOODSDELIVERDETAIL(transaction) { GOODSDELIVER_ID = aprilDelivery.GOODSDELIVER_ID, SELLERCOMMODITY_ID = commodity, SELLERCOMMODITYTYPE_ID = Type, SERVERPARTSHOP_ID = Shop,
                     DELIVER_COUNT = 1, DELIVER_TOTALCOUNT = 1, DELIVER_PRICE = 12, DELIVER_SELLPRICE = 15 }.Insert();
-            Assert.Equal(new[] { Crisps, Gift }, rows(Storage.StatisticsHelper.GetProfitRateTableSql("", "2026-04-01 00:00:00", "2026-04-30", " AND A.SELLER_ID = " + Seller, ""))
+            Assert.Equal(new[] { Crisps, Gift }, rows(Storage.StatisticsHelper.GetProfitRateTableSql("", toTime, "2026-04-30", " AND A.SELLER_ID = " + Seller, ""))
                 .Select(row => Convert.ToInt32(row["SELLERCOMMODITY_ID"])).OrderBy(id => id));
             // a receipt at the very time of that delivery counts once on their day
             var aprilReceipt = new Storage.RECEIVE(transaction) { SELLER_ID = Seller, SUPPLIER_ID = Supplier, WAREHOUSE_ID = Warehouse, RECEIVE_DATE = april, PROINST_ENDDATE = april };
             aprilReceipt.Insert();
             new Storage.RECEIVEDETAIL(transaction) { RECEIVE_ID = aprilReceipt.RECEIVE_ID, SELLERCOMMODITY_ID = Crisps, SELLER_ID = Seller, SUPPLIER_ID = Supplier, WAREHOUSE_ID = Warehouse, STORAGE_DATE = april,
                 STORAGE_COUNT = 5, TOTAL_COUNT = 5, AVERAGE_PRICE = 10, STORAGE_PRICE = 50, STORAGE_PURCHASEPRICE = 45 }.Insert();
-            DataRow aprilDay = on(rows(Storage.StatisticsHelper.GetCompareStorageProductAndSupplier("2026-04-01 00:00:00", "2026/05/01", seller, "", warehouse)), "COMMONDATE", april);
+            DataRow aprilDay = on(rows(Storage.StatisticsHelper.GetCompareStorageProductAndSupplier(toTime, "2026/05/01", seller, "", warehouse)), "COMMONDATE", april);
             Assert.Equal(5, figure(aprilDay, "PRODUCTINCOUNT"));
             Assert.Equal(2, figure(aprilDay, "PRODUCTOUTCOUNT"));
             transaction.Rollback();
