@@ -83,12 +83,12 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             passportInfo.ReadSession();
 
             // Fixed data name prefix; the province code is appended to it below.
-            string seegDataName = "Seller.Storage";
+            string dataNamePrefix = "Seller.Storage";
 
             // The connection string name is the prefix followed directly by the province code,
             // with no separator. For example, province code 330000 gives "Seller.Storage330000". A
             // null province code adds nothing, so only the prefix is passed.
-            serviceClient.SetConnectionString(seegDataName+passportInfo.ProvinceCode);
+            serviceClient.SetConnectionString(dataNamePrefix+passportInfo.ProvinceCode);
             return serviceClient;
         }
 

@@ -67,11 +67,11 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             // follows whoever is signed in when the client is built.
             passportInfo.ReadSession();
 
-            string seegDataName = "Seller.Storage";
+            string dataNamePrefix = "Seller.Storage";
 
             // Prefix plus province code with no separator; a province code of 330000 gives
             // "Seller.Storage330000".
-            serviceClient.SetConnectionString(seegDataName+passportInfo.ProvinceCode);
+            serviceClient.SetConnectionString(dataNamePrefix+passportInfo.ProvinceCode);
             return serviceClient;
         }
 

@@ -68,11 +68,11 @@ namespace SuperMap.RealEstate.Seller.Storage.References
             // connection string below.
             passportInfo.ReadSession();
 
-            string seegDataName = "Seller.Storage";
+            string dataNamePrefix = "Seller.Storage";
 
             // Prefix plus province code with no separator; a province code of 330000 gives
             // "Seller.Storage330000".
-            serviceClient.SetConnectionString(seegDataName+passportInfo.ProvinceCode);
+            serviceClient.SetConnectionString(dataNamePrefix+passportInfo.ProvinceCode);
             return serviceClient;
         }
 
