@@ -321,7 +321,7 @@ namespace SuperMap.RealEstate.Seller.Running.Business
 						sval = "无";
 					}
 
-					XmlElement a = _XmlDocument.CreateElement(pro.Name);
+					XmlElement element = _XmlDocument.CreateElement(pro.Name);
 					if (_Dictionary != null)
 					{
 						// Dictionary keys are matched against the upper-cased property name. A
@@ -332,9 +332,9 @@ namespace SuperMap.RealEstate.Seller.Running.Business
 							sval = DictionaryHelper.GetFieldEnumName(_Dictionary[pro.Name.ToUpper()], sval, base.Transaction, ',');
 						}
 					}
-					XmlText b = _XmlDocument.CreateTextNode(sval);
-					a.AppendChild(b);
-					_XmlElement.AppendChild(a);
+					XmlText text = _XmlDocument.CreateTextNode(sval);
+					element.AppendChild(text);
+					_XmlElement.AppendChild(element);
 				}
 			}
 		}
@@ -347,7 +347,7 @@ namespace SuperMap.RealEstate.Seller.Running.Business
 				throw new Exception("无节点名称");
 			}
 
-			XmlElement a = _XmlDocument.CreateElement(FiledName);
+			XmlElement element = _XmlDocument.CreateElement(FiledName);
 			string sval = FiledValue;
 			if (_Dictionary != null)
 			{
@@ -356,9 +356,9 @@ namespace SuperMap.RealEstate.Seller.Running.Business
 					sval = DictionaryHelper.GetFieldEnumName(_Dictionary[FiledName.ToUpper()], FiledValue, base.Transaction, ',');
 				}
 			}
-			XmlText b = _XmlDocument.CreateTextNode(sval);
-			a.AppendChild(b);
-			_XmlElement.AppendChild(a);
+			XmlText text = _XmlDocument.CreateTextNode(sval);
+			element.AppendChild(text);
+			_XmlElement.AppendChild(element);
 		}
 		#endregion
     }
