@@ -138,30 +138,30 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                     // therefore adds no duplicates.
                     if (!InsalesStatistic.Search())
                     {
-                        SELLERCOMMODITY SellerCommodity1 = new SELLERCOMMODITY(this.Transaction);
-                        SellerCommodity1.SELLERCOMMODITY_ID = checkdetail.SELLERCOMMODITY_ID;
-                        if (SellerCommodity1.Select())
+                        SELLERCOMMODITY sellerCommodity = new SELLERCOMMODITY(this.Transaction);
+                        sellerCommodity.SELLERCOMMODITY_ID = checkdetail.SELLERCOMMODITY_ID;
+                        if (sellerCommodity.Select())
                         {
                             // This clears the search values set above, so they do not end up in
                             // the new row.
                             InsalesStatistic.ResetProperty();
                             InsalesStatistic.WAREHOUSE_ID = checkCommodity.WAREHOUSE_ID;
                             InsalesStatistic.WAREHOUSE_NAME = checkCommodity.WAREHOUSE_NAME;
-							InsalesStatistic.SELLERBUSINESSTYPE = SellerCommodity1.SELLERBUSINESSTYPE;
-                            InsalesStatistic.SELLERCOMMODITY_ID = SellerCommodity1.SELLERCOMMODITY_ID;
-                            InsalesStatistic.COMMODITY_CODE = SellerCommodity1.COMMODITY_CODE;
-                            InsalesStatistic.COMMODITY_NAME = SellerCommodity1.COMMODITY_NAME;
-                            InsalesStatistic.COMMODITY_BARCODE = SellerCommodity1.COMMODITY_BARCODE;
-                            InsalesStatistic.COMMODITY_RULE = SellerCommodity1.COMMODITY_RULE;
-                            InsalesStatistic.COMMODITY_UNIT = SellerCommodity1.COMMODITY_UNIT;
-                            InsalesStatistic.COMMODITY_RETAILPRICE = SellerCommodity1.SELLPRICE;//零售价
-                            InsalesStatistic.COMMODITY_PURCHASEPRICE = SellerCommodity1.COMMODITY_PURCHASEPRICE;//结算价
+							InsalesStatistic.SELLERBUSINESSTYPE = sellerCommodity.SELLERBUSINESSTYPE;
+                            InsalesStatistic.SELLERCOMMODITY_ID = sellerCommodity.SELLERCOMMODITY_ID;
+                            InsalesStatistic.COMMODITY_CODE = sellerCommodity.COMMODITY_CODE;
+                            InsalesStatistic.COMMODITY_NAME = sellerCommodity.COMMODITY_NAME;
+                            InsalesStatistic.COMMODITY_BARCODE = sellerCommodity.COMMODITY_BARCODE;
+                            InsalesStatistic.COMMODITY_RULE = sellerCommodity.COMMODITY_RULE;
+                            InsalesStatistic.COMMODITY_UNIT = sellerCommodity.COMMODITY_UNIT;
+                            InsalesStatistic.COMMODITY_RETAILPRICE = sellerCommodity.SELLPRICE;//零售价
+                            InsalesStatistic.COMMODITY_PURCHASEPRICE = sellerCommodity.COMMODITY_PURCHASEPRICE;//结算价
 
 
                             //将移动均价作为商品结存期初数量单价
                             COMMODITYCOST commoditycost = new COMMODITYCOST(this.Transaction);
                             commoditycost.AddSearchParameter("WAREHOUSE_ID", checkCommodity.WAREHOUSE_ID);
-                            commoditycost.AddSearchParameter("SELLERCOMMODITY_ID", SellerCommodity1.SELLERCOMMODITY_ID);
+                            commoditycost.AddSearchParameter("SELLERCOMMODITY_ID", sellerCommodity.SELLERCOMMODITY_ID);
                             // When no cost row exists, the moving prices stay unset. The
                             // check-difference amounts below multiply by them.
                             if (commoditycost.Search())
@@ -170,9 +170,9 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                                 InsalesStatistic.MOVING_PURCHASEPRICE = commoditycost.PURCHASEPRICE == null ? 0 : commoditycost.PURCHASEPRICE;
                                 
                             }
-                            InsalesStatistic.SELLERCOMMODITYTYPE_ID = SellerCommodity1.SELLERCOMMODITYTYPE_ID;
+                            InsalesStatistic.SELLERCOMMODITYTYPE_ID = sellerCommodity.SELLERCOMMODITYTYPE_ID;
                             SELLERCOMMODITYTYPE sellercommoditytype = new SELLERCOMMODITYTYPE(this.Transaction);
-                            sellercommoditytype.SELLERCOMMODITYTYPE_ID = SellerCommodity1.SELLERCOMMODITYTYPE_ID;
+                            sellercommoditytype.SELLERCOMMODITYTYPE_ID = sellerCommodity.SELLERCOMMODITYTYPE_ID;
                             if (sellercommoditytype.Select())
                             {
                                 InsalesStatistic.TYPE_NAME = sellercommoditytype.TYPE_NAME;
@@ -184,7 +184,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                                     FROM 
                                         SELLER_STORAGE.T_INSALES_STATISTIC 
                                     WHERE 
-                                        SELLERCOMMODITY_ID = " + SellerCommodity1.SELLERCOMMODITY_ID + " AND WAREHOUSE_ID=" + InsalesStatistic.WAREHOUSE_ID + " ORDER BY CHECKDATE DESC", null, 0, 0);
+                                        SELLERCOMMODITY_ID = " + sellerCommodity.SELLERCOMMODITY_ID + " AND WAREHOUSE_ID=" + InsalesStatistic.WAREHOUSE_ID + " ORDER BY CHECKDATE DESC", null, 0, 0);
                             DateTime dtime;
                             // With no earlier statistics row the opening balance is zero, and
                             // purchases are summed from a fixed start date.
@@ -211,7 +211,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                             //采购进货的加权
                             dt = checkdetail.ExecuteDataTable(@"SELECT SUM(TOTAL_COUNT),
                                         ROUND(SUM(STORAGE_PRICE),2),ROUND(NVL(SUM(STORAGE_PURCHASEPRICE),0),2) 
-                                    FROM SELLER_STORAGE.V_RECEIVEDETAIL WHERE SELLERCOMMODITY_ID = " + SellerCommodity1.SELLERCOMMODITY_ID+
+                                    FROM SELLER_STORAGE.V_RECEIVEDETAIL WHERE SELLERCOMMODITY_ID = " + sellerCommodity.SELLERCOMMODITY_ID+
                                         @" AND PROINST_ENDDATE >= TO_DATE('"+dtime+@"','YYYY-MM-DD HH24:MI:SS') AND PROINST_ENDDATE <= TO_DATE('"+checkdetail.END_DATE+
                                         @"','YYYY-MM-DD HH24:MI:SS') AND WAREHOUSE_ID=" + InsalesStatistic.WAREHOUSE_ID +
                                         @" AND NVL(RECEIVEDETAIL_DESC,'0') <> '此数据为调拨时生成'", null, 0, 0);
@@ -221,8 +221,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                             if (dt.Rows.Count>0 && dt.Rows[0][0].ToString()=="")
                             {
                                 InsalesStatistic.PURCHASE_COUNT = 0;
-                                InsalesStatistic.PURCHASE_TAXPRICE = SellerCommodity1.COMMODITY_CURRPRICE;
-                                InsalesStatistic.PURCHASE_PRICE = SellerCommodity1.COMMODITY_PURCHASEPRICE;
+                                InsalesStatistic.PURCHASE_TAXPRICE = sellerCommodity.COMMODITY_CURRPRICE;
+                                InsalesStatistic.PURCHASE_PRICE = sellerCommodity.COMMODITY_PURCHASEPRICE;
                                 InsalesStatistic.PURCHASE_TOTALTAXPRICE = 0;
                                 InsalesStatistic.PURCHASE_TOTALPRICE = 0;
                             }
@@ -242,8 +242,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                                 }
                                 else
                                 {
-                                    InsalesStatistic.PURCHASE_TAXPRICE = SellerCommodity1.COMMODITY_CURRPRICE;
-                                    InsalesStatistic.PURCHASE_PRICE = SellerCommodity1.COMMODITY_PURCHASEPRICE;
+                                    InsalesStatistic.PURCHASE_TAXPRICE = sellerCommodity.COMMODITY_CURRPRICE;
+                                    InsalesStatistic.PURCHASE_PRICE = sellerCommodity.COMMODITY_PURCHASEPRICE;
                                 }
                             }
                             
@@ -287,8 +287,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                                 }
                                 else
                                 {
-                                    InsalesStatistic.DELIVER_UNITTAXPRICE = SellerCommodity1.SELLPRICE; 
-                                    InsalesStatistic.DELIVER_UNITPRICE = SellerCommodity1.COMMODITY_SELLPRICE; 
+                                    InsalesStatistic.DELIVER_UNITTAXPRICE = sellerCommodity.SELLPRICE; 
+                                    InsalesStatistic.DELIVER_UNITPRICE = sellerCommodity.COMMODITY_SELLPRICE; 
                                 }
                                 // DELIVER_TAXCOST and DELIVER_COST are the cost of the goods
                                 // delivered. They are subtracted from the closing amounts and from
@@ -301,8 +301,8 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                                 InsalesStatistic.DELIVER_COUNT = 0;
                                 InsalesStatistic.DELIVER_TOTALTAXPRICE = 0;
                                 InsalesStatistic.DELIVER_TOTALPRICE = 0;
-                                InsalesStatistic.DELIVER_UNITTAXPRICE = SellerCommodity1.SELLPRICE;
-                                InsalesStatistic.DELIVER_UNITPRICE = SellerCommodity1.COMMODITY_SELLPRICE;
+                                InsalesStatistic.DELIVER_UNITTAXPRICE = sellerCommodity.SELLPRICE;
+                                InsalesStatistic.DELIVER_UNITPRICE = sellerCommodity.COMMODITY_SELLPRICE;
                                 InsalesStatistic.DELIVER_TAXCOST = 0;
                                 InsalesStatistic.DELIVER_COST = 0;
                             }

@@ -80,11 +80,11 @@ namespace SuperMap.RealEstate.Seller.Running.Business
 			// The product's COMMODITY_BARCODE is rebuilt from every barcode row on each insert. It
 			// is never appended to, so it always matches the rows read here. If the product id
 			// does not select, nothing is written.
-			SELLERCOMMODITY scf = new SELLERCOMMODITY(base.Transaction);
-			if (scf.Select(this.SELLERCOMMODITY_ID))
+			SELLERCOMMODITY sellerCommodity = new SELLERCOMMODITY(base.Transaction);
+			if (sellerCommodity.Select(this.SELLERCOMMODITY_ID))
 			{
-				scf.COMMODITY_BARCODE = str;
-				scf.Update();
+				sellerCommodity.COMMODITY_BARCODE = str;
+				sellerCommodity.Update();
 			}
 		}
 
@@ -107,11 +107,11 @@ namespace SuperMap.RealEstate.Seller.Running.Business
 				{
 					str = str + ((str == "") ? "" : ",") + entity.BARCODE;
 				}
-				SELLERCOMMODITY scf = new SELLERCOMMODITY(base.Transaction);
-				if (scf.Select(this.SELLERCOMMODITY_ID))
+				SELLERCOMMODITY sellerCommodity = new SELLERCOMMODITY(base.Transaction);
+				if (sellerCommodity.Select(this.SELLERCOMMODITY_ID))
 				{
-					scf.COMMODITY_BARCODE = str;
-					scf.Update();
+					sellerCommodity.COMMODITY_BARCODE = str;
+					sellerCommodity.Update();
 				}            
 				return true;
 			}
