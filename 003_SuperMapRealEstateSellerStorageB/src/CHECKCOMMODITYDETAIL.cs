@@ -66,7 +66,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         public List<CHECKCOMMODITYDETAIL> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
         {
             // 初始化 CHECKCOMMODITYDETAIL 集合
-            List<CHECKCOMMODITYDETAIL> subs = new List<CHECKCOMMODITYDETAIL>();
+            List<CHECKCOMMODITYDETAIL> collection = new List<CHECKCOMMODITYDETAIL>();
 
             // Parameters may be null; the where string and parameters pass to FillDataTable
             // unchanged.
@@ -76,14 +76,14 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
             {
                 // The using block disposes each entity as soon as it is added, so callers receive
                 // entities that have already had Dispose called.
-                using (CHECKCOMMODITYDETAIL account = new CHECKCOMMODITYDETAIL(dr, this))
+                using (CHECKCOMMODITYDETAIL entity = new CHECKCOMMODITYDETAIL(dr, this))
                 {
-                    subs.Add((CHECKCOMMODITYDETAIL)account);
+                    collection.Add(entity);
                 }
             }
 
             // An empty result gives an empty list, never null.
-            return subs;
+            return collection;
         }
         #endregion 功能函数
     }

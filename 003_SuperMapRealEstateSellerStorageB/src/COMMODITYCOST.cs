@@ -65,7 +65,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         public List<COMMODITYCOST> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
         {
             // 初始化 COMMODITYCOST 集合
-            List<COMMODITYCOST> subs = new List<COMMODITYCOST>();
+            List<COMMODITYCOST> collection = new List<COMMODITYCOST>();
 
             // Parameters may be null; the filter passes to FillDataTable as given.
             DataTable subDataTable = this.FillDataTable(whereSQLString, Parameters);
@@ -74,14 +74,14 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
             {
                 // Each entity is disposed right after being added, so the list holds disposed
                 // objects.
-                using (COMMODITYCOST account = new COMMODITYCOST(dr, this))
+                using (COMMODITYCOST entity = new COMMODITYCOST(dr, this))
                 {
-                    subs.Add((COMMODITYCOST)account);
+                    collection.Add(entity);
                 }
             }
 
             // An empty table gives an empty list, never null.
-            return subs;
+            return collection;
         }
 
         #endregion 功能函数

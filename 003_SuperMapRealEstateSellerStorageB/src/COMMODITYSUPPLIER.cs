@@ -65,7 +65,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         public List<COMMODITYSUPPLIER> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
         {
             // 初始化 COMMODITYSUPPLIER 集合
-            List<COMMODITYSUPPLIER> subs = new List<COMMODITYSUPPLIER>();
+            List<COMMODITYSUPPLIER> collection = new List<COMMODITYSUPPLIER>();
 
             // Parameters defaults to null and is passed on unchanged with the where string.
             DataTable subDataTable = this.FillDataTable(whereSQLString, Parameters);
@@ -74,14 +74,14 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
             {
                 // The using block disposes every entity just after it joins the list, so returned
                 // items are already disposed.
-                using (COMMODITYSUPPLIER account = new COMMODITYSUPPLIER(dr, this))
+                using (COMMODITYSUPPLIER entity = new COMMODITYSUPPLIER(dr, this))
                 {
-                    subs.Add((COMMODITYSUPPLIER)account);
+                    collection.Add(entity);
                 }
             }
 
             // No matching rows yields an empty list rather than null.
-            return subs;
+            return collection;
         }
 
         #endregion 功能函数

@@ -70,9 +70,9 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
             {
                 // Each entity is disposed right after being added, so returned items are already
                 // disposed.
-                using (COMMODITYWARNING account = new COMMODITYWARNING(dr, this))
+                using (COMMODITYWARNING entity = new COMMODITYWARNING(dr, this))
                 {
-                    warnings.Add((COMMODITYWARNING)account);
+                    warnings.Add(entity);
                 }
             }
 

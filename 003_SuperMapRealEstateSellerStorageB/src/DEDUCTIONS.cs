@@ -63,7 +63,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         public List<DEDUCTIONS> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
         {
             // 初始化 DEDUCTIONS 集合
-            List<DEDUCTIONS> subs = new List<DEDUCTIONS>();
+            List<DEDUCTIONS> collection = new List<DEDUCTIONS>();
 
             // Parameters may be null; the where string goes to FillDataTable unchanged.
             DataTable subDataTable = this.FillDataTable(whereSQLString, Parameters);
@@ -72,14 +72,14 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
             {
                 // Every entity is disposed right after being added, so returned items are already
                 // disposed.
-                using (DEDUCTIONS account = new DEDUCTIONS(dr, this))
+                using (DEDUCTIONS entity = new DEDUCTIONS(dr, this))
                 {
-                    subs.Add((DEDUCTIONS)account);
+                    collection.Add(entity);
                 }
             }
 
             // An empty table gives an empty list, never null.
-            return subs;
+            return collection;
         }
         #endregion 功能函数
     }

@@ -63,9 +63,9 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
             {
                 // The using block disposes each bill once it is added, so the list holds disposed
                 // objects.
-                using (DELIVERBILL account = new DELIVERBILL(dr, this))
+                using (DELIVERBILL entity = new DELIVERBILL(dr, this))
                 {
-                    bills.Add((DELIVERBILL)account);
+                    bills.Add(entity);
                 }
             }
 

@@ -58,7 +58,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         /// </summary>
         public List<DELIVERLIMIT> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
         {
-            List<DELIVERLIMIT> subs = new List<DELIVERLIMIT>();
+            List<DELIVERLIMIT> collection = new List<DELIVERLIMIT>();
 
             DataTable subDataTable = this.FillDataTable(whereSQLString, Parameters);
 
@@ -66,13 +66,13 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
             {
                 // Each entity is disposed right after being added, so returned items are already
                 // disposed.
-                using (DELIVERLIMIT account = new DELIVERLIMIT(dr, this))
+                using (DELIVERLIMIT entity = new DELIVERLIMIT(dr, this))
                 {
-                    subs.Add((DELIVERLIMIT)account);
+                    collection.Add(entity);
                 }
             }
 
-            return subs;
+            return collection;
         }
         /// <summary>
         /// Child detail rows are removed first, then the limit itself.

@@ -58,21 +58,21 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         /// </summary>
         public List<DELIVERLIMITDETAIL> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
         {
-            List<DELIVERLIMITDETAIL> subs = new List<DELIVERLIMITDETAIL>();
+            List<DELIVERLIMITDETAIL> collection = new List<DELIVERLIMITDETAIL>();
 
             DataTable subDataTable = this.FillDataTable(whereSQLString, Parameters);
 
             foreach (DataRow dr in subDataTable.Rows)
             {
                 // The using block disposes each entity once it is in the list.
-                using (DELIVERLIMITDETAIL account = new DELIVERLIMITDETAIL(dr, this))
+                using (DELIVERLIMITDETAIL entity = new DELIVERLIMITDETAIL(dr, this))
                 {
-                    subs.Add((DELIVERLIMITDETAIL)account);
+                    collection.Add(entity);
                 }
             }
 
             // An empty result gives an empty list, never null.
-            return subs;
+            return collection;
         }
 
         #endregion 功能函数

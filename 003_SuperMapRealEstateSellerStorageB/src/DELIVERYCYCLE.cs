@@ -58,7 +58,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         /// </summary>
         public List<DELIVERYCYCLE> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
         {
-            List<DELIVERYCYCLE> subs = new List<DELIVERYCYCLE>();
+            List<DELIVERYCYCLE> collection = new List<DELIVERYCYCLE>();
 
             DataTable subDataTable = this.FillDataTable(whereSQLString, Parameters);
 
@@ -66,14 +66,14 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
             {
                 // Each entity is disposed right after being added, so callers get disposed
                 // objects.
-                using (DELIVERYCYCLE account = new DELIVERYCYCLE(dr, this))
+                using (DELIVERYCYCLE entity = new DELIVERYCYCLE(dr, this))
                 {
-                    subs.Add((DELIVERYCYCLE)account);
+                    collection.Add(entity);
                 }
             }
 
             // Returns an empty list, not null, when nothing matches.
-            return subs;
+            return collection;
         }
 
         #endregion 功能函数
