@@ -280,14 +280,14 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                  _SearchDataTable = GetCommodityTypeDataSource(Seller_ID, AUTOTYPE_TYPEID);
              }
              string _where = "TYPE_PID = '" + Pid + "'" + (obscureName == "" ? "" : " AND TYPE_NAME LIKE '" + obscureName + "'") + (isValid ? " AND TYPE_STATE >= 1" : "");
-             DataRow[] drsAwaitStrip = _SearchDataTable.Select(_where);
-             if (drsAwaitStrip.Length == 0)
+             DataRow[] childRows = _SearchDataTable.Select(_where);
+             if (childRows.Length == 0)
              {
                  return;
              }
              else
              {
-                 foreach (DataRow d in drsAwaitStrip)
+                 foreach (DataRow d in childRows)
                  {
                      RetString += (RetString == "" ? d["SELLERCOMMODITYTYPE_ID"].ToString() : "," + d["SELLERCOMMODITYTYPE_ID"].ToString());
                      this.GetSubType(ref RetString, d["SELLERCOMMODITYTYPE_ID"].ToString(), obscureName, isValid, Seller_ID, AUTOTYPE_TYPEID,_SearchDataTable);
