@@ -111,13 +111,10 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         /// </summary>
         private void BindingDropDownList(DataRowCollection dataRows, string pid, List<ListItemEx> items, string disabledValue, int level, bool disabled, bool status)
         {
-            DataRow typeDataRow;
-            foreach (DataRow typeDataRow_loopVariable in dataRows)
+            foreach (DataRow typeDataRow in dataRows)
             {
-                typeDataRow = typeDataRow_loopVariable;
                 if ((typeDataRow["TYPE_PID"].ToString() == pid))
                 {
-                    bool cdisabled = disabled;
                     if (!status)
                     {
                         ListItemEx li = new ListItemEx();
@@ -140,7 +137,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
                         }
 
                         items.Add(li);
-                        BindingDropDownList(dataRows, typeDataRow["SELLERSHOPTYPE_ID"].ToString(), items, disabledValue, level + 1, cdisabled, status);
+                        BindingDropDownList(dataRows, typeDataRow["SELLERSHOPTYPE_ID"].ToString(), items, disabledValue, level + 1, disabled, status);
                     }
                 }
             }
