@@ -65,7 +65,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 // empty cache means "rebuild on next read", so the id setter only needs to clear
                 // it.
                 if (string.IsNullOrEmpty(_GOODSSTOCK_BACK_ID_Encrypt))
-                    _GOODSSTOCK_BACK_ID_Encrypt = RealEstate_Extend.ToEncrypt((object)_GOODSSTOCK_BACK_ID);
+                    _GOODSSTOCK_BACK_ID_Encrypt = RealEstate_Extend.ToEncrypt(_GOODSSTOCK_BACK_ID);
                 return _GOODSSTOCK_BACK_ID_Encrypt;
             }
             // This setter writes the id field directly and never raises Modify_GOODSSTOCK_BACK_ID.

@@ -42,7 +42,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Model
                 // The encrypted form is built lazily from the plain key and cached until
                 // ORDEROPERATIONLOGS_ID is set again.
                 if (string.IsNullOrEmpty(_ORDEROPERATIONLOGS_ID_Encrypt))
-                    _ORDEROPERATIONLOGS_ID_Encrypt = RealEstate_Extend.ToEncrypt((object)_ORDEROPERATIONLOGS_ID);
+                    _ORDEROPERATIONLOGS_ID_Encrypt = RealEstate_Extend.ToEncrypt(_ORDEROPERATIONLOGS_ID);
                 return _ORDEROPERATIONLOGS_ID_Encrypt;
             }
         }
