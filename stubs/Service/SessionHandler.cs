@@ -44,27 +44,27 @@ namespace Seller.Service
             }
         }
 
-        object Dispatch(string operation, object[] a)
+        object Dispatch(string operation, object[] arguments)
         {
             switch (operation)
             {
-                case "SetConnectionString": SetConnectionString((string)a[0]); return null;
+                case "SetConnectionString": SetConnectionString((string)arguments[0]); return null;
                 case "BeginTransaction": transaction = Connection().BeginTransaction(); return null;
                 case "CommitTransaction": if (transaction != null) transaction.Commit(); transaction = null; return null;
                 case "RollbackTransaction": if (transaction != null) transaction.Rollback(); transaction = null; return null;
-                case "ExecuteDataSet": return ExecuteDataSet((string)a[0], (Dictionary<string, object>)a[1], (int)a[2], (int)a[3]);
-                case "ExecuteNonQuery": return ExecuteNonQuery((string)a[0], (Dictionary<string, object>)a[1]);
-                case "Data_ExecuteNonQuery": ExecuteNonQuery((string)a[0], null); return true;
+                case "ExecuteDataSet": return ExecuteDataSet((string)arguments[0], (Dictionary<string, object>)arguments[1], (int)arguments[2], (int)arguments[3]);
+                case "ExecuteNonQuery": return ExecuteNonQuery((string)arguments[0], (Dictionary<string, object>)arguments[1]);
+                case "Data_ExecuteNonQuery": ExecuteNonQuery((string)arguments[0], null); return true;
                 case "ReleaseSession": Dispose(); return null;
             }
             TableOperation table = operations.Find(operation);
             if (table == null) throw new NotSupportedException(operation + " is not supported by the service stand-in.");
             switch (table.Kind)
             {
-                case OperationKind.Insert: return Insert(table.Table, a[0]);
-                case OperationKind.Update: return Update(table.Table, a[0]);
-                case OperationKind.Delete: Delete(table.Table, a[0]); return null;
-                default: return Search(table.Table, (SearchParameter[])a[0]);
+                case OperationKind.Insert: return Insert(table.Table, arguments[0]);
+                case OperationKind.Update: return Update(table.Table, arguments[0]);
+                case OperationKind.Delete: Delete(table.Table, arguments[0]); return null;
+                default: return Search(table.Table, (SearchParameter[])arguments[0]);
             }
         }
 
