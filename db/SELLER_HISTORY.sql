@@ -1,4 +1,4 @@
--- Schema SELLER_HISTORY: one table per TableSchema_<T> class of 008 (12), with the columns of its model,
+-- Schema SELLER_HISTORY: one table per TableSchema_<T> class of SuperMap.RealEstate.Seller.History (12), with the columns of its model,
 -- key <T>_ID, sequence seq_<t>. T_SELLERBARCODE and T_ROLEPRICE have the columns of their SELLER_STORAGE twins in the
 -- same order (SELLERCOMMODITY.cs:171-173 copies rows with INSERT … SELECT *); T_ROLEPRICE so has UPPER_STATE too.
 -- Rerunnable: tables, sequences and views are created anew (data is lost).

@@ -1,4 +1,4 @@
--- Schema SELLER_RUNNING: one table per TableSchema_<T> class of 002 (8), with the columns of its model,
+-- Schema SELLER_RUNNING: one table per TableSchema_<T> class of SuperMap.RealEstate.Seller.Running (8), with the columns of its model,
 -- key <T>_ID, sequence seq_<t>.
 -- Rerunnable: tables, sequences and views are created anew (data is lost).
 CREATE DATABASE IF NOT EXISTS SELLER_RUNNING CHARACTER SET utf8mb4 COLLATE utf8mb4_bin;

@@ -1,4 +1,4 @@
--- Schema SELLER_STORAGE: one table per TableSchema_<T> class of 004 (70), with the columns of its model
+-- Schema SELLER_STORAGE: one table per TableSchema_<T> class of SuperMap.RealEstate.Seller.Storage (70), with the columns of its model
 -- (TableSchema, Model, Interface and References members), key <T>_ID, sequence seq_<t>; then the 12 views.
 -- Rerunnable: tables, sequences and views are created anew (data is lost).
 CREATE DATABASE IF NOT EXISTS SELLER_STORAGE CHARACTER SET utf8mb4 COLLATE utf8mb4_bin;
@@ -1644,7 +1644,7 @@ CREATE OR REPLACE SEQUENCE seq_warehouse;
 
 -- SEQ_STOCKLOG (STOCKLOG.cs:191,207) is seq_stocklog above: lower_case_table_names=1 makes them one name.
 
--- The views the SQL of 003 and 007 reads (no view source exists: these give the columns that SQL uses,
+-- The views the SQL of Storage.Business and Running.Business reads (no view source exists: these give the columns that SQL uses,
 -- in the plainest joins; no state filters). V_ALLPURCHASEPRICE needs SELLER_RUNNING.T_ROLEPRICE and the
 -- serverpart views HIGHWAY_STORAGE.T_SERVERPART (stubs/db/outside.sql), loaded before this file.
 
@@ -1728,7 +1728,7 @@ SELECT R.SELLER_ID, S.SERVERPART_ID, P.SERVERPART_NAME, R.SERVERPARTSHOP_ID, NVL
 FROM T_RTSERVERPARTSHOP R JOIN T_SERVERPARTSHOP S ON S.SERVERPARTSHOP_ID = R.SERVERPARTSHOP_ID
      LEFT JOIN HIGHWAY_STORAGE.T_SERVERPART P ON P.SERVERPART_ID = S.SERVERPART_ID;
 
--- The commodity codes of the Storage and Running price lists together (003 and 007 SELLERCOMMODITY.GetCommodityCode).
+-- The commodity codes of the Storage and Running price lists together (Storage.Business and Running.Business SELLERCOMMODITY.GetCommodityCode).
 CREATE OR REPLACE VIEW V_ALLPURCHASEPRICE AS
 SELECT SELLER_ID, SELLERCOMMODITY_ID, SUPPLIER_ID, COMMODITY_CODE FROM SELLER_STORAGE.T_ROLEPRICE
 UNION ALL

@@ -1,4 +1,4 @@
--- Stand-in for the outside systems' databases: the tables of other systems that the SQL of 003/007 names, and the
+-- Stand-in for the outside systems' databases: the tables of other systems that the SQL of Storage.Business and Running.Business names, and the
 -- tables behind the stand-ins of outside classes (stubs/Framework), each in a database named for its system:
 --   PLATFORM_DICTIONARY  data dictionary (T_FIELDEXPLAIN, T_FIELDENUM; StatisticsHelper.cs:364,426, DictionaryHelper)
 --   HIGHWAY_SELLDATA     till sales (T_SELLDATA; StatisticsHelper.cs:31)

@@ -5,7 +5,7 @@ using SuperMap.RealEstate.ServiceModel;
 namespace SuperMap.RealEstate.Seller.History.Business
 {
 	/// <summary>
-	/// Barcode kept in History when its Storage row is deleted (003 SELLERBARCODE.Delete copies it here).
+	/// Barcode kept in History when its Storage row is deleted (Storage.Business SELLERBARCODE.Delete copies it here).
 	/// </summary>
 	public class SELLERBARCODE : SuperMap.RealEstate.Seller.History.References.SELLERBARCODE
 	{

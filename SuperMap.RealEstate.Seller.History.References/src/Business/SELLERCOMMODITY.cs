@@ -5,7 +5,7 @@ using SuperMap.RealEstate.ServiceModel;
 namespace SuperMap.RealEstate.Seller.History.Business
 {
 	/// <summary>
-	/// Commodity kept in History when its Storage row is deleted (003 SELLERCOMMODITY.Delete copies it here).
+	/// Commodity kept in History when its Storage row is deleted (Storage.Business SELLERCOMMODITY.Delete copies it here).
 	/// </summary>
 	public class SELLERCOMMODITY : SuperMap.RealEstate.Seller.History.References.SELLERCOMMODITY
 	{

@@ -5,7 +5,7 @@ using SuperMap.RealEstate.ServiceModel;
 namespace SuperMap.RealEstate.Seller.History.Business
 {
 	/// <summary>
-	/// Price entry kept in History when its Storage row is deleted (003 ROLEPRICE.Delete copies it here).
+	/// Price entry kept in History when its Storage row is deleted (Storage.Business ROLEPRICE.Delete copies it here).
 	/// </summary>
 	public class ROLEPRICE : SuperMap.RealEstate.Seller.History.References.ROLEPRICE
 	{
