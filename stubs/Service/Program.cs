@@ -1,10 +1,14 @@
 // Stand-in for the three WCF services of the data areas (Seller.Storage, Seller.Running, Seller.History):
 // hosts each References part's own contract on net.tcp at the base address its App.config gives.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Reflection;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using System.Threading;
 using System.Xml;
 
@@ -51,7 +55,39 @@ namespace Seller.Service
                 hosts.Add(host);
                 Console.WriteLine("{0} listening on {1}", name, address);
             }
-            Thread.Sleep(Timeout.Infinite);
+            // Mono's net.tcp listener misses the signal of a connection that comes while it begins to wait, then waits
+            // out the receive timeout (10 minutes) with the client hanging at its open: wake it when a client is queued.
+            var listeners = new List<object>();
+            foreach (ServiceHost host in hosts)
+                foreach (ChannelDispatcherBase dispatcher in host.ChannelDispatchers)
+                    listeners.Add(TcpListenerOf(dispatcher.Listener));
+            using (new Timer(_ => listeners.ForEach(WakeIfClientQueued), null, 200, 200))
+                Thread.Sleep(Timeout.Infinite);
+        }
+
+        const BindingFlags Instance = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>The TCP listener inside the listener the dispatcher holds (which wraps it).</summary>
+        static object TcpListenerOf(object listener)
+        {
+            while (listener.GetType().GetField("accepted_clients", Instance) == null)
+            {
+                object inner = null;
+                for (Type type = listener.GetType(); type != null && inner == null; type = type.BaseType)
+                    foreach (FieldInfo field in type.GetFields(Instance))
+                        if (typeof(IChannelListener).IsAssignableFrom(field.FieldType) && (inner = field.GetValue(listener)) != null) break;
+                listener = inner;
+            }
+            return listener;
+        }
+
+        static void WakeIfClientQueued(object listener)
+        {
+            var queued = (ICollection)listener.GetType().GetField("accepted_clients", Instance).GetValue(listener);
+            if (queued.Count == 0) return;
+            var waiting = (ICollection)listener.GetType().GetField("accept_handles", Instance).GetValue(listener);
+            lock (waiting.SyncRoot)
+                foreach (ManualResetEvent accept in waiting) accept.Set();
         }
 
         static NetTcpBinding CreateBinding()
