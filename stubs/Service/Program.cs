@@ -57,11 +57,11 @@ namespace Seller.Service
             }
             // Mono's net.tcp listener misses the signal of a connection that comes while it begins to wait, then waits
             // out the receive timeout (10 minutes) with the client hanging at its open: wake it when a client is queued.
-            var listeners = new List<object>();
+            var wakers = new List<Action>();
             foreach (ServiceHost host in hosts)
                 foreach (ChannelDispatcherBase dispatcher in host.ChannelDispatchers)
-                    listeners.Add(TcpListenerOf(dispatcher.Listener));
-            using (new Timer(_ => listeners.ForEach(WakeIfClientQueued), null, 200, 200))
+                    wakers.Add(WakerOf(TcpListenerOf(dispatcher.Listener)));
+            using (new Timer(_ => wakers.ForEach(wake => wake()), null, 200, 200))
                 Thread.Sleep(Timeout.Infinite);
         }
 
@@ -81,13 +81,17 @@ namespace Seller.Service
             return listener;
         }
 
-        static void WakeIfClientQueued(object listener)
+        /// <summary>Sets the listener's waiting accepts when a client is queued (both collections are made once, with it).</summary>
+        static Action WakerOf(object listener)
         {
             var queued = (ICollection)listener.GetType().GetField("accepted_clients", Instance).GetValue(listener);
-            if (queued.Count == 0) return;
             var waiting = (ICollection)listener.GetType().GetField("accept_handles", Instance).GetValue(listener);
-            lock (waiting.SyncRoot)
-                foreach (ManualResetEvent accept in waiting) accept.Set();
+            return () =>
+            {
+                if (queued.Count == 0) return;
+                lock (waiting.SyncRoot)
+                    foreach (ManualResetEvent accept in waiting) accept.Set();
+            };
         }
 
         static NetTcpBinding CreateBinding()
