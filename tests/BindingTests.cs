@@ -103,11 +103,13 @@ namespace Seller.Tests
             Assert.Equal("Snacks,-Drinks*", List(l => shopType.BindingDropDownList(l, "11012", 11011)));
             Assert.Equal("Snacks{Drinks{Kiosk B},Kiosk A}", Tree(n => shopType.BindingTreeView("-1", n, "", true, "", Seller_ID: 11011)));
             Assert.Equal("Snacks{Drinks{Kiosk B}}", Tree(n => shopType.BindingTreeView("-1", n, "Kiosk B", false, "", Seller_ID: 11011)));
+            Assert.Equal("Snacks{Drinks{Kiosk B}}", Tree(n => shopType.BindingTreeView("-1", n, "Kiosk B", false, "")));
             Assert.Single(shopType.GetBindingDataSource(shopType.GetBindingDataSource("", 11011), "11011", "", true).Rows);
 
             var workerType = new Storage.SELLERWORKERTYPE();
             Assert.Equal("Kitchen,-Cooks", List(l => workerType.BindingDropDownList(l, "", 11011)));
             Assert.Equal("Kitchen{Cooks{Ann}}", Tree(n => workerType.BindingTreeView("-1", n, "", true, "", "", 11011)));
+            Assert.Equal("Kitchen{Cooks{Ann}}", Tree(n => workerType.BindingTreeView("-1", n, "Ann", false, "", "", 0)));
             Assert.Single(workerType.GetBindingDataSource(workerType.GetBindingDataSource("", 11011), "11011", "", true).Rows);
             string subTypes = "";
             workerType.GetSubType(ref subTypes, "-1", "", true, "11011");

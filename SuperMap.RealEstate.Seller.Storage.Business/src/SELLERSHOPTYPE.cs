@@ -307,9 +307,9 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         {
             // Uses this model's transaction, so the shop query runs in the same transaction.
             SERVERPARTSHOP _SERVERPARTSHOP = new SERVERPARTSHOP(this.Transaction);
-            // TypeID has its quotes doubled. SELLER_ID is an int and goes in unquoted, with no
-            // zero check, so 0 matches only rows whose SELLER_ID is 0.
-            List<SERVERPARTSHOP> Lists = _SERVERPARTSHOP.FillCollection("where SELLERSHOPTYPE_ID='" + TypeID.Replace("'", "''") + "' AND SELLER_ID=" + SELLER_ID + " order by SELLER_ID");
+            // TypeID has its quotes doubled. SELLER_ID is an int and goes in unquoted; 0 adds no
+            // seller condition, as in GetBindingDataSource.
+            List<SERVERPARTSHOP> Lists = _SERVERPARTSHOP.FillCollection("where SELLERSHOPTYPE_ID='" + TypeID.Replace("'", "''") + "'" + (SELLER_ID != 0 ? " AND SELLER_ID=" + SELLER_ID : "") + " order by SELLER_ID");
             foreach (SERVERPARTSHOP _node in Lists)
             {
                 TreeNode shop = new TreeNode();

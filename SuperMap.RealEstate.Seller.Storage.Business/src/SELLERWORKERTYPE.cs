@@ -336,7 +336,7 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
             SELLWORKER SW = new SELLWORKER(Transaction);
 
             List<SELLWORKER> __SELLWORKERS = SW.FillCollection("where SELLERWORKERTYPE_ID=" + ToNumberLiteral(TypeID)
-                + " AND SELLER_ID=" + SELLER_ID + " order by SELLER_ID");
+                + (SELLER_ID != 0 ? " AND SELLER_ID=" + SELLER_ID : "") + " order by SELLER_ID");
             foreach (SELLWORKER _SELLWORKER in __SELLWORKERS)
             {
                 var node = new TreeNode();
